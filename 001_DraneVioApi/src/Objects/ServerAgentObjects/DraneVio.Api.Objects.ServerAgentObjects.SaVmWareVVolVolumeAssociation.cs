@@ -1,0 +1,71 @@
+using DraneVio.Api.Communication;
+using DraneVio.Api.Config;
+using DraneVio.Api.Objects.StorageCenterObjects;
+
+namespace DraneVio.Api.Objects.ServerAgentObjects
+{
+	public partial class SaVmWareVVol
+	{
+		/// <summary>
+		/// This class contains the association definition for a SaVmWareVVolVolumeAssociation.
+		/// </summary>
+		public class SaVmWareVVolVolumeAssociation : DraneVioApiAssociation
+		{
+			#region Constructors
+			/// <summary>
+			/// Copies api.InstanceId at construction; later changes to api do not affect this
+			/// request.
+			/// </summary>
+			internal SaVmWareVVolVolumeAssociation(BaseDraneVioApiService s, DraneVioApiObject api)
+				: base(s, api.InstanceId)
+			{
+			}
+
+			/// <summary>
+			/// Builds the request using the passed in session and instance id.
+			/// </summary>
+			/// <param name="s">The session object to use.</param>
+			/// <param name="instanceId">The instance ID of the SaVmWareVVol.</param>
+			public SaVmWareVVolVolumeAssociation(BaseDraneVioApiService s, string instanceId)
+				: base(s, instanceId)
+			{
+			}
+			#endregion // Constructors
+
+			/// <summary>
+			/// Returns the API object name for this association.
+			/// </summary>
+			/// <returns>The name of the API object.</returns>
+			public override string GetObjectName()
+			{
+				// Resolves to the outer SaVmWareVVol.objectName constant.
+				return objectName;
+			}
+
+			/// <summary>
+			/// The name of the association.
+			/// </summary>
+			public const string methodName = "Volume";
+
+			/// <summary>
+			/// Returns the name of this association.
+			/// </summary>
+			/// <returns>The association name.</returns>
+			public override string GetMethodName()
+			{
+				// This name must match the "Volume" entry in associationNameList.
+				return methodName;
+			}
+
+			/// <summary>
+			/// Sends the request and returns the ScVolume.
+			/// </summary>
+			/// <returns>The ScVolume for this SaVmWareVVol.</returns>
+			public ScVolume RunMethod()
+			{
+				// The association request yields a single ScVolume object.
+				return GetObject<ScVolume>();
+			}
+		}
+	}
+}
