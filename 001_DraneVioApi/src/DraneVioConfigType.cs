@@ -10,7 +10,6 @@ using DraneVio.Api.Objects.FluidFSObjects;
 using DraneVio.Api.Objects.PeerStorageGroupObjects;
 
 using DraneVio.Api.Config;
-using DraneVio.Api.Connection;
 
 namespace DraneVio.Api
 {

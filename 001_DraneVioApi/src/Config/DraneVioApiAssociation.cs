@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using DraneVio.Api.Communication;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.Xml;
 
 namespace DraneVio.Api.Config
 {

@@ -1,9 +1,7 @@
 using System;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.BaseObjectsExceptions;
 using DraneVio.Api.Config;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utils;
 
 namespace DraneVio.Api.Config
 {

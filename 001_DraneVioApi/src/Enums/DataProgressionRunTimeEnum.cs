@@ -3,9 +3,7 @@ using System.Web.Services;
 using System.Collections;
 using System.Collections.Generic;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Objects;
-using DraneVio.Api.ApiCall;
 
 namespace DraneVio.Api.Enums {
     /// <summary>

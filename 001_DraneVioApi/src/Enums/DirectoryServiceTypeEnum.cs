@@ -4,9 +4,7 @@ using System.IO;
 using System.Collections;
 using System.Collections.Generic;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Objects;
-using DraneVio.Api.ApiCall;
 
 namespace DraneVio.Api.Enums {
     /// <summary>

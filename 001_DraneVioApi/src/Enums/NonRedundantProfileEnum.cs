@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DraneVio.Api.Collections;
 using DraneVio.Api.Config;
 
 namespace DraneVio.Api.Enums

@@ -3,7 +3,6 @@ using DraneVio.Api;
 using DraneVio.Api.Types;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.SoapParameters;
 
 using DraneVio.Api.Objects.FluidFSObjects;
 using DraneVio.Api.Enums;

@@ -3,8 +3,6 @@ using DraneVio.Api.Config;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Types;
-using DraneVio.Api.Types.ContainerTypes;
-using DraneVio.Api.Units;
 using System;
 
 namespace DraneVio.Api.MethodObjects

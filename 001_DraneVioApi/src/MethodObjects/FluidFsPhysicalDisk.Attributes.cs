@@ -2,7 +2,6 @@ using DraneVio.Api;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Types;
 
 namespace DraneVio.Api.MethodObjects

@@ -1,9 +1,6 @@
 using DraneVio.Api.Config;
-using DraneVio.Api.Transport;
-using DraneVio.Api.Support;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Methods;
 
 
 namespace DraneVio.Api.MethodObjects

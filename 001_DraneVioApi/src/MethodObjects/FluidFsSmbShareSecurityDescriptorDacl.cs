@@ -4,11 +4,8 @@ using System.IO;
 
 
 using DraneVio.Api.Config;
-using DraneVio.Api.Transport;
-using DraneVio.Api.Support;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Methods;
 
 
 namespace DraneVio.Api.MethodObjects

@@ -1,7 +1,6 @@
 using System;
 
 using DraneVio.Api.Config;
-using DraneVio.Api.Static;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Types;
 using DraneVio.Api.Objects;

@@ -5,7 +5,6 @@ namespace DraneVio.Api.MethodObjects
 	using DraneVio.Api.Config;
 	using DraneVio.Api.Types;
 	using DraneVio.Api.Attributes;
-	using DraneVio.Api.Objects.DataCollectorObjects;
 
   /// <summary>
   /// Networking configuration for the host netwrok device used in a <see cref = "DataCollector" />.

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Messages;
-using DraneVio.Api.Utilities;
 
 namespace DraneVio.Api.MethodObjects
 {

@@ -4,7 +4,6 @@ namespace DraneVio.Api.MethodObjects
 	using DraneVio.Api.Config;
 	using DraneVio.Api.Enums;
 	using DraneVio.Api.Objects.StorageCenterObjects;
-	using DraneVio.WebServices;
 
 	public class ScPeerControllerConfigurationTasks : DraneVioApiBaseMethodObject
 	{

@@ -3,7 +3,6 @@ namespace DraneVio.Api.MethodObjects
 	using DraneVio.Api.Attributes;
 	using DraneVio.Api.Config;
 	using DraneVio.Api.Enums;
-	using DraneVio.WebServices;
 
 	public class ScPortableVolumePrioritySchedule : DraneVioApiBaseMethodObject
 	{

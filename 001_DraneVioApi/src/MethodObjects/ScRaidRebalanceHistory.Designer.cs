@@ -4,7 +4,6 @@ namespace DraneVio.Api.MethodObjects
 	using DraneVio.Api.Config;
 	using DraneVio.Api.Enums;
 	using DraneVio.Api.Types;
-	using DraneVio.WebServices;
 
 	[System.Obsolete]
 	public class ScRaidRebalanceHistory : DraneVioApiBaseMethodObject

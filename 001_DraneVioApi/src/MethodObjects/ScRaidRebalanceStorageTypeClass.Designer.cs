@@ -5,7 +5,6 @@ namespace DraneVio.Api.MethodObjects
 	using DraneVio.Api.Enums;
 	using DraneVio.Api.Objects.StorageCenterObjects;
 	using DraneVio.Api.Types;
-	using DraneVio.WebServices;
 
 	[System.Obsolete]
 	public class ScRaidRebalanceStorageTypeClass : DraneVioApiBaseMethodObject

@@ -1,7 +1,6 @@
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Commands;
 using DraneVio.Api.Objects.StorageCenterObjects;
 using DraneVio.Api.Types;
 

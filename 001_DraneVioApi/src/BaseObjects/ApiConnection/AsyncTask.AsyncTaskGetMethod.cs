@@ -4,7 +4,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.Types;
 using DraneVio.Api.BaseEnums;
-using DraneVio.Api.BaseObjectsExceptions;
 using DraneVio.Api.BaseObjects;
 using DraneVio.Api.Communication;
 

@@ -3,7 +3,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.Types;
 using DraneVio.Api.BaseEnums;
-using DraneVio.Api.BaseObjectsExceptions;
 using DraneVio.Api.BaseObjects;
 
 namespace DraneVio.Api.BaseObjects.ApiConnection

@@ -7,7 +7,6 @@ namespace DraneVio.Api.Objects.APIConnectionObjects
     using DraneVio.Api.Communication;
     using DraneVio.Api.Config;
     using DraneVio.Api.Enums;
-    using DraneVio.Api.Exceptions;
     using DraneVio.Api.Objects.EnterpriseManagerObjects;
     using DraneVio.Api.Objects.ServerAgentObjects;
     using DraneVio.Api.Objects.StorageCenterObjects;

@@ -4,7 +4,6 @@ using System;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
 /// <summary>
 /// Client-side view of one chargeback line item billed to a department. Its properties are
 /// read-only; changes go through the nested Create, Modify and Delete method objects, which each

@@ -4,7 +4,6 @@ using System;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
 /// <summary>
 /// Site-wide chargeback figures for power cost, drive power use and carbon output. Get and
 /// GetModifyMethod take no instance id, so there is one settings object per service.

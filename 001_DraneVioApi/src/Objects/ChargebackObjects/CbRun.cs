@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using DraneVio.Api.Types;
 using DraneVio.Api.Enums;
-using DraneVio.Api.ObjectEnums;
-using DraneVio.Api.ReturnTypes;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;

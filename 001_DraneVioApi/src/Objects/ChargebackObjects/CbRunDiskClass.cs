@@ -1,8 +1,6 @@
 using System;
 using DraneVio.Api.Types;
 using DraneVio.Api.Enums;
-using DraneVio.Api.ObjectEnums;
-using DraneVio.Api.ReturnTypes;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;

@@ -9,10 +9,6 @@ using DraneVio.Api.Enums;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Objects.StorageCenterObjects;
 using DraneVio.Api.Objects.DisasterRecoveryObjects;
-using DraneVio.Api.Objects.AutomatedTworObjects;
-using DraneVio.Api.Objects.DataCollectorObjects;
-using DraneVio.Api.Objects.GlobalObjects;
-using DraneVio.Api.Objects.RepositoryManagementObjects;
 namespace DraneVio.Api.Objects.DisasterRecoveryObjects
 {
     public class DrScReplicationRestorePoint : DraneVioApiObject

@@ -5,8 +5,6 @@ using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Objects.HelperObjects;
-using DraneVio.Api.Typecontroller;
 using DraneVio.Api.Types;
 
 namespace DraneVio.Api.Objects.EnterpriseManagerObjects

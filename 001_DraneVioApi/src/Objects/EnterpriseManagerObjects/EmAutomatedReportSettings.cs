@@ -1,10 +1,8 @@
 namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 {
 	using DraneVio.Api.Config;
-	using DraneVio.Api.Utilities;
 	using DraneVio.Api.Attributes;
 	using DraneVio.Api.Enums;
-	using DraneVio.Api.Exceptions;
 	using DraneVio.Api.Communication;
 
 

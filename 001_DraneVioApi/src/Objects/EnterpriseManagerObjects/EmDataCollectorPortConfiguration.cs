@@ -11,7 +11,6 @@ using DraneVio.Api.Objects;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Types;
-using DraneVio.Api.AssociationObjects;
 using DraneVio.Api.MethodObjects;
 
 #endregion

@@ -8,7 +8,6 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Objects;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Enums;
-using DraneVio.Api.AssociationObjects;
 using DraneVio.Api.MethodObjects;
 
 #endregion

@@ -2,7 +2,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Interfaces;
 using DraneVio.Api.Types;
 using System;

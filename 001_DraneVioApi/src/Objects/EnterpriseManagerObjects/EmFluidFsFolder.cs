@@ -5,7 +5,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Types;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Helpers;
 using DraneVio.Api.MethodObjects;
 namespace DraneVio.Api.Objects.EnterpriseManagerObjects {
 	/// <summary>

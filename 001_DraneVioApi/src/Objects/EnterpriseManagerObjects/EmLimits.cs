@@ -2,9 +2,6 @@ using System;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Objects.AlertsLogs;
-using DraneVio.Api.Exceptions;
-using DraneVio.Api.Utils;
 
 namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 {

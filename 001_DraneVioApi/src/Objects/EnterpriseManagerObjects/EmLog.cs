@@ -2,10 +2,7 @@ using System;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Objects.AlertsLogs;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
-using DraneVio.Api.Utils;
 
 namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 {

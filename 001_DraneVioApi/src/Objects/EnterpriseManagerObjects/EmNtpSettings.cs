@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Objects.AlertsLogs;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
-using DraneVio.Api.Utils;
 
 namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 {

@@ -1,7 +1,6 @@
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.Utils;
 
 namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 {

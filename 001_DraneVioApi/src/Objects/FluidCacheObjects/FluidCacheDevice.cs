@@ -6,18 +6,11 @@ using System.Collections.Generic;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Objects.FluidFsObjects;
-using DraneVio.Api.Objects.LicenseObjects;
-using DraneVio.Api.Objects.ReplicationObjects;
-using DraneVio.Api.Objects.UserManagementObjects;
 using DraneVio.Api.Objects.StorageCenterObjects;
-using DraneVio.Api.Objects.CopilotObjects;
-using DraneVio.Api.Objects.TierObjects;
 using DraneVio.Api.Objects.FluidCacheObjects;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Types;
-using DraneVio.Api.Exceptions;
 
 namespace DraneVio.Api.Objects.FluidCacheObjects
 {

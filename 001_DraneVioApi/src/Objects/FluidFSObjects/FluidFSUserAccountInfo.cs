@@ -5,7 +5,6 @@ using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Types;
-using DraneVio.Api.VersionFilter;
 
 namespace DraneVio.Api.Objects.FluidFSObjects
 {

@@ -4,7 +4,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.VersionFilter;
 
 namespace DraneVio.Api.Objects.FluidFSObjects
 {

@@ -5,13 +5,9 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Utilities;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api;
-using DraneVio.Api.BaseTypes;
 
 
-using DraneVio.Api.Objects.PermanentEnumObjects;
 using DraneVio.Api.Objects.FluidFSObjects;
 
 namespace DraneVio.Api.Objects.FluidFSObjects

@@ -4,10 +4,7 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Types;
 using DraneVio.Api.Communication;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.SystemObjects;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Alerts;
-using DraneVio.APIObjects.FluidFSObjects;
 
 namespace DraneVio.Api.Objects.FluidFSObjects
 {

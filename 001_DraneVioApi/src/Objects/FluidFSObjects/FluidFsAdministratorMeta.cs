@@ -7,8 +7,6 @@ using DraneVio.Api.Objects.FluidFSObjects;
 using DraneVio.Api.Communication;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Alerts;
-using DraneVio.APIObjects.FluidFSObjects;
 
 namespace DraneVio.Api.Objects.FluidFSObjects
 {

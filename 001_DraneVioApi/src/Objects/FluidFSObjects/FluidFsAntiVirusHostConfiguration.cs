@@ -5,7 +5,6 @@ namespace DraneVio.Api.Objects.FluidFSObjects
    using DraneVio.Api.Attributes;
    using DraneVio.Api.Communication;
    using DraneVio.Api.Config;
-   using DraneVio.Api.Mapping;
    using DraneVio.Api.MethodObjects;
 
 

@@ -5,9 +5,7 @@ using System.Web.Services.Protocols;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.MethodObjects;
-using Filter = DraneVio.Api.Filter;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Types;
 

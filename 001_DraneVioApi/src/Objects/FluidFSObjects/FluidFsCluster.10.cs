@@ -4,7 +4,6 @@ using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Util;
 
 #pragma warning disable 1591      // Disable warning about each method inside the rest calls
 

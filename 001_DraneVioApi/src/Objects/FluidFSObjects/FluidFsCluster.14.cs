@@ -1,5 +1,4 @@
 using DraneVio.Api.Attributes;
-using DraneVio.Api.CombinedObjects;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;

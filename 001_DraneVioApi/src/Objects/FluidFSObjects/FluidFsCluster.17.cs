@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Objects.EnterpriseManagerObjects;
-using DraneVio.Api.Objects.ControllerObjects;
 
 namespace DraneVio.Api.Objects.FluidFSObjects
 {

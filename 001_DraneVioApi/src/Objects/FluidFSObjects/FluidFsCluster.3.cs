@@ -3,7 +3,6 @@ using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Methods;
 using DraneVio.Api.Objects.EnterpriseManagerObjects;
 using DraneVio.Api.Objects.FluidFSObjects;
 using DraneVio.Api.Types;

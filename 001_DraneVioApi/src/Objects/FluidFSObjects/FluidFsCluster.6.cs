@@ -7,12 +7,8 @@ using DraneVio.Api.Communication;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Objects.EnterpriseManagerObjects;
 using DraneVio.Api.Objects.StorageCenterObjects;
-using DraneVio.Api.Search;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Constants;
 using DraneVio.Api.Types;
-using DraneVio.Api.Util;
-using DraneVio.Api.Objects.DraneVioApiObjects;
 
 namespace DraneVio.Api.Objects.FluidFSObjects
 {

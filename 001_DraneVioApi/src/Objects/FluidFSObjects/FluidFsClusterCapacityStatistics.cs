@@ -1,14 +1,11 @@
 using System;
 
 using DraneVio.Api.Attributes;
-using DraneVio.Api.Client;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.ErrorHandling;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utils;
 
 	namespace DraneVio.Api.Objects.FluidFSObjects
 	{

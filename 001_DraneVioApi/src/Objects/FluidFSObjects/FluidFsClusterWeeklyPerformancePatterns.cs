@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 
-using DraneVio.Api.Access;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
 

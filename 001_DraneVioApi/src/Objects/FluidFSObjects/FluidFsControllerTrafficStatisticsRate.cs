@@ -10,8 +10,6 @@ using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Collections;
-using DraneVio.Api.HelperUtilities;
 using DraneVio.Api.Enums;
 
 using DraneVio.Api.Objects.FluidFSObjects;

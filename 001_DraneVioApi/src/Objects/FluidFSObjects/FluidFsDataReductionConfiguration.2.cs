@@ -1,16 +1,12 @@
 namespace DraneVio.Api.Objects.FluidFSObjects
 {
 	using System.Xml.Serialization;
-	using Scgi6Gui = DraneVio.Schema.Version6_0_User;
 	using DraneVio.Api.Attributes;
 	using DraneVio.Api.Communication;
 	using DraneVio.Api.Config;
-	using DraneVio.Api.Connections;
 	using DraneVio.Api.Enums;
-	using DraneVio.Api.Extensions;
 	using DraneVio.Api.MethodObjects;
 	using DraneVio.Api.Objects;
-	using DraneVio.Api.Tests.Objects;
 	using DraneVio.Api.Types;
 
 	public partial class FluidFsDataReductionConfiguration

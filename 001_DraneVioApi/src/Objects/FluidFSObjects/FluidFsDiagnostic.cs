@@ -3,15 +3,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 	using System;
 	using System.IO;
 	using System.Security.Cryptography.X509Certificates;
-	using Scgi6Gui = DraneVio.Schema.Version6_0_User;
 	using DraneVio.Api.Attributes;
 	using DraneVio.Api.Communication;
 	using DraneVio.Api.Config;
-	using DraneVio.Api.Connections;
 	using DraneVio.Api.Enums;
-	using DraneVio.Api.Extensions;
 	using DraneVio.Api.MethodObjects;
-	using DraneVio.Api.Tests.Objects;
 	using DraneVio.Api.Types;
 
 	/// <summary>

@@ -5,7 +5,6 @@ using DraneVio.Api.Types;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Enums;
-using DraneVio.Api.FutureEnumerations;
 
 
 namespace DraneVio.Api.Objects.FluidFSObjects {

@@ -6,7 +6,6 @@ using System.Web.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Reflection.Emit;
 using System.Collections.Generic;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;

@@ -5,7 +5,6 @@ using System.Web.Security;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using System.Reflection.Emit;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;

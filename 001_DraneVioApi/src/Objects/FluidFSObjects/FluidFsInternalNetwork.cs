@@ -4,12 +4,10 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Objects;
 using DraneVio.Api.Objects.FluidFSObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utility;
 
 namespace DraneVio.Api.Objects.FluidFSObjects
 {

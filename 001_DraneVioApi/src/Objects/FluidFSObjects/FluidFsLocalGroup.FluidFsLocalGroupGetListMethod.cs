@@ -5,7 +5,6 @@ using DraneVio.Api.Communication;
 using DraneVio.Api.Types;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Exceptions;
 
 namespace DraneVio.Api.Objects.FluidFSObjects
 {

@@ -3,7 +3,6 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Types;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.Exceptions;
 
 namespace DraneVio.Api.Objects.FluidFSObjects
 {

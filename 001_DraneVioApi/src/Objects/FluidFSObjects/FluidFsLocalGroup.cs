@@ -3,7 +3,6 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Types;
-using DraneVio.Api.MethodParams;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Enums;
 

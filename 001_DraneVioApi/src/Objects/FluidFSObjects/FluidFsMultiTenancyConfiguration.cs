@@ -4,11 +4,7 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Config;
-using DraneVio.Api.Datastore;
-using DraneVio.Api.Exceptions;
-using DraneVio.Api.Invocation;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Transport;
 using DraneVio.Api.Types;
 
 namespace DraneVio.Api.Objects.FluidFSObjects

@@ -1,8 +1,6 @@
 using System;
 using DraneVio.Api.Config;
-using DraneVio.Api.Enumerations;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.Collections;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Types;
 

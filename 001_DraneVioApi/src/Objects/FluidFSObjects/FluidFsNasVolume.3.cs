@@ -2,7 +2,6 @@ using System;
 using System.Web.Services.Protocols;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Objects;
 using DraneVio.Api.Enums;
 

@@ -5,7 +5,6 @@ namespace DraneVio.Api.Objects.FluidFSObjects
     using Enums;
     using Types;
     using System;    
-    using Utils;
 
     public partial class FluidFsNasVolume : DraneVioApiObject
     {

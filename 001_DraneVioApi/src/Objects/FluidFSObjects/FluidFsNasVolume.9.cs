@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
-using NUnit.Framework;
 
 namespace DraneVio.Api.Objects.FluidFSObjects {
 	/// <summary>

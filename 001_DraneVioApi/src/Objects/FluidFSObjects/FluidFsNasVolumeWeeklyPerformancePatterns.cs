@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Dispatcher.MethodObjects;
-using DraneVio.Api.Dispatcher.Types;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utils;
 using DraneVio.Api.Enums;
 
 namespace DraneVio.Api.Objects.FluidFSObjects

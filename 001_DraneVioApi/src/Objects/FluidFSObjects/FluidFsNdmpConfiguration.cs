@@ -2,11 +2,8 @@ using System;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Dispatcher.MethodObjects;
-using DraneVio.Api.Dispatcher.Types;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utils;
 
 
 namespace DraneVio.Api.Objects.FluidFSObjects

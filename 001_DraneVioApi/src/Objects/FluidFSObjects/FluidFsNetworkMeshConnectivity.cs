@@ -6,7 +6,6 @@ using DraneVio.Api.Communication;
 
 using DraneVio.Api.MethodObjects;
 
-using StorageApiObjects;
 
 #pragma warning disable 0618, 0612
 

@@ -6,7 +6,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Utilities;
 using System.Web;
 
 

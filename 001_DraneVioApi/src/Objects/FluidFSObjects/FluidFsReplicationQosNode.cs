@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Logging;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utility;
 namespace DraneVio.Api.Objects.FluidFSObjects
 {
     /// <summary>

@@ -4,7 +4,6 @@ using DraneVio.Api.Enums;
 using DraneVio.Api.Config;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utils;
 using DraneVio.Api.Communication;
 
 

@@ -7,8 +7,6 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 	using DraneVio.Api.Attributes;
 	using DraneVio.Api.Config;
 	using DraneVio.Api.Communication;
-	using DraneVio.Api.ExceptionObjects;
-	using DraneVio.Api.Utilities;
 	using DraneVio.Api.MethodObjects;
 	using DraneVio.Api.Enums;
 	using DraneVio.Api.Types;

@@ -4,10 +4,8 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Types;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Objects.BaseApiObjects;
 using DraneVio.Api.Objects.EnterpriseManagerObjects;
 using DraneVio.Api.Objects.StorageCenterObjects;
 

@@ -1,13 +1,11 @@
 using System;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Communication;
 using System.Collections.Generic;
 using DraneVio.Api.Objects;
 using DraneVio.Api.Objects.FluidFSObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utilities;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Enums;
 

@@ -4,7 +4,6 @@ using DraneVio.Api.Config;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Communication;
 

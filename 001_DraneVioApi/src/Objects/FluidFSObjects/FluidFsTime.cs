@@ -6,7 +6,6 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 	using DraneVio.Api.Communication;
 	using DraneVio.Api.Config;
 	using DraneVio.Api.Enums;
-	using DraneVio.Api.Exceptions;
 	using DraneVio.Api.MethodObjects;
 
 	/// <summary>

@@ -6,10 +6,7 @@ using DraneVio.Api.Enums;
 using DraneVio.Api.Config;
 using DraneVio.Api.Objects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Methods;
-using DraneVio.Api.ClientCLI;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.ObjectOperations;
 using DraneVio.Api.MethodObjects;
 
 namespace DraneVio.Api.Objects.FluidFSObjects

@@ -6,7 +6,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Tasks;
 using DraneVio.Api.Types;
 using DraneVio.Api.Enums;
 

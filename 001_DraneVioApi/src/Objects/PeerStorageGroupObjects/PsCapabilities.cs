@@ -3,7 +3,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utility;
 using DraneVio.Api.Enums;
 using DraneVio.Api.MethodObjects;
 

@@ -1,5 +1,4 @@
 using System;
-using System.ServiceModel;
 using System.Collections.Generic;
 
 using DraneVio.Api;
@@ -8,7 +7,6 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Types;
 
 namespace DraneVio.Api.Objects.PeerStorageGroupObjects

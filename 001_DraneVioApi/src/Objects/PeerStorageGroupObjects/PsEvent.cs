@@ -1,5 +1,4 @@
 using System;
-using System.ServiceModel;
 using System.Collections.Generic;
 
 using DraneVio.Api;
@@ -9,7 +8,6 @@ using DraneVio.Api.Interfaces;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Types;
 
 namespace DraneVio.Api.Objects.PeerStorageGroupObjects

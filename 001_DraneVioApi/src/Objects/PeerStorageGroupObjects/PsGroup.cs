@@ -7,13 +7,11 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Types;
-using DraneVio.Api.Store;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Objects.DisasterRecoveryObjects;
 using DraneVio.Api.Objects.EnterpriseManagerObjects;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Interfaces;
-using DraneVio.Api.ReferenceAttributes;
 
 namespace DraneVio.Api.Objects.PeerStorageGroupObjects {
     /// <summary>

@@ -6,7 +6,6 @@ using DraneVio.Api.Communication;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.Util;
 
 namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 {

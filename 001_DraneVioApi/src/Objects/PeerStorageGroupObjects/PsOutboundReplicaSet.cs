@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using DraneVio.Api.Config;
 
 using DraneVio.Api.Objects.PeerStorageGroupObjects;
-using DraneVio.Api.Collections;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Types;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Exceptions;
 
 namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 {

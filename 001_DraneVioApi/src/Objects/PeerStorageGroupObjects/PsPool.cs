@@ -6,7 +6,6 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Types;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.MethodObjects;
 
 namespace DraneVio.Api.Objects.PeerStorageGroupObjects

@@ -1,7 +1,6 @@
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Objects;
-using DraneVio.Api.Objects.GroupObjects;
 using DraneVio.Api.Objects.StorageCenterObjects; 
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;

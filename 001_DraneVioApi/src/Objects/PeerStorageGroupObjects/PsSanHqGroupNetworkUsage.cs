@@ -4,7 +4,6 @@ using System;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Objects.PeerStorageGroupInfoObjects;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
 using DraneVio.Api.Communication;

@@ -5,7 +5,6 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
     using DraneVio.Api.Attributes;
     using DraneVio.Api.Communication;
     using DraneVio.Api.Config;
-    using DraneVio.Api.Constants;
     using DraneVio.Api.Enums;
     using DraneVio.Api.MethodObjects;
     using DraneVio.Api.Types;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
 using DraneVio.Api.Enums;

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
-using DraneVio.Api.Common;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utility;
 
 namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 {

@@ -6,9 +6,7 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Serializer;
 using DraneVio.Api.Types;
-using DraneVio.Api.Util;
 
 namespace DraneVio.Api.Objects.PeerStorageGroupObjects {
 	/// <summary>

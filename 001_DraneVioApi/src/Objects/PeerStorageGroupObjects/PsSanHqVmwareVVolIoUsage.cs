@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
-using DraneVio.Api.Constants;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Enums;
 using DraneVio.Api.MethodObjects;

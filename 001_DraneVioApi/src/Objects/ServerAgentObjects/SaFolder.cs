@@ -8,10 +8,8 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Objects;
-using DraneVio.Api.Objects.FluidFS;
 using DraneVio.Api.Objects.ServerAgentObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utilities;
 
 namespace DraneVio.Api.Objects.ServerAgentObjects
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Types;
-using DraneVio.Api.Objects.Results;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Attributes;

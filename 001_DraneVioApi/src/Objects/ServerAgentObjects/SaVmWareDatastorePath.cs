@@ -2,7 +2,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
 namespace DraneVio.Api.Objects.ServerAgentObjects {
     /// <summary>
     /// Read-only view of one datastore path; every property parses the raw string held for its

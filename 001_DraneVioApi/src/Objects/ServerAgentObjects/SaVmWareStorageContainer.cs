@@ -1,7 +1,6 @@
 using System;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.Attributes.Charts;
 using DraneVio.Api.Communication;
 namespace DraneVio.Api.Objects.ServerAgentObjects
 {

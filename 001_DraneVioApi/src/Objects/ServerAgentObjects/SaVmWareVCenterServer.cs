@@ -6,9 +6,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects {
 	using DraneVio.Api.Config;
 	using DraneVio.Api.Enums;
 	using DraneVio.Api.MethodObjects;
-	using DraneVio.Api.ModelObjects;
 	using DraneVio.Api.Types;
-	using DraneVio.Api.Types.DsmTelnetOutput;
 	using DraneVio.Api.Communication;
 
 	// ----------------------------------------------

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Communication.BaseTypes;
 using DraneVio.Api.Config;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Objects;

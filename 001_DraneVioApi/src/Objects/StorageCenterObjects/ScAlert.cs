@@ -10,11 +10,9 @@ using DraneVio.Api.Enums;
 using DraneVio.Api.Interfaces;
 using DraneVio.Api.MethodObjects;
 
-using DraneVio.Api.Methods;
 using DraneVio.Api.Objects;
 
 using DraneVio.Api.Types;
-using DraneVio.Api.Util;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects
 {

@@ -4,12 +4,10 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using DraneVio.Api;
 using DraneVio.Api.Config;
-using DraneVio.Api.Logger;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Types;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.MethodObjects;
 namespace DraneVio.Api.Objects.StorageCenterObjects {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Interfaces;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Objects.StorageCenterObjects;

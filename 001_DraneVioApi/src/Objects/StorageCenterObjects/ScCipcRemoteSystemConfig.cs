@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Interfaces;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Objects.StorageCenterObjects;

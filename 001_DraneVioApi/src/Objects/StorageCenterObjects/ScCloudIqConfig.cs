@@ -1,9 +1,7 @@
 using System;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Helpers;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects
 {

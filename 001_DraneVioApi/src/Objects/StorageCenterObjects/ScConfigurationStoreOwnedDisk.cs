@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Serialization;
-using DraneVio.Api.Serialization.JSON;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Objects.Ssa.Enums;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects {
 /// <summary>

@@ -6,13 +6,10 @@ using System.Xml.Schema;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utility;
 using DraneVio.Api.MethodObjects;
 
 using DraneVio.Api.Enums;
-using DraneVio.Api.ObjectTypeController;
 
 
 

@@ -5,8 +5,6 @@ using DraneVio.Api.Enums;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Exceptions;
-using DraneVio.Api.AssociationObjects;
 using DraneVio.Api.Communication;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects

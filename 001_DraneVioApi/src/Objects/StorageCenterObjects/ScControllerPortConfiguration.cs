@@ -6,7 +6,6 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utils;
 using DateTime = System.DateTime;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects

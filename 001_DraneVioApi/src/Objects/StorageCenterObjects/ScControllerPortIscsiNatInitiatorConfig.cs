@@ -6,7 +6,6 @@ using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Types;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.MethodObjects;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects

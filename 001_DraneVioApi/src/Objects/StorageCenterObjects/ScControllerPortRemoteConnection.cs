@@ -10,7 +10,6 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
   using DraneVio.Api.Enums;
   using DraneVio.Api.MethodObjects;
   using DraneVio.Api.Types;
-  using DraneVio.Api.Wrappers;
 
   /// <summary>
   /// This class represents the ScControllerPortRemoteConnection object in the Storage Center API.

@@ -1,11 +1,7 @@
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
-using DraneVio.Api.ObjectFactories;
-using DraneVio.Api.StatusObjects;
 using DraneVio.Api.Types;
-using DraneVio.Api.AssocObjects;
-using DraneVio.Api.DataObjects;
 using DraneVio.Api.MethodObjects;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects

@@ -6,7 +6,6 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Types;
-using DraneVio.Api.Exception;
 using DraneVio.Api.Interfaces;
 using DraneVio.Api.MethodObjects;
 

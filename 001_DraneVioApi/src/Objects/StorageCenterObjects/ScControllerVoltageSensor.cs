@@ -6,7 +6,6 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
     using DraneVio.Api.Communication;
     using DraneVio.Api.Config;
     using DraneVio.Api.Enums;
-    using DraneVio.Api.Exceptions;
     using DraneVio.Api.MethodObjects;
     using DraneVio.Api.Types;
     using System.Collections;

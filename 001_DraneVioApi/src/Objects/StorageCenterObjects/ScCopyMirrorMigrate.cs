@@ -5,7 +5,6 @@ namespace DraneVio.Api.Objects.StorageCenterObjects {
 	using DraneVio.Api.Config;
 	using DraneVio.Api.Enums;
 	using DraneVio.Api.MethodObjects;
-	using DraneVio.Api.Objects.DraneVioManagerObjects;
 	using DraneVio.Api.Types;
 
 	public class ScCopyMirrorMigrate : DraneVioApiBaseStorageCenterObject {

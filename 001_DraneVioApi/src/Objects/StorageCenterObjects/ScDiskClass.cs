@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
-using DraneVio.Api.Xml;
 using DraneVio.Api.Types;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Attributes;

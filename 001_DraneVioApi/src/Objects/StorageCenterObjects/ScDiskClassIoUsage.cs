@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DraneVio.Api.Config;
-using DraneVio.Api.Exceptions;
-using DraneVio.Api.Xml;
 using DraneVio.Api.Types;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Attributes;

@@ -5,7 +5,6 @@ using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Types;
-using DraneVio.Api.Utils;
 using DraneVio.Api.MethodObjects;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects

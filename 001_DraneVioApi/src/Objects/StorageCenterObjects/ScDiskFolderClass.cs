@@ -1,7 +1,6 @@
 using System;
 
 using StorApi = DraneVio.Api;
-using DraneVio.Api.Utility;
 using DraneVio.Api.Config;
 using DraneVio.Api.Types;
 using DraneVio.Api.MethodObjects;

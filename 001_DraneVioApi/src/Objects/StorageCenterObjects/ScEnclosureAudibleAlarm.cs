@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Objects.StorageCenterObjects;
 

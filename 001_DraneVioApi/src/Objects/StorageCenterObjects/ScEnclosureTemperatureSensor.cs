@@ -11,8 +11,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
-using DraneVio.Api.Helpers;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
 

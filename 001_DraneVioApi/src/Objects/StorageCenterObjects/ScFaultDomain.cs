@@ -6,8 +6,6 @@ using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.NonApiFunctions;
-using DraneVio.Api.StringOperations;
 using DraneVio.Api.Types;
 namespace DraneVio.Api.Objects.StorageCenterObjects
 {

@@ -1,17 +1,10 @@
 using System;
 using System.Web;
-using DraneVio.Api.Constants;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
-using DraneVio.Api.Core;
-using DraneVio.Api.Core.Exceptions;
-using DraneVio.Api.Core.Log;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Methods;
-using DraneVio.Api.MethodAsyncs;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.PropertyObjects;
 using DraneVio.Api.Types;
 using DraneVio.Api.Objects;
 using System.Security.Cryptography.X509Certificates;

@@ -4,7 +4,6 @@ using DraneVio.Api;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Methods;
 using DraneVio.Api.Types;
 using DraneVio.Api.MethodObjects;
 

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Types;
-using DraneVio.Api.Objects.SaveInfoObjects;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Exceptions;
-using DraneVio.Api.VersioningControl;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects
 {

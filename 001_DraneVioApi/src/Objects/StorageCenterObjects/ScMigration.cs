@@ -1,5 +1,4 @@
 using System;
-using DraneVio.Api.Objects.ScObjectObjects;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DraneVio.Api.Objects.ScObjectObjects;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;

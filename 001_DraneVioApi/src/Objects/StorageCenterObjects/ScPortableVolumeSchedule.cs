@@ -3,7 +3,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.EventObjects;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
 

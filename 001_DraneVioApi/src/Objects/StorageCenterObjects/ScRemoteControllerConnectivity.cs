@@ -4,14 +4,10 @@ using System.Collections.Generic;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Config;
-using DraneVio.Api.Object.Interfaces;
 using DraneVio.Api;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Config.DataObject;
 using DraneVio.Api.Objects;
-using DraneVio.Api.TypeDefinitions;
 using DraneVio.Api.Types;
-using DraneVio.Api.Util;
 using DraneVio.Api.MethodObjects;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects

@@ -1,8 +1,6 @@
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
-using DraneVio.Api.Methods;
-using DraneVio.Api.Objects.CommonTypesObjects;
 using DraneVio.Api.Objects.PeerStorageGroupObjects;
 using DraneVio.Api.Types;
 using System;

@@ -2,12 +2,9 @@ using System;
 using System.Xml.Serialization;
 using DraneVio.Api.Config;
 using DraneVio.Api.Types;
-using DraneVio.Api.Exception;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Objects.Common;
-using DraneVio.Api.Objects.DataCollectorObjects;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects
 {

@@ -11,7 +11,6 @@ using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
 using DraneVio.Api.Enums;
 using System.Xml.XPath;
-using DraneVio.Api.Exceptions;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects
 {

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Model.DataCollector;
-using DraneVio.Api.Model.DataCollector.ReportingData;
 using DraneVio.Api.Types;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.DataStore;
 
 
 namespace DraneVio.Api.Objects.StorageCenterObjects

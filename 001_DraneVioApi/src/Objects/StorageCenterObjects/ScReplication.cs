@@ -6,11 +6,9 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Objects;
 using DraneVio.Api.Objects.DisasterRecoveryObjects;
-using DraneVio.Api.Objects.StorageAlarmHistoryObjects;
 using DraneVio.Api.Types;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects

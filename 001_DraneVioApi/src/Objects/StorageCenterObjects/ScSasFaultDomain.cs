@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Exceptions;
-using DraneVio.Api.Utils;
 using DraneVio.Api.Types;
 using DraneVio.Api.MethodObjects;
 

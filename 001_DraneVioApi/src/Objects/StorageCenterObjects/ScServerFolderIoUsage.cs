@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DraneVio.Api.Config;
-using Dt = DraneVio.Api.Config.DraneVioApiType;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects
 {

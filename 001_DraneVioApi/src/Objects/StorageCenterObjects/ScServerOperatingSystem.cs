@@ -1,9 +1,6 @@
 namespace DraneVio.Api.Objects.StorageCenterObjects
 {
     using DraneVio.Api.Types;
-    using DraneVio.Api.Types.OptionTypes;
-    using DraneVio.Api.Utils;
-    using DraneVio.Api.Comparer;
     using DraneVio.Api.MethodObjects;
 
     using System.Xml.Serialization;

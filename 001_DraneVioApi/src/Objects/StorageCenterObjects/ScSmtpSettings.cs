@@ -4,7 +4,6 @@ using DraneVio.Api.Types;
 using DraneVio.Api.Config;
 using System;
 using System.Collections.Generic;
-using DraneVio.Api.Conversion;
 using System.Xml.Serialization;
 using DraneVio.Api.Communication;
 

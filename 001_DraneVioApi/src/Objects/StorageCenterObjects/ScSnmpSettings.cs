@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using DraneVio.Api.Auth;
-using DraneVio.Api.LocalDB;
-using DraneVio.Api.Logging;
 using DraneVio.Api.Config;
-using DraneVio.Api.Utils;
 using DraneVio.Api.Types;
 using DraneVio.Api.Enums;
-using DraneVio.Api.Parser;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;

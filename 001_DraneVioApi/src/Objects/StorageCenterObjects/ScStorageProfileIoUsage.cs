@@ -3,8 +3,6 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Objects.StorageCenterObjects;
 using DraneVio.Api.Communication;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Objects.ReturnObjects;
-using DraneVio.Api.Utility;
 using System.Collections.Generic;
 using System;
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Enums;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Types;
-using DraneVio.Api.Util;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.MethodObjects;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Types;
 using DraneVio.Api.Enums;

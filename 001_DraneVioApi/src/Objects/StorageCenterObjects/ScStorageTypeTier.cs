@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.Types;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.MethodObjects;
 
 using DraneVio.Api.Enums;

@@ -6,9 +6,7 @@ using DraneVio.Api;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
-using DraneVio.Api.Exceptions;
 using DraneVio.Api.Types;
-using DraneVio.Api.ObjectAssociations;
 using DraneVio.Api.Enums;
 using DraneVio.Api.MethodObjects;
 

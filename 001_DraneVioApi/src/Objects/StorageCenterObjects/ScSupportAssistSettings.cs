@@ -6,14 +6,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Objects.StorageCenterObjects;
 using DraneVio.Api.Enums;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.ObjectObjects;
-using DraneVio.Api.Utility;
-using AttributeIgnore = DraneVio.Api.Attributes.AttributeIgnoreClass;
-using AttributeLocal = DraneVio.Api.Attributes.AttributeLocalClass;
-using AttributeNotGetter = DraneVio.Api.Attributes.AttributeNotGetterClass;
-using AttributeNotSetter = DraneVio.Api.Attributes.AttributeNotSetterClass;
-using AttributeSystem = DraneVio.Api.Attributes.AttributeSystemClass;
-using DraneVio.Api.Test.TestResources.Api.Test;
 using System.Collections.Generic;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects

@@ -3,8 +3,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.Enums;
-using DraneVio.Api.RawTransfer;
-using DraneVio.Api.RawTransfer.Json;
 using DraneVio.Api.MethodObjects;
 using DraneVio.Api.Types;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
     using DraneVio.Api.Attributes;
     using DraneVio.Api.Communication;
     using DraneVio.Api.Config;
-    using DraneVio.Api.Config.Logging;
     using DraneVio.Api.Enums;
     using DraneVio.Api.MethodObjects;
     using DraneVio.Api.Types;

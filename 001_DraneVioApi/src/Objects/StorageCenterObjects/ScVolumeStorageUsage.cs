@@ -9,9 +9,6 @@ using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Config;
 using DraneVio.Api.MethodObjects;
-using DraneVio.Api.Nodes;
-using DraneVio.Api.Nodes.BackwardCompatible34;
-using DraneVio.Api.RestStructs;
 using DraneVio.Api.Types;
 
 namespace DraneVio.Api.Objects.StorageCenterObjects

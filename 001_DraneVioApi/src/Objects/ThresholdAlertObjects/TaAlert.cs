@@ -11,12 +11,10 @@ using DraneVio.Api.Enums;
 using DraneVio.Api.Types;
 using DraneVio.Api.MethodObjects;
 
-using DraneVio.Api.MethodCollections;
 
 using DraneVio.Api.Objects.StorageCenterObjects;
 using DraneVio.Api.Objects.FluidCacheObjects;
 using DraneVio.Api.Objects.ThresholdAlertObjects;
-using DraneVio.Api.Objects.DataCollectorObjects;
 
 
 namespace DraneVio.Api.Objects.ThresholdAlertObjects

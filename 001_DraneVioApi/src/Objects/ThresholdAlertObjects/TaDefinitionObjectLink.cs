@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DraneVio.Api.Errors;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;

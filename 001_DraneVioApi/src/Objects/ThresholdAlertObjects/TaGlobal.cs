@@ -1,6 +1,5 @@
 using System;
 
-using DraneVio.Api.Errors;
 using DraneVio.Api.Config;
 using DraneVio.Api.Attributes;
 using DraneVio.Api.Communication;
