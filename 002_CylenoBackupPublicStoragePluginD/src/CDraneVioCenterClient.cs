@@ -609,7 +609,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         {
             if (reconnect)
             {
-                _apiConnection = DraneVioApiService.MakeConnection(TRUSTEDKEY, _hostName, _port, _credentials.Username, _credentials.Password, APPNAME);
+                _apiConnection = DraneVioApiService.MakeConnection(TRUSTEDKEY, _hostName, _port, _credentials.Username, _credentials.Password, APPNAME, Assembly.GetExecutingAssembly().GetName().Version.ToString());
             }
             return _apiConnection;
         }
@@ -649,7 +649,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                     ScReplay replay = ScReplay.Get(getApiService(), snapshotId);
                     String scribble = getScribbleText(type, snapshotId);
                     GetListFilter listFilter = new GetListFilter();
-                    listFilter.FilterType = ListFilterTypeEnum.LfAnd;
+                    listFilter.FilterType = ListFilterTypeEnum.AND;
                     // View volumes are found through the tag written into ApplicationSpecificData
                     // by CreateViewVolume, so the type passed here must match the type used when
                     // the view was created, or nothing is found.
@@ -1178,7 +1178,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 GetListFilter filter = new GetListFilter();
                 // Only volumes in storage container 0 are listed, and isVolumeOk filters them
                 // further.
-                GetAttributeFilter attr = new GetAttributeFilter(ScVolume.gStorageContainerIndex, "0", DraneVioApiAttributeCompareTypeEnum.Equals);
+                GetAttributeFilter attr = new GetAttributeFilter(ScVolume.gStorageContainerIndex, "0", GetAttributeFilter.FilterType_Equals);
                 filter.AddAttributeFilter(attr);
 
                 ScVolume[] scVolumes;
@@ -1266,7 +1266,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             try
             {
                 GetListFilter filter = new GetListFilter();
-                GetAttributeFilter attr = new GetAttributeFilter(ScVolume.gStorageContainerIndex, "0", DraneVioApiAttributeCompareTypeEnum.Equals);
+                GetAttributeFilter attr = new GetAttributeFilter(ScVolume.gStorageContainerIndex, "0", GetAttributeFilter.FilterType_Equals);
                 filter.AddAttributeFilter(attr);
 
                 ScVolume[] scVolumes;
@@ -1460,7 +1460,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             try
             {
                 GetListFilter volFilter = new GetListFilter();
-                GetAttributeFilter volAttr = new GetAttributeFilter(ScVolume.gApplicationSpecificData, "Cyleno.", DraneVioApiAttributeCompareTypeEnum.KeyContainsValue);
+                GetAttributeFilter volAttr = new GetAttributeFilter(ScVolume.gApplicationSpecificData, "Cyleno.", GetAttributeFilter.FilterType_IncludesStr);
                 volFilter.AddAttributeFilter(volAttr);
                 LogApiGetListRequest("ScVolume", volFilter);
                 ScVolume[] vols = ScVolume.GetList(getApiService(), volFilter);
@@ -1486,7 +1486,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                     }
                 }
                 GetListFilter softFilter = new GetListFilter();
-                GetAttributeFilter softAttr = new GetAttributeFilter(ScServer.gNotes, "" + DELETE_KEY, DraneVioApiAttributeCompareTypeEnum.KeyContainsValue);
+                GetAttributeFilter softAttr = new GetAttributeFilter(ScServer.gNotes, "" + DELETE_KEY, GetAttributeFilter.FilterType_IncludesStr);
                 softFilter.AddAttributeFilter(softAttr);
                 lock (_apiConnection)
                 {
