@@ -110,7 +110,7 @@ namespace DraneVio.Api.Test.Attributes
          GetAttributeFilter filter = null;
          // Filter and candidate values are parsed as temperatures, so units are converted before
          // comparing: 50 °F is 10 °C and 68 °F is 20 °C.
-         filter = new GetAttributeFilter(attr, "10  ° C", DraneVioApiFilterType.Equal);
+         filter = new GetAttributeFilter(attr, "10  ° C", GetAttributeFilter.FilterType_Equals);
          Assert.IsTrue(attr.InFilter(filter, "10  ° C"));
          Assert.IsTrue(attr.InFilter(filter, "50  ° F"));
          Assert.IsFalse(attr.InFilter(filter, "20  ° C"));
@@ -121,7 +121,7 @@ namespace DraneVio.Api.Test.Attributes
       public void testInFilterNotEquals()
       {
          GetAttributeFilter filter = null;
-         filter = new GetAttributeFilter(attr, "10  ° C", DraneVioApiFilterType.NotEqual);
+         filter = new GetAttributeFilter(attr, "10  ° C", GetAttributeFilter.FilterType_NotEquals);
          Assert.IsFalse(attr.InFilter(filter, "10  ° C"));
          Assert.IsFalse(attr.InFilter(filter, "50  ° F"));
          Assert.IsTrue(attr.InFilter(filter, "20  ° C"));
@@ -132,7 +132,7 @@ namespace DraneVio.Api.Test.Attributes
       public void testInFilterGreaterEquals()
       {
          GetAttributeFilter filter = null;
-         filter = new GetAttributeFilter(attr, "10  ° C", DraneVioApiFilterType.GreaterThanEqual);
+         filter = new GetAttributeFilter(attr, "10  ° C", GetAttributeFilter.FilterType_GreaterThanEquals);
          Assert.IsTrue(attr.InFilter(filter, "10  ° C"));
          Assert.IsTrue(attr.InFilter(filter, "11  ° C"));
          Assert.IsFalse(attr.InFilter(filter, "5  ° C"));
@@ -144,7 +144,7 @@ namespace DraneVio.Api.Test.Attributes
       public void testInFilterGreater()
       {
          GetAttributeFilter filter = null;
-         filter = new GetAttributeFilter(attr, "10  ° C", DraneVioApiFilterType.GreaterThan);
+         filter = new GetAttributeFilter(attr, "10  ° C", GetAttributeFilter.FilterType_GreaterThan);
          Assert.IsTrue(attr.InFilter(filter, "11  ° C"));
          // 52 °F is about 11.1 °C, which is above 10 °C; 50 °F is exactly 10 °C, so it fails the
          // strict test.
@@ -157,7 +157,7 @@ namespace DraneVio.Api.Test.Attributes
       public void testInFilterLess()
       {
          GetAttributeFilter filter = null;
-         filter = new GetAttributeFilter(attr, "10  ° C", DraneVioApiFilterType.LessThan);
+         filter = new GetAttributeFilter(attr, "10  ° C", GetAttributeFilter.FilterType_LessThan);
          Assert.IsTrue(attr.InFilter(filter, "9  ° C"));
          // 41 °F is 5 °C, below the 10 °C bound.
          Assert.IsTrue(attr.InFilter(filter, "41  ° F"));
@@ -169,7 +169,7 @@ namespace DraneVio.Api.Test.Attributes
       public void testInFilterLessEquals()
       {
          GetAttributeFilter filter = null;
-         filter = new GetAttributeFilter(attr, "10  ° C", DraneVioApiFilterType.LessThanEqual);
+         filter = new GetAttributeFilter(attr, "10  ° C", GetAttributeFilter.FilterType_LessThanEquals);
          Assert.IsTrue(attr.InFilter(filter, "10  ° C"));
          // 48 °F is about 8.9 °C, so it passes less-or-equal; 52 °F is about 11.1 °C and fails.
          Assert.IsTrue(attr.InFilter(filter, "48  ° F"));
@@ -181,7 +181,7 @@ namespace DraneVio.Api.Test.Attributes
       public void testInFilterNull()
       {
          GetAttributeFilter filter = null;
-         filter = new GetAttributeFilter(attr, "10  ° C", DraneVioApiFilterType.LessThanEqual);
+         filter = new GetAttributeFilter(attr, "10  ° C", GetAttributeFilter.FilterType_LessThanEquals);
          // A null candidate never matches, even for a comparison filter.
          Assert.IsFalse(attr.InFilter(filter, null));
       }
@@ -191,7 +191,7 @@ namespace DraneVio.Api.Test.Attributes
       {
          GetAttributeFilter filter = null;
          // Wildcard matching is not supported for temperatures and must throw, not return false.
-         filter = new GetAttributeFilter(attr, "10  ° C", DraneVioApiFilterType.EqualWithWildcard);
+         filter = new GetAttributeFilter(attr, "10  ° C", GetAttributeFilter.FilterType_StartsWith);
          Assert.Throws<DraneVioApiException>(() => attr.InFilter(filter, "10  ° C"));
       }
    }

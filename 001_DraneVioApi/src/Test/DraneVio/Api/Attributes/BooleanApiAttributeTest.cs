@@ -70,7 +70,7 @@ namespace Test.DraneVio.Api.Attributes
 
             // Filter values and attribute values compare case-insensitively, and "0" or "1" count
             // as false or true.
-            GetAttributeFilter clause = new GetAttributeFilter(this.baa, "False", GetAttributeFilter.TYPE_EQUAL);
+            GetAttributeFilter clause = new GetAttributeFilter(this.baa, "False", GetAttributeFilter.FilterType_Equals);
 
             Assert.IsTrue(this.baa.InFilter(clause, "false"));
             Assert.IsFalse(this.baa.InFilter(clause, "true"));
@@ -79,45 +79,45 @@ namespace Test.DraneVio.Api.Attributes
             // A null attribute value is treated as false, so it matches a "False" equality filter.
             Assert.IsTrue(this.baa.InFilter(clause, null));
 
-            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.TYPE_EQUAL);
+            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_Equals);
             Assert.IsTrue(this.baa.InFilter(clause, "true"));
             Assert.IsFalse(this.baa.InFilter(clause, "false"));
             Assert.IsTrue(this.baa.InFilter(clause, "1"));
             Assert.IsFalse(this.baa.InFilter(clause, "0"));
             Assert.IsFalse(this.baa.InFilter(clause, null));
 
-            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.TYPE_NOT_EQUAL);
-            // TYPE_NOT_EQUAL is rejected for booleans. The supported negation is
-            // TYPE_NOT_EQUAL_TO, which is tested below.
+            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_NotEqualsCaseSensitive);
+            // The case-sensitive negation is rejected for booleans. The supported negation is
+            // FilterType_NotEquals, which is tested below.
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "false"));
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "true"));
 
-            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.TYPE_GREATER_THAN);
+            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_GreaterThan);
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "false"));
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "true"));
 
-            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.TYPE_LESS_THAN);
+            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_LessThan);
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "false"));
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "true"));
 
-            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.TYPE_LESS_THAN_EQUAL);
+            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_LessThanEquals);
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "false"));
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "true"));
 
-            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.TYPE_GREATER_THAN_EQUAL);
+            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_GreaterThanEquals);
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "false"));
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "true"));
 
-            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.TYPE_LIKE);
+            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_IncludesStr);
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "false"));
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "true"));
 
-            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.TYPE_BITWISE_OR);
+            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_Regex);
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "false"));
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "true"));
 
 
-            clause = new GetAttributeFilter(this.baa, "False", GetAttributeFilter.TYPE_NOT_EQUAL_TO);
+            clause = new GetAttributeFilter(this.baa, "False", GetAttributeFilter.FilterType_NotEquals);
             Assert.IsFalse(this.baa.InFilter(clause, "false"));
             Assert.IsTrue(this.baa.InFilter(clause, "true"));
             Assert.IsFalse(this.baa.InFilter(clause, "0"));
@@ -126,18 +126,18 @@ namespace Test.DraneVio.Api.Attributes
             // sense and the result is true.
             Assert.IsTrue(this.baa.InFilter(clause, null));
 
-            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.TYPE_NOT_EQUAL_TO);
+            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_NotEquals);
             Assert.IsFalse(this.baa.InFilter(clause, "true"));
             Assert.IsTrue(this.baa.InFilter(clause, "false"));
             Assert.IsFalse(this.baa.InFilter(clause, "1"));
             Assert.IsTrue(this.baa.InFilter(clause, "0"));
             Assert.IsFalse(this.baa.InFilter(clause, null));
 
-            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.TYPE_LIKE_F);
+            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_StartsWith);
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "false"));
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "true"));
 
-            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.TYPE_EQUAL);
+            clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_Equals);
             // An unparseable attribute value gives false in an equality filter, while ParseString
             // throws on the same kind of input.
             Assert.IsFalse(this.baa.InFilter(clause, "abc"));

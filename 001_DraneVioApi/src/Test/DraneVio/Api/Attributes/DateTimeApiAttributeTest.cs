@@ -69,10 +69,10 @@ namespace Test.DraneVio.Api.Attributes
             // Filter value and tested value both come from ToString, so the comparison uses the
             // attribute's own text format.
             GetAttributeFilter filter = new GetAttributeFilter(dtaa, dtaa.ToString(date),
-                FilterType.EQUALS);
+                GetAttributeFilter.FilterType_Equals);
             Assert.IsTrue(dtaa.InFilter(filter, dtaa.ToString(date)));
             filter = new GetAttributeFilter(dtaa, dtaa.ToString(date),
-                FilterType.NOT_EQUALS);
+                GetAttributeFilter.FilterType_NotEquals);
             Assert.IsFalse(dtaa.InFilter(filter, dtaa.ToString(date)));
 
             // A fixed past date, so today is always later than it; the name yesterday below is
@@ -80,43 +80,43 @@ namespace Test.DraneVio.Api.Attributes
             date = new DateTime(2006, 6, 5);
             DateTime yesterday = DateTime.Today;
             filter = new GetAttributeFilter(dtaa, dtaa.ToString(date),
-                FilterType.NOT_EQUALS);
+                GetAttributeFilter.FilterType_NotEquals);
             Assert.IsTrue(dtaa.InFilter(filter, dtaa.ToString(yesterday)));
 
             filter = new GetAttributeFilter(dtaa, dtaa.ToString(date),
-                FilterType.GREATER_THAN);
+                GetAttributeFilter.FilterType_GreaterThan);
             // The value is today and the filter is 2006-06-05, so true means "value is later than
             // the filter".
             Assert.IsTrue(dtaa.InFilter(filter, dtaa.ToString(yesterday)));
 
             filter = new GetAttributeFilter(dtaa, dtaa.ToString(date),
-                FilterType.GREATER_THAN_OR_EQUALS);
+                GetAttributeFilter.FilterType_GreaterThanEquals);
             Assert.IsTrue(dtaa.InFilter(filter, dtaa.ToString(date)));
 
             filter = new GetAttributeFilter(dtaa, dtaa.ToString(yesterday),
-                FilterType.LESS_THAN);
+                GetAttributeFilter.FilterType_LessThan);
             // The filter is today and the value is 2006, so the older date counts as less.
             Assert.IsTrue(dtaa.InFilter(filter, dtaa.ToString(date)));
 
             filter = new GetAttributeFilter(dtaa, dtaa.ToString(date),
-                FilterType.LESS_THAN_OR_EQUALS);
+                GetAttributeFilter.FilterType_LessThanEquals);
             Assert.IsTrue(dtaa.InFilter(filter, dtaa.ToString(date)));
 
-            // DIFFERENT, MATCHES and STARTSWITH each throw for date values.
+            // Case-sensitive not-equals, regex and starts-with each throw for date values.
             filter = new GetAttributeFilter(dtaa, dtaa.ToString(date),
-                FilterType.DIFFERENT);
+                GetAttributeFilter.FilterType_NotEqualsCaseSensitive);
 
             Assert.Throws<DraneVioApiException>(() => dtaa.InFilter(filter, dtaa.ToString(date)));
 
             filter = new GetAttributeFilter(dtaa, dtaa.ToString(date),
-                FilterType.MATCHES);
+                GetAttributeFilter.FilterType_Regex);
             Assert.Throws<DraneVioApiException>(() => dtaa.InFilter(filter, dtaa.ToString(date)));
 
             filter = new GetAttributeFilter(dtaa, dtaa.ToString(date),
-                FilterType.STARTSWITH);
+                GetAttributeFilter.FilterType_StartsWith);
             Assert.Throws<DraneVioApiException>(() => dtaa.InFilter(filter, dtaa.ToString(date)));
 
-            // A null value returns false before the filter type is checked, so even STARTSWITH
+            // A null value returns false before the filter type is checked, so even starts-with
             // does not throw here.
             Assert.IsFalse(dtaa.InFilter(filter, null));
         }

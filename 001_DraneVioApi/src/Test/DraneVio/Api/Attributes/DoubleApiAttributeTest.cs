@@ -131,7 +131,7 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter = null;
             // Filter values are compared as numbers, so "50.5" differs from "50.0".
-            filter = new GetAttributeFilter(daa, "50.0", FilterType.EQUALS);
+            filter = new GetAttributeFilter(daa, "50.0", GetAttributeFilter.FilterType_Equals);
             Assert.IsTrue(daa.InFilter(filter, "50.0"));
             Assert.IsFalse(daa.InFilter(filter, "50.5"));
         }
@@ -140,7 +140,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterNotEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(daa, "50.0", FilterType.NOT_EQUALS);
+            filter = new GetAttributeFilter(daa, "50.0", GetAttributeFilter.FilterType_NotEquals);
             Assert.IsFalse(daa.InFilter(filter, "50.0"));
             Assert.IsTrue(daa.InFilter(filter, "50.5"));
         }
@@ -149,7 +149,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterGreater()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(daa, "50.0", FilterType.GREATER_THAN);
+            filter = new GetAttributeFilter(daa, "50.0", GetAttributeFilter.FilterType_GreaterThan);
             Assert.IsTrue(daa.InFilter(filter, "55.0"));
             Assert.IsFalse(daa.InFilter(filter, "50.0"));
             Assert.IsFalse(daa.InFilter(filter, "45.0"));
@@ -159,7 +159,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterGreaterEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(daa, "50.0", FilterType.GREATER_THAN_OR_EQUALS);
+            filter = new GetAttributeFilter(daa, "50.0", GetAttributeFilter.FilterType_GreaterThanEquals);
             Assert.IsTrue(daa.InFilter(filter, "55.0"));
             Assert.IsTrue(daa.InFilter(filter, "50.0"));
             Assert.IsFalse(daa.InFilter(filter, "49.0"));
@@ -169,7 +169,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterLess()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(daa, "50.0", FilterType.LESS_THAN);
+            filter = new GetAttributeFilter(daa, "50.0", GetAttributeFilter.FilterType_LessThan);
             Assert.IsTrue(daa.InFilter(filter, "49.0"));
             Assert.IsFalse(daa.InFilter(filter, "50.0"));
             Assert.IsFalse(daa.InFilter(filter, "55.0"));
@@ -179,7 +179,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterLessEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(daa, "50.0", FilterType.LESS_THAN_OR_EQUALS);
+            filter = new GetAttributeFilter(daa, "50.0", GetAttributeFilter.FilterType_LessThanEquals);
             Assert.IsTrue(daa.InFilter(filter, "49.0"));
             Assert.IsTrue(daa.InFilter(filter, "50.0"));
             Assert.IsFalse(daa.InFilter(filter, "55.0"));
@@ -189,7 +189,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterNull()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(daa, "50.0", FilterType.LESS_THAN_OR_EQUALS);
+            filter = new GetAttributeFilter(daa, "50.0", GetAttributeFilter.FilterType_LessThanEquals);
             // A null value is outside any filter and does not throw.
             Assert.IsFalse(daa.InFilter(filter, null));
         }
@@ -200,7 +200,7 @@ namespace Test.DraneVio.Api.Attributes
             GetAttributeFilter filter = null;
             // A text-only filter type has no meaning for a double, so InFilter throws instead of
             // returning false.
-            filter = new GetAttributeFilter(daa, "50.0", FilterType.STARTSWITH);
+            filter = new GetAttributeFilter(daa, "50.0", GetAttributeFilter.FilterType_StartsWith);
             Assert.Throws<DraneVioApiException>(() => daa.InFilter(filter, "50.0"));
         }
     }

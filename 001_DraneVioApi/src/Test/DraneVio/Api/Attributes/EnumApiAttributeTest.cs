@@ -85,19 +85,19 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filterEqUp, filterEqDown, filterEqDeg;
 
-            // this filter should work, typeEquals is the default
-            filterEqUp = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description);
+            // this filter should work, typeEquals
+            filterEqUp = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType_Equals);
             Assert.IsTrue(enumAttr.InFilter(filterEqUp, "Up"));
             Assert.IsFalse(enumAttr.InFilter(filterEqUp, "Down"));
             Assert.IsFalse(enumAttr.InFilter(filterEqUp, "Degraded"));
 
 
-            filterEqDown = new GetAttributeFilter(enumAttr, StatusEnum.Down.Description);
+            filterEqDown = new GetAttributeFilter(enumAttr, StatusEnum.Down.Description, GetAttributeFilter.FilterType_Equals);
             Assert.IsFalse(enumAttr.InFilter(filterEqDown, "Up"));
             Assert.IsTrue(enumAttr.InFilter(filterEqDown, "Down"));
             Assert.IsFalse(enumAttr.InFilter(filterEqDown, "Degraded"));
 
-            filterEqDeg = new GetAttributeFilter(enumAttr, StatusEnum.Degraded.Description);
+            filterEqDeg = new GetAttributeFilter(enumAttr, StatusEnum.Degraded.Description, GetAttributeFilter.FilterType_Equals);
             Assert.IsFalse(enumAttr.InFilter(filterEqDeg, "Up"));
             Assert.IsFalse(enumAttr.InFilter(filterEqDeg, "Down"));
             Assert.IsTrue(enumAttr.InFilter(filterEqDeg, "Degraded"));
@@ -108,18 +108,18 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filterEqUp, filterEqDown, filterEqDeg;
 
-            // INCLUSION_NOT_IN passes every status except the filter's own.
-            filterEqUp = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType.INCLUSION_NOT_IN);
+            // NotEquals passes every status except the filter's own.
+            filterEqUp = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType_NotEquals);
             Assert.IsFalse(enumAttr.InFilter(filterEqUp, "Up"));
             Assert.IsTrue(enumAttr.InFilter(filterEqUp, "Down"));
             Assert.IsTrue(enumAttr.InFilter(filterEqUp, "Degraded"));
 
-            filterEqDown = new GetAttributeFilter(enumAttr, StatusEnum.Down.Description, GetAttributeFilter.FilterType.INCLUSION_NOT_IN);
+            filterEqDown = new GetAttributeFilter(enumAttr, StatusEnum.Down.Description, GetAttributeFilter.FilterType_NotEquals);
             Assert.IsTrue(enumAttr.InFilter(filterEqDown, "Up"));
             Assert.IsFalse(enumAttr.InFilter(filterEqDown, "Down"));
             Assert.IsTrue(enumAttr.InFilter(filterEqDown, "Degraded"));
 
-            filterEqDeg = new GetAttributeFilter(enumAttr, StatusEnum.Degraded.Description, GetAttributeFilter.FilterType.INCLUSION_NOT_IN);
+            filterEqDeg = new GetAttributeFilter(enumAttr, StatusEnum.Degraded.Description, GetAttributeFilter.FilterType_NotEquals);
             Assert.IsTrue(enumAttr.InFilter(filterEqDeg, "Up"));
             Assert.IsTrue(enumAttr.InFilter(filterEqDeg, "Down"));
             Assert.IsFalse(enumAttr.InFilter(filterEqDeg, "Degraded"));
@@ -129,7 +129,7 @@ namespace Test.DraneVio.Api.Attributes
         [Test]
         public void TestInFilter_BadAttrString()
         {
-            GetAttributeFilter filterEqUp = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description);
+            GetAttributeFilter filterEqUp = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType_Equals);
             // A name that is no StatusEnum member fails with NullReferenceException rather than
             // returning false.
             Assert.Throws<NullReferenceException>(delegate { enumAttr.InFilter(filterEqUp, "AllAround"); });
@@ -139,26 +139,26 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilter_UnsupportedFilterTypes()
         {
             GetAttributeFilter filterGT, filterLT, filterInclIn, filterIncls;
-            // The single-value attribute supports only equality and INCLUSION_NOT_IN; range and
-            // inclusion types, including INCLUSION_IN which the mask attribute accepts, throw
+            // The single-value attribute supports only Equals and NotEquals; range and
+            // inclusion types, including IncludedInStr which the mask attribute accepts, throw
             // DraneVioApiException.
-            filterGT = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType.GREATER_THAN);
+            filterGT = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType_GreaterThan);
             Assert.Throws<DraneVioApiException>(delegate { enumAttr.InFilter(filterGT, "Up"); });
 
-            filterLT = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType.LESS_THAN);
+            filterLT = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType_LessThan);
             Assert.Throws<DraneVioApiException>(delegate { enumAttr.InFilter(filterLT, "Up"); });
 
-            filterInclIn = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType.INCLUSION_IN);
+            filterInclIn = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType_IncludedInStr);
             Assert.Throws<DraneVioApiException>(delegate { enumAttr.InFilter(filterInclIn, "Up"); });
 
-            filterIncls = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType.INCLUSION_S);
+            filterIncls = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType_IncludesStr);
             Assert.Throws<DraneVioApiException>(delegate { enumAttr.InFilter(filterIncls, "Up"); });
         }
 
         [Test]
         public void TestInFilter_NullAttrValue()
         {
-            GetAttributeFilter filter = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description);
+            GetAttributeFilter filter = new GetAttributeFilter(enumAttr, StatusEnum.Up.Description, GetAttributeFilter.FilterType_Equals);
             String nullString = null;
             // A null value yields false with no exception.
             Assert.IsFalse(enumAttr.InFilter(filter, nullString));

@@ -30,7 +30,7 @@ namespace Test.DraneVio.Api.Attributes
         /// Runs once before any test; the lists must be filled here because the filter and display
         /// tests iterate them.
         /// </summary>
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void TestFixtureSetUp()
         {
             // kitchenChores is cooking and dishes
@@ -67,7 +67,7 @@ namespace Test.DraneVio.Api.Attributes
         /// <summary>
         /// Runs once after all tests and drops the shared lists.
         /// </summary>
-        [TestFixtureTearDown]
+        [OneTimeTearDown]
         public void TestFixtureTearDown()
         {
             kitchenChores = null;
@@ -246,8 +246,8 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter1;
 
-            // this filter should work, Cooking is in roster (EQ is default)
-            filter1 = new GetAttributeFilter(roster, ChoresEnum.Cooking.Description);
+            // this filter should work, Cooking is in roster (Equals)
+            filter1 = new GetAttributeFilter(roster, ChoresEnum.Cooking.Description, GetAttributeFilter.FilterType_Equals);
             Assert.IsTrue(roster.InFilter(filter1, "Cooking"));
 
             // rebuild filter with all of outdoor chores
@@ -262,7 +262,7 @@ namespace Test.DraneVio.Api.Attributes
                 }
                 sb.Append(chore.Description);
             }
-            GetAttributeFilter filter3 = new GetAttributeFilter(roster, sb.ToString());
+            GetAttributeFilter filter3 = new GetAttributeFilter(roster, sb.ToString(), GetAttributeFilter.FilterType_Equals);
             
             Assert.IsTrue(roster.InFilter(filter3, "Mowing Trash WalkDog ScoopPoop"));
         }
@@ -272,9 +272,9 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter1;
 
-            // With INCLUSION_NOT_IN a value passes only if it is not among the filter's members.
+            // With NotEquals a value passes only if it is not among the filter's members.
             filter1 = new GetAttributeFilter(roster, ChoresEnum.Cooking.Description, 
-                GetAttributeFilter.FilterType.INCLUSION_NOT_IN);
+                GetAttributeFilter.FilterType_NotEquals);
             Assert.IsTrue(roster.InFilter(filter1, "Mowing"));
             Assert.IsFalse(roster.InFilter(filter1, "Cooking"));
 
@@ -288,27 +288,27 @@ namespace Test.DraneVio.Api.Attributes
                 }
                 sb.Append(chore.Description);
             }
-            GetAttributeFilter filter2 = new GetAttributeFilter(roster, sb.ToString(), GetAttributeFilter.FilterType.INCLUSION_NOT_IN);
+            GetAttributeFilter filter2 = new GetAttributeFilter(roster, sb.ToString(), GetAttributeFilter.FilterType_NotEquals);
             // The filter holds all four outdoor chores, yet a candidate holding three of them
             // passes; only the full set "Mowing Trash WalkDog ScoopPoop" fails below.
             Assert.IsTrue(roster.InFilter(filter2, "Mowing Trash WalkDog"));
-            GetAttributeFilter filter = new GetAttributeFilter(roster, sb.ToString(), GetAttributeFilter.FilterType.INCLUSION_NOT_IN);
+            GetAttributeFilter filter = new GetAttributeFilter(roster, sb.ToString(), GetAttributeFilter.FilterType_NotEquals);
             // Adding a chore outside the filter (Cooking) still passes.
             Assert.IsTrue(roster.InFilter(filter, "Mowing Trash WalkDog Cooking"));
-            GetAttributeFilter filter3 = new GetAttributeFilter(roster, sb.ToString(), GetAttributeFilter.FilterType.INCLUSION_NOT_IN);
+            GetAttributeFilter filter3 = new GetAttributeFilter(roster, sb.ToString(), GetAttributeFilter.FilterType_NotEquals);
             Assert.IsFalse(roster.InFilter(filter3, "Mowing Trash WalkDog ScoopPoop"));
         }
 
         [Test]
         public void TestInFilter()
         {
-            // "True" and "False" are not chore names, yet INCLUSION_IN, the default type and
-            // INCLUSION_S all accept a candidate equal to the filter value ignoring case.
-            GetAttributeFilter filter = new GetAttributeFilter(roster, "False", GetAttributeFilter.FilterType.INCLUSION_IN);
+            // "True" and "False" are not chore names, yet IncludedInStr, Equals and
+            // IncludesStr all accept a candidate equal to the filter value ignoring case.
+            GetAttributeFilter filter = new GetAttributeFilter(roster, "False", GetAttributeFilter.FilterType_IncludedInStr);
             Assert.IsTrue(roster.InFilter(filter, "false"));
-            filter = new GetAttributeFilter(roster, "True");
+            filter = new GetAttributeFilter(roster, "True", GetAttributeFilter.FilterType_Equals);
             Assert.IsTrue(roster.InFilter(filter, "true"));
-            filter = new GetAttributeFilter(roster, "True", GetAttributeFilter.FilterType.INCLUSION_S);
+            filter = new GetAttributeFilter(roster, "True", GetAttributeFilter.FilterType_IncludesStr);
             Assert.IsTrue(roster.InFilter(filter, "true"));
         }
 
@@ -316,14 +316,14 @@ namespace Test.DraneVio.Api.Attributes
         public void TestNotInFilter()
         {
             // GREATER_THAN is rejected with DraneVioApiException once a value is given.
-            GetAttributeFilter filter = new GetAttributeFilter(roster, "True", GetAttributeFilter.FilterType.GREATER_THAN);
+            GetAttributeFilter filter = new GetAttributeFilter(roster, "True", GetAttributeFilter.FilterType_GreaterThan);
             Assert.Throws<DraneVioApiException>(delegate { roster.InFilter(filter, "false"); });
         }
 
         [Test]
         public void TestInFilterNull()
         {
-            GetAttributeFilter filter = new GetAttributeFilter(roster, "True", GetAttributeFilter.FilterType.GREATER_THAN);
+            GetAttributeFilter filter = new GetAttributeFilter(roster, "True", GetAttributeFilter.FilterType_GreaterThan);
             // A null value returns false before the filter type is checked, so the unsupported
             // GREATER_THAN does not throw here.
             Assert.IsFalse(roster.InFilter(filter, null));

@@ -176,7 +176,7 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter = null;
             
-            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "192.168.0.235", (int)GetAttributeFilter.Types.NOT_EQUALS);
+            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterType_NotEquals);
             
             // NOT_EQUALS is the exact inverse of the equality case above, including the order and
             // case rules.
@@ -192,7 +192,7 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter = null;
             
-            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "192.168.0.235", (int)GetAttributeFilter.Types.INCLUDED_IN);
+            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterType_IncludedInStr);
             
             // INCLUDED_IN holds when every filter address appears in the value. Extra addresses in
             // the value, such as the third one, are allowed.
@@ -210,7 +210,7 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter = null;
             
-            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "192.168.0.235", (int)GetAttributeFilter.Types.INCLUDES);
+            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterType_IncludesStr);
             
             // INCLUDES is the reverse: every value address must appear in the filter. So a subset
             // of the filter passes, and any address not in the filter fails.
@@ -228,7 +228,7 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter = null;
 
-            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "192.168.0.235", (int)GetAttributeFilter.Types.INCLUDES);
+            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterType_IncludesStr);
 
             // A null value never matches, even for an operator that an empty set would otherwise
             // satisfy.
@@ -241,9 +241,9 @@ namespace Test.DraneVio.Api.Attributes
 
             GetAttributeFilter filter = null;
 
-            // NON_SPECIFIED is not supported for address lists and must raise the SDK exception,
+            // Regex is not supported for address lists and must raise the SDK exception,
             // unlike the single IPv4 attribute.
-            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "192.168.0.235", (int)GetAttributeFilter.Types.NON_SPECIFIED);
+            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterType_Regex);
 
             Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 attr.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "192.168.0.235");

@@ -158,37 +158,37 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter = null;
 
-            filter = new GetAttributeFilter(iaa, null, (int)GetAttributeFilter.Types.EQUALS);
+            filter = new GetAttributeFilter(iaa, null, GetAttributeFilter.FilterType_Equals);
             // A null value never matches, whatever the filter operator or filter value.
             Assert.IsFalse(iaa.InFilter(filter, null));
 
-            filter = new GetAttributeFilter(iaa, "254.236.253.2", (int)GetAttributeFilter.Types.EQUALS);
+            filter = new GetAttributeFilter(iaa, "254.236.253.2", GetAttributeFilter.FilterType_Equals);
             Assert.IsTrue(iaa.InFilter(filter, "254.236.253.2"));
             Assert.IsFalse(iaa.InFilter(filter, "254.236.253.3"));
             Assert.IsFalse(iaa.InFilter(filter, null));
 
-            filter = new GetAttributeFilter(iaa, "254.236.253.2", (int)GetAttributeFilter.Types.NOT_EQUALS);
+            filter = new GetAttributeFilter(iaa, "254.236.253.2", GetAttributeFilter.FilterType_NotEquals);
             Assert.IsFalse(iaa.InFilter(filter, "254.236.253.2"));
             Assert.IsTrue(iaa.InFilter(filter, "254.236.253.3"));
             Assert.IsFalse(iaa.InFilter(filter, null));
 
             // INCLUDES on a single address means the value text contains the filter text. A
             // partial prefix like "254.236." is enough.
-            filter = new GetAttributeFilter(iaa, "254.236.", (int)GetAttributeFilter.Types.INCLUDES);
+            filter = new GetAttributeFilter(iaa, "254.236.", GetAttributeFilter.FilterType_IncludesStr);
             Assert.IsFalse(iaa.InFilter(filter, null));
             Assert.IsTrue(iaa.InFilter(filter, "254.236.253.2"));
             Assert.IsFalse(iaa.InFilter(filter, "254.126.253.22"));
 
             // INCLUDED_IN is the reverse: the filter text contains the value text. That is why .2
             // matches inside .21 but .22 does not.
-            filter = new GetAttributeFilter(iaa, "254.236.253.21", (int)GetAttributeFilter.Types.INCLUDED_IN);
+            filter = new GetAttributeFilter(iaa, "254.236.253.21", GetAttributeFilter.FilterType_IncludedInStr);
             Assert.IsFalse(iaa.InFilter(filter, null));
             Assert.IsTrue(iaa.InFilter(filter, "254.236.253.2"));
             Assert.IsFalse(iaa.InFilter(filter, "254.236.253.22"));
 
-            // NON_SPECIFIED treats the filter as a regular expression. Here "*" repeats the dot
+            // Regex treats the filter as a regular expression. Here "*" repeats the dot
             // before it, so any value starting with 254.236 matches.
-            filter = new GetAttributeFilter(iaa, "254.236.*", (int)GetAttributeFilter.Types.NON_SPECIFIED);
+            filter = new GetAttributeFilter(iaa, "254.236.*", GetAttributeFilter.FilterType_Regex);
             Assert.IsFalse(iaa.InFilter(filter, null));
             Assert.IsTrue(iaa.InFilter(filter, "254.236.253.2"));
             Assert.IsTrue(iaa.InFilter(filter, "254.236.0.2"));
@@ -196,7 +196,7 @@ namespace Test.DraneVio.Api.Attributes
 
             // A character class like [12] matches one of the listed digits at that position. 52
             // fails because the third octet needs three characters there.
-            filter = new GetAttributeFilter(iaa, "254.236.[12]53.2", (int)GetAttributeFilter.Types.NON_SPECIFIED);
+            filter = new GetAttributeFilter(iaa, "254.236.[12]53.2", GetAttributeFilter.FilterType_Regex);
             Assert.IsFalse(iaa.InFilter(filter, null));
             Assert.IsTrue(iaa.InFilter(filter, "254.236.253.2"));
             Assert.IsTrue(iaa.InFilter(filter, "254.236.153.2"));
@@ -208,22 +208,22 @@ namespace Test.DraneVio.Api.Attributes
         {
             // These operators are not supported for a single address. Each one must raise the SDK
             // exception rather than return false.
-            GetAttributeFilter filter = new GetAttributeFilter(iaa, "254.236.253.21", (int)GetAttributeFilter.Types.INCLUDES_ANY);
+            GetAttributeFilter filter = new GetAttributeFilter(iaa, "254.236.253.21", GetAttributeFilter.FilterType_StartsWith);
             Assert.Throws<DraneVioApiException>(delegate {
                 iaa.InFilter(filter, "254.236.253.21");
             });
 
-            filter = new GetAttributeFilter(iaa, "254.236.253.21", (int)GetAttributeFilter.Types.CONTAINS);
+            filter = new GetAttributeFilter(iaa, "254.236.253.21", GetAttributeFilter.FilterType_StartsWithCaseSensitive);
             Assert.Throws<DraneVioApiException>(delegate {
                 iaa.InFilter(filter, "254.236.253.21");
             });
 
-            filter = new GetAttributeFilter(iaa, "254.236.253.21", (int)GetAttributeFilter.Types.SUB_STRING);
+            filter = new GetAttributeFilter(iaa, "254.236.253.21", GetAttributeFilter.FilterType_GreaterThan);
             Assert.Throws<DraneVioApiException>(delegate {
                 iaa.InFilter(filter, "254.236.253.21");
             });
 
-            filter = new GetAttributeFilter(iaa, "254.236.253.21", (int)GetAttributeFilter.Types.CASE_INSENSITIVE);
+            filter = new GetAttributeFilter(iaa, "254.236.253.21", GetAttributeFilter.FilterType_LessThan);
             Assert.Throws<DraneVioApiException>(delegate {
                 iaa.InFilter(filter, "254.236.253.21");
             });
@@ -231,7 +231,7 @@ namespace Test.DraneVio.Api.Attributes
 
         public void TestInFilterNotNum()
         {
-            GetAttributeFilter filter = new GetAttributeFilter(iaa, "TestInput", (int)GetAttributeFilter.Types.EQUALS);
+            GetAttributeFilter filter = new GetAttributeFilter(iaa, "TestInput", GetAttributeFilter.FilterType_Equals);
             Assert.Throws<DraneVioApiException>(delegate {
                 iaa.InFilter(filter, "TestInput");
             });

@@ -156,7 +156,7 @@ namespace Test.DraneVio.Api.Attributes
 
             // Equals compares the two lists as sets: order is ignored, but both must hold exactly
             // the same addresses.
-            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterOperatorType.Equals);
+            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterType_Equals);
             Assert.IsTrue(attr.InFilter(filter, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235"));
             Assert.IsTrue(attr.InFilter(filter, "192.168.0.235" + OBJECT_SEPARATOR + "192.168.0.100"));
             Assert.IsFalse(attr.InFilter(filter, "192.168.0.100"));
@@ -171,7 +171,7 @@ namespace Test.DraneVio.Api.Attributes
 
             // NotEquals is the exact negation of Equals, so a reordered list still counts as equal
             // and returns false.
-            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterOperatorType.NotEquals);
+            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterType_NotEquals);
             Assert.IsFalse(attr.InFilter(filter, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235"));
             Assert.IsFalse(attr.InFilter(filter, "192.168.0.235" + OBJECT_SEPARATOR + "192.168.0.100"));
             Assert.IsTrue(attr.InFilter(filter, "192.168.0.100"));
@@ -188,7 +188,7 @@ namespace Test.DraneVio.Api.Attributes
 
             // IncludedIn is true when every filter address appears in the value, so the value may
             // hold extra addresses such as .236, but a value missing .235 fails.
-            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterOperatorType.IncludedIn);
+            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterType_IncludedInStr);
             Assert.IsTrue(attr.InFilter(filter, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235"));
             Assert.IsTrue(attr.InFilter(filter, "192.168.0.235" + OBJECT_SEPARATOR + "192.168.0.100"));
             Assert.IsTrue(attr.InFilter(filter, "192.168.0.235" + OBJECT_SEPARATOR + "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.236"));
@@ -204,7 +204,7 @@ namespace Test.DraneVio.Api.Attributes
 
             // Includes is true when every value address appears in the filter, so a subset such as
             // .235 alone passes while any address outside the filter fails.
-            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterOperatorType.Includes);
+            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterType_IncludesStr);
             Assert.IsTrue(attr.InFilter(filter, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235"));
             Assert.IsTrue(attr.InFilter(filter, "192.168.0.235" + OBJECT_SEPARATOR + "192.168.0.100"));
             Assert.IsTrue(attr.InFilter(filter, "192.168.0.235"));
@@ -219,7 +219,7 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter = null;
 
-            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterOperatorType.Includes);
+            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterType_IncludesStr);
             // A null value never matches, even for an operator that a subset would satisfy.
             Assert.IsFalse(attr.InFilter(filter, null));
         }
@@ -229,9 +229,9 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter = null;
 
-            // Modulus has no meaning for address lists; InFilter throws instead of returning
+            // Regex has no meaning for address lists; InFilter throws instead of returning
             // false.
-            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterOperatorType.Modulus);
+            filter = new GetAttributeFilter(attr, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235", GetAttributeFilter.FilterType_Regex);
             Assert.Throws(typeof(DraneVioApiException), delegate() { attr.InFilter(filter, "192.168.0.100" + OBJECT_SEPARATOR + "192.168.0.235"); });
         }
         

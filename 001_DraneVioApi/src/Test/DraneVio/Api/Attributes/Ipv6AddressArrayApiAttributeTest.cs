@@ -158,7 +158,7 @@ namespace Test.DraneVio.Api.Attributes
 
             // Equals compares the two lists as sets, ignoring order; both must hold exactly the
             // same addresses.
-            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterOperatorType.Equals);
+            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterType_Equals);
             Assert.IsTrue(attr.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99"));
             Assert.IsTrue(attr.InFilter(filter, "aa80:0:0:0:c80c:7978:6c3d:dd99" + OBJECT_SEPARATOR + "fe80:0:0:0:c80c:7978:6c3d:ac29"));
             Assert.IsFalse(attr.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
@@ -175,7 +175,7 @@ namespace Test.DraneVio.Api.Attributes
 
             // NotEquals is the exact negation of Equals, including the order-insensitive and
             // case-insensitive matching.
-            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterOperatorType.NotEquals);
+            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterType_NotEquals);
             Assert.IsFalse(attr.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99"));
             Assert.IsFalse(attr.InFilter(filter, "aa80:0:0:0:c80c:7978:6c3d:dd99" + OBJECT_SEPARATOR + "fe80:0:0:0:c80c:7978:6c3d:ac29"));
             Assert.IsTrue(attr.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
@@ -190,7 +190,7 @@ namespace Test.DraneVio.Api.Attributes
 
             // IncludedIn is true when every filter address appears in the value; extra value
             // addresses are allowed, but a missing one fails.
-            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterOperatorType.IncludedIn);
+            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterType_IncludedInStr);
             Assert.IsTrue(attr.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99"));
             Assert.IsTrue(attr.InFilter(filter, "aa80:0:0:0:c80c:7978:6c3d:dd99" + OBJECT_SEPARATOR + "fe80:0:0:0:c80c:7978:6c3d:ac29"));
             Assert.IsTrue(attr.InFilter(filter, "aa80:0:0:0:c80c:7978:6c3d:dd99" + OBJECT_SEPARATOR + "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:ac29"));
@@ -206,7 +206,7 @@ namespace Test.DraneVio.Api.Attributes
 
             // Includes is true when every value address appears in the filter, so a single member
             // passes and any foreign address fails.
-            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterOperatorType.Includes);
+            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterType_IncludesStr);
             Assert.IsTrue(attr.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99"));
             Assert.IsTrue(attr.InFilter(filter, "aa80:0:0:0:c80c:7978:6c3d:dd99" + OBJECT_SEPARATOR + "fe80:0:0:0:c80c:7978:6c3d:ac29"));
             Assert.IsTrue(attr.InFilter(filter, "aa80:0:0:0:c80c:7978:6c3d:dd99"));
@@ -222,7 +222,7 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter = null;
 
-            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterOperatorType.Includes);
+            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterType_IncludesStr);
             // A null value never matches, even for an operator that a subset would satisfy.
             Assert.IsFalse(attr.InFilter(filter, null));
         }
@@ -232,9 +232,9 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter = null;
 
-            // Modulus has no meaning for address lists; InFilter throws instead of returning
+            // Regex has no meaning for address lists; InFilter throws instead of returning
             // false.
-            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterOperatorType.Modulus);
+            filter = new GetAttributeFilter(attr, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99", GetAttributeFilter.FilterType_Regex);
             Assert.Throws(typeof(DraneVioApiException), delegate() { attr.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29" + OBJECT_SEPARATOR + "aa80:0:0:0:c80c:7978:6c3d:dd99"); });
         }
         

@@ -1,12 +1,12 @@
+using DraneVio.Api.Attributes;
+using DraneVio.Api.Communication;
+using DraneVio.Api.Config;
+using DraneVio.Api.Types;
+
+using NUnit.Framework;
+
 namespace Test.DraneVio.Api.Attributes
 {
-    using DraneVio.Api.Attributes;
-    using DraneVio.Api.Communication;
-    using DraneVio.Api.Config;
-    using DraneVio.Api.Types;
-
-    using NUnit.Framework;
-
     /// <summary>
     /// Test class for the MethodObjectApiAttribute class
     /// </summary>
@@ -166,7 +166,7 @@ namespace Test.DraneVio.Api.Attributes
             GetAttributeFilter filter = null;
             // The filter value is irrelevant here. A null candidate is always rejected before any
             // comparison happens.
-            filter = new GetAttributeFilter(this.moaa, "TestInput", EqualityComparisonType.Equals);
+            filter = new GetAttributeFilter(this.moaa, "TestInput", GetAttributeFilter.FilterType_Equals);
 
             Assert.IsFalse(this.moaa.InFilter(filter, null));
         }

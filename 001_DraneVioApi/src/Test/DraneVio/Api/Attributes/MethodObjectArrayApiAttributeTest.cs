@@ -114,37 +114,37 @@ namespace Test.DraneVio.Api.Attributes
          // No filter type is supported for method-object arrays. Every one throws, even with a
          // null candidate that other attributes simply reject.
          GetAttributeFilter filter = null;
-         filter = new GetAttributeFilter(moaaa, "TestInput", DraneVioApiFilterType.Equal);
+         filter = new GetAttributeFilter(moaaa, "TestInput", GetAttributeFilter.FilterType_Equals);
          Assert.Throws<DraneVioApiException>(
             () => moaaa.InFilter(filter, null));
          Assert.Throws<DraneVioApiException>(
             () => moaaa.InFilter(filter, "TestInput"));
 
-         filter = new GetAttributeFilter(moaaa, "100", DraneVioApiFilterType.GreaterThan);
+         filter = new GetAttributeFilter(moaaa, "100", GetAttributeFilter.FilterType_GreaterThan);
          Assert.Throws<DraneVioApiException>(
             () => moaaa.InFilter(filter, "101"));
 
-         filter = new GetAttributeFilter(moaaa, "100", DraneVioApiFilterType.GreaterThanEqual);
+         filter = new GetAttributeFilter(moaaa, "100", GetAttributeFilter.FilterType_GreaterThanEquals);
          Assert.Throws<DraneVioApiException>(
             () => moaaa.InFilter(filter, "TestInput"));
 
-         filter = new GetAttributeFilter(moaaa, "TestInput", DraneVioApiFilterType.Contains);
+         filter = new GetAttributeFilter(moaaa, "TestInput", GetAttributeFilter.FilterType_IncludesStr);
          Assert.Throws<DraneVioApiException>(
             () => moaaa.InFilter(filter, "TestInput"));
 
-         filter = new GetAttributeFilter(moaaa, "TestInput", DraneVioApiFilterType.EqualWithWildcard);
+         filter = new GetAttributeFilter(moaaa, "TestInput", GetAttributeFilter.FilterType_StartsWith);
          Assert.Throws<DraneVioApiException>(
             () => moaaa.InFilter(filter, "TestInput"));
 
-         filter = new GetAttributeFilter(moaaa, "100", DraneVioApiFilterType.LessThan);
+         filter = new GetAttributeFilter(moaaa, "100", GetAttributeFilter.FilterType_LessThan);
          Assert.Throws<DraneVioApiException>(
             () => moaaa.InFilter(filter, "99"));
 
-         filter = new GetAttributeFilter(moaaa, "100", DraneVioApiFilterType.LessThanEqual);
+         filter = new GetAttributeFilter(moaaa, "100", GetAttributeFilter.FilterType_LessThanEquals);
          Assert.Throws<DraneVioApiException>(
             () => moaaa.InFilter(filter, "100"));
 
-         filter = new GetAttributeFilter(moaaa, "TestInput", DraneVioApiFilterType.RegEx);
+         filter = new GetAttributeFilter(moaaa, "TestInput", GetAttributeFilter.FilterType_Regex);
          Assert.Throws<DraneVioApiException>(
             () => moaaa.InFilter(filter, "TestInput"));
       }

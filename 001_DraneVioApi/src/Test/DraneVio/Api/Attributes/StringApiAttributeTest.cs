@@ -191,7 +191,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.Condition.EQUALS);
+            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.FilterType_Equals);
             Assert.IsTrue(saa.InFilter(filter, "Aaa"));
             Assert.IsTrue(saa.InFilter(filter, "aaa"));
         }
@@ -203,7 +203,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterEqualsCaseSensitive()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.Condition.EQUALS_CASESENSITIVE);
+            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.FilterType_EqualsCaseSensitive);
             Assert.IsTrue(saa.InFilter(filter, "Aaa"));
             Assert.IsFalse(saa.InFilter(filter, "aaa"));
         }
@@ -216,7 +216,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterNotEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.Condition.NOT_EQUALS);
+            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.FilterType_NotEquals);
             Assert.IsFalse(saa.InFilter(filter, "Aaa"));
             Assert.IsFalse(saa.InFilter(filter, "aaa"));
             Assert.IsTrue(saa.InFilter(filter, "bbb"));
@@ -226,7 +226,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterNotEqualsCaseSensitive()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.Condition.NOT_EQUALS_CASESENSITIVE);
+            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.FilterType_NotEqualsCaseSensitive);
             Assert.IsFalse(saa.InFilter(filter, "Aaa"));
             Assert.IsTrue(saa.InFilter(filter, "aaa"));
             Assert.IsTrue(saa.InFilter(filter, "bbb"));
@@ -240,7 +240,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterStartsWith()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.Condition.STARTS_WITH);
+            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.FilterType_StartsWith);
             Assert.IsTrue(saa.InFilter(filter, "Aaa"));
             Assert.IsTrue(saa.InFilter(filter, "aaa"));
             Assert.IsTrue(saa.InFilter(filter, "AaaBb"));
@@ -254,7 +254,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterStartsWithCaseSensitive()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.Condition.STARTS_WITH_CASESENSITIVE);
+            filter = new GetAttributeFilter(saa, "Aaa", GetAttributeFilter.FilterType_StartsWithCaseSensitive);
             Assert.IsTrue(saa.InFilter(filter, "Aaa"));
             Assert.IsFalse(saa.InFilter(filter, "aaa"));
             Assert.IsTrue(saa.InFilter(filter, "AaaBb"));
@@ -272,7 +272,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterGreater()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "Bbb", GetAttributeFilter.Condition.GREATER_THEN);
+            filter = new GetAttributeFilter(saa, "Bbb", GetAttributeFilter.FilterType_GreaterThan);
             Assert.IsTrue(saa.InFilter(filter, "Cbb"));
             Assert.IsTrue(saa.InFilter(filter, "Bbc"));
             Assert.IsFalse(saa.InFilter(filter, "Bbb"));
@@ -283,7 +283,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterGreaterEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "Bbb", GetAttributeFilter.Condition.GREATER_THEN_EQUAL);
+            filter = new GetAttributeFilter(saa, "Bbb", GetAttributeFilter.FilterType_GreaterThanEquals);
             Assert.IsTrue(saa.InFilter(filter, "Cbb"));
             Assert.IsTrue(saa.InFilter(filter, "Bbc"));
             Assert.IsTrue(saa.InFilter(filter, "Bbb"));
@@ -298,7 +298,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterLess()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "Bbb", GetAttributeFilter.Condition.LESS_THEN);
+            filter = new GetAttributeFilter(saa, "Bbb", GetAttributeFilter.FilterType_LessThan);
             Assert.IsTrue(saa.InFilter(filter, "Abb"));
             Assert.IsTrue(saa.InFilter(filter, "Bba"));
             Assert.IsFalse(saa.InFilter(filter, "Bbb"));
@@ -309,7 +309,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterLessEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "Bbb", GetAttributeFilter.Condition.LESS_THEN_EQUAL);
+            filter = new GetAttributeFilter(saa, "Bbb", GetAttributeFilter.FilterType_LessThanEquals);
             Assert.IsTrue(saa.InFilter(filter, "Abb"));
             Assert.IsTrue(saa.InFilter(filter, "Bba"));
             Assert.IsTrue(saa.InFilter(filter, "Bbb"));
@@ -324,7 +324,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterIncludes()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "3456", GetAttributeFilter.Condition.INCLUDES);
+            filter = new GetAttributeFilter(saa, "3456", GetAttributeFilter.FilterType_IncludesStr);
             Assert.IsTrue(saa.InFilter(filter, "1234567"));
             Assert.IsFalse(saa.InFilter(filter, "45"));
         }
@@ -337,7 +337,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterIncludedIn()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "3456", GetAttributeFilter.Condition.INCLUDED_IN);
+            filter = new GetAttributeFilter(saa, "3456", GetAttributeFilter.FilterType_IncludedInStr);
             Assert.IsTrue(saa.InFilter(filter, "45"));
             Assert.IsFalse(saa.InFilter(filter, "1234567"));
 
@@ -346,7 +346,7 @@ namespace Test.DraneVio.Api.Attributes
             saa = new StringApiAttribute(name, charsVisibleInName, deprecatedFlag, index, 0, max, illegalChars, uiName);
             Assert.IsFalse(saa.InFilter(filter, ""));
             // When the filter value is itself empty, an empty tested value counts as included.
-            filter = new GetAttributeFilter(saa, "", GetAttributeFilter.Condition.INCLUDED_IN);
+            filter = new GetAttributeFilter(saa, "", GetAttributeFilter.FilterType_IncludedInStr);
             Assert.IsTrue(saa.InFilter(filter, ""));
         }
 
@@ -358,7 +358,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterRegEx()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "[DC]\\d[a-z]", GetAttributeFilter.Condition.REGEXP);
+            filter = new GetAttributeFilter(saa, "[DC]\\d[a-z]", GetAttributeFilter.FilterType_Regex);
             Assert.IsTrue(saa.InFilter(filter, "D5t"));
             Assert.IsTrue(saa.InFilter(filter, "C1a"));
             Assert.IsFalse(saa.InFilter(filter, "35d"));
@@ -372,7 +372,7 @@ namespace Test.DraneVio.Api.Attributes
         [Test]
         public void TestInFilterNull()
         {
-            GetAttributeFilter filter = new GetAttributeFilter(saa, "[DC]\\d[a-z]", GetAttributeFilter.Condition.REGEXP);
+            GetAttributeFilter filter = new GetAttributeFilter(saa, "[DC]\\d[a-z]", GetAttributeFilter.FilterType_Regex);
             Assert.IsFalse(saa.InFilter(filter, null));
         }
     }

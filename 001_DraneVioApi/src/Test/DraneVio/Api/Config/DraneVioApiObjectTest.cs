@@ -495,7 +495,7 @@ namespace Test.DraneVio.Api.Config
             _amr = DraneVioApiMethodReturnObject.CreateReturn(ErrorStateEnum.IncompatibleVersions, "Error");
             var filterList = new GetListFilter();
             var stringAttr = new StringApiAttribute("Error", 10, false, 0, 50);
-            var errorFilter = new GetAttributeFilter(stringAttr, "Error", (int)StringApiAttribute.CompareOperationEnum.Match);
+            var errorFilter = new GetAttributeFilter(stringAttr, "Error", GetAttributeFilter.FilterType_Equals);
             filterList.AddAttributeFilter(errorFilter);
             // The object is inside the filter because its Error attribute matches the filter value
             // "Error".
@@ -555,7 +555,7 @@ namespace Test.DraneVio.Api.Config
             _amr = DraneVioApiMethodReturnObject.CreateReturn(ErrorStateEnum.IncompatibleVersions, "Error");
             var filterList = new GetListFilter();
             var stringAttr = new StringApiAttribute("Error", 10, false, 0, 50);
-            var errorFilter = new GetAttributeFilter(stringAttr, "Error", (int)StringApiAttribute.CompareOperationEnum.Match);
+            var errorFilter = new GetAttributeFilter(stringAttr, "Error", GetAttributeFilter.FilterType_Equals);
             filterList.AddAttributeFilter(errorFilter);
             var attrList = new IDraneVioApiAttribute[] { stringAttr };
             // This test has no assertion, so it passes as long as checking the filter against a

@@ -98,7 +98,7 @@ namespace Test.DraneVio.Api.Types
             // Any negative minor must be rejected. Here the value is -1000..-901.
             int minor = rand.Next(100) - 1000;
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor);
             });
         }
@@ -110,7 +110,7 @@ namespace Test.DraneVio.Api.Types
             int major = rand.Next(100) - 1000;
             int minor = rand.Next(100);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor);
             });
         }
@@ -121,7 +121,7 @@ namespace Test.DraneVio.Api.Types
             int major = rand.Next(100) - 1000;
             int minor = rand.Next(100) - 1000;
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor);
             });
         }
@@ -133,7 +133,7 @@ namespace Test.DraneVio.Api.Types
             int major = rand.Next(100) + 100;
             int minor = rand.Next(100);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor);
             });
         }
@@ -145,7 +145,7 @@ namespace Test.DraneVio.Api.Types
             // 100..199 lies just past the accepted minor range of 0..99.
             int minor = rand.Next(100) + 100;
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor);
             });
         }
@@ -187,7 +187,7 @@ namespace Test.DraneVio.Api.Types
             int minor = rand.Next(100);
             int build = rand.Next(100);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 // Leaving out the patch (-1) while giving a build must be rejected. A build is
                 // only accepted when a patch is present.
                 new DraneVioVersion(major, minor, -1, build);
@@ -231,7 +231,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(100);
             int build = rand.Next(100);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor, patch, build);
             });
         }
@@ -244,7 +244,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(100);
             int build = rand.Next(100);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor, patch, build);
             });
         }
@@ -260,7 +260,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(100) - 101;
             int build = rand.Next(100);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor, patch, build);
             });
         }
@@ -275,7 +275,7 @@ namespace Test.DraneVio.Api.Types
             // rather than invalid.
             int build = rand.Next(100) - 101;
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor, patch, build);
             });
         }
@@ -288,7 +288,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(100);
             int build = rand.Next(100);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor, patch, build);
             });
         }
@@ -301,7 +301,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(100);
             int build = rand.Next(100);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor, patch, build);
             });
         }
@@ -315,7 +315,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(1000) + 1000;
             int build = rand.Next(100);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor, patch, build);
             });
         }
@@ -329,7 +329,7 @@ namespace Test.DraneVio.Api.Types
             // 10000..19999 lies just past the accepted build range of 0..9999.
             int build = rand.Next(10000) + 10000;
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major, minor, patch, build);
             });
         }
@@ -401,7 +401,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(1000);
             int build = rand.Next(10000);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major + "." + minor + "."
                     + patch + "." + build);
             });
@@ -415,7 +415,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(1000);
             int build = rand.Next(10000);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major + "." + minor + "."
                     + patch + "." + build);
             });
@@ -430,7 +430,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(100) - 100;
             int build = rand.Next(10000);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major + "." + minor + "."
                     + patch + "." + build);
             });
@@ -445,7 +445,7 @@ namespace Test.DraneVio.Api.Types
             // This gives -100..-1. As text, a negative build is rejected even when it is -1.
             int build = rand.Next(100) - 100;
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major + "." + minor + "."
                     + patch + "." + build);
             });
@@ -459,7 +459,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(1000);
             int build = rand.Next(10000);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major + "." + minor + "."
                     + patch + "." + build);
             });
@@ -473,7 +473,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(1000);
             int build = rand.Next(10000);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major + "." + minor + "."
                     + patch + "." + build);
             });
@@ -488,7 +488,7 @@ namespace Test.DraneVio.Api.Types
             int patch = rand.Next(1000) + 1000;
             int build = rand.Next(10000);
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major + "." + minor + "."
                     + patch + "." + build);
             });
@@ -503,7 +503,7 @@ namespace Test.DraneVio.Api.Types
             // 10000..19999 is past the accepted build range of 0..9999.
             int build = rand.Next(10000) + 10000;
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 new DraneVioVersion(major + "." + minor + "."
                     + patch + "." + build);
             });
@@ -512,7 +512,7 @@ namespace Test.DraneVio.Api.Types
         [Test]
         public void TestNonIntegerMajorMinorPatchBuildConstructorFromString()
         {
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate
             {
                 // Every part must be an integer. A single non-numeric part rejects the whole
                 // string.
@@ -523,7 +523,7 @@ namespace Test.DraneVio.Api.Types
         [Test]
         public void TestTooManyDotsMajorMinorPatchBuildConstructorFromString()
         {
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate
             {
                 // At most four parts are allowed, so a fifth one is rejected.
                 new DraneVioVersion("12.25.10.256.23");
@@ -540,7 +540,7 @@ namespace Test.DraneVio.Api.Types
             DraneVioVersion compVersion2 = null;
 
             // Null operands raise the SDK's own exception rather than a NullReferenceException.
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 DraneVioVersion.CompareRelease(compVersion, compVersion2);
             });
         }
@@ -551,7 +551,7 @@ namespace Test.DraneVio.Api.Types
             compVersion = null;
             DraneVioVersion compVersion2 = new DraneVioVersion("12.34.56.78");
 
-            Assert.Throws<DraneVio.Api.Communication.DraneVioApiException>(delegate {
+            Assert.Throws<global::DraneVio.Api.Communication.DraneVioApiException>(delegate {
                 DraneVioVersion.CompareRelease(compVersion, compVersion2);
             });
 
