@@ -88,9 +88,9 @@ namespace DraneVio.Api.Attributes
 
             switch (filter.FilterType)
             {
-                case GetAttributeFilter.EQ:
+                case GetAttributeFilter.FilterType_Equals:
                     return attrValue == filterValue;
-                case GetAttributeFilter.NE:
+                case GetAttributeFilter.FilterType_NotEquals:
                     return attrValue != filterValue;
                 default:
                     throw new DraneVioApiException("Filter type not supported for attribute [AttrName: " + GetName() + "] [FilterType: " + filter.FilterTypeStr + "]");

@@ -176,17 +176,17 @@ namespace DraneVio.Api.Attributes
 
             switch (filter.FilterType)
             {
-                case FilterType.EQUALS:
+                case GetAttributeFilter.FilterType_Equals:
                     return inDateLong == filterDateLong;
-                case FilterType.NOTEQUALS:
+                case GetAttributeFilter.FilterType_NotEquals:
                     return inDateLong != filterDateLong;
-                case FilterType.GREATERTHAN:
+                case GetAttributeFilter.FilterType_GreaterThan:
                     return inDateLong > filterDateLong;
-                case FilterType.GREATERTHANEQUALTO:
+                case GetAttributeFilter.FilterType_GreaterThanEquals:
                     return inDateLong >= filterDateLong;
-                case FilterType.LESSTHAN:
+                case GetAttributeFilter.FilterType_LessThan:
                     return inDateLong < filterDateLong;
-                case FilterType.LESSTHANEQUALTO:
+                case GetAttributeFilter.FilterType_LessThanEquals:
                     return inDateLong <= filterDateLong;                
                 default:
                     throw new DraneVioApiException("Filter type not supported for attribute [AttrName: " + GetName() +

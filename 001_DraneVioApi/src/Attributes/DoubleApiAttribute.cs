@@ -112,17 +112,17 @@ namespace DraneVio.Api.Attributes
 
             switch (filter.FilterType)
             {
-                case FilterType.EQUALS:
+                case GetAttributeFilter.FilterType_Equals:
                     return longAttrValue == filterValue;
-                case FilterType.NOTEQUALS:
+                case GetAttributeFilter.FilterType_NotEquals:
                     return longAttrValue != filterValue;
-                case FilterType.GREATERTHAN:
+                case GetAttributeFilter.FilterType_GreaterThan:
                     return longAttrValue > filterValue;
-                case FilterType.GREATERTHANEQUALTO:
+                case GetAttributeFilter.FilterType_GreaterThanEquals:
                     return longAttrValue >= filterValue;
-                case FilterType.LESSTHAN:
+                case GetAttributeFilter.FilterType_LessThan:
                     return longAttrValue < filterValue;
-                case FilterType.LESSTHANEQUALTO:
+                case GetAttributeFilter.FilterType_LessThanEquals:
                     return longAttrValue <= filterValue;
                 default:
                     throw new DraneVioApiException("Filter type not supported for attribute [AttrName: " + GetName() +

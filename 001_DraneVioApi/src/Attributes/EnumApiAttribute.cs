@@ -122,9 +122,9 @@ namespace DraneVio.Api.Attributes
             
             switch (filter.FilterType)
             {
-                case FilterType.EQUALS:
+                case GetAttributeFilter.FilterType_Equals:
                     return attrEnum.Value == filterEnum.Value;
-                case FilterType.NOTEQUALS:
+                case GetAttributeFilter.FilterType_NotEquals:
                     return attrEnum.Value != filterEnum.Value;
                 default:
                     throw new DraneVioApiException(

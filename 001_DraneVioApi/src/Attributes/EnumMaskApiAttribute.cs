@@ -123,7 +123,7 @@ namespace DraneVio.Api.Attributes
             {
                 // Same length and every attribute member found in the filter, for example {A,B}
                 // equals {B,A}; duplicates can make unequal sets pass this length check.
-                case FilterType.EQUALS:
+                case GetAttributeFilter.FilterType_Equals:
                     if (attrEnumArr.Length != filterEnumArr.Length)
                     {
                         return false;
@@ -149,7 +149,7 @@ namespace DraneVio.Api.Attributes
                     return true;
 
                 // Exact negation of the EQUALS test above.
-                case FilterType.NOTEQUALS:
+                case GetAttributeFilter.FilterType_NotEquals:
                     if (attrEnumArr.Length != filterEnumArr.Length)
                     {
                         return true;
@@ -176,7 +176,7 @@ namespace DraneVio.Api.Attributes
                 
                 // True when the attribute holds every filter member, for example attribute {A,B,C}
                 // with filter {A,C}.
-                case FilterType.MASKALLBITSSET:
+                case GetAttributeFilter.FilterType_IncludedInStr:
                     if (attrEnumArr.Length < filterEnumArr.Length)
                     {
                         return false;
@@ -203,7 +203,7 @@ namespace DraneVio.Api.Attributes
 
                 // True when every attribute member is among the filter members, so the attribute
                 // is a subset of the filter; an empty attribute always matches.
-                case FilterType.MASKNOBITSSET:
+                case GetAttributeFilter.FilterType_IncludesStr:
                     if (attrEnumArr.Length > filterEnumArr.Length)
                     {
                         return false;

@@ -142,7 +142,7 @@ namespace DraneVio.Api.Attributes
                 switch (filter.FilterType)
                 {
                     // Order matters: "1 2" does not equal "2 1".
-                    case FilterType.EQUALS:
+                    case GetAttributeFilter.FilterType_Equals:
                         if (attrValue.Length != filterValue.Length)
                         {
                             return false;
@@ -155,7 +155,7 @@ namespace DraneVio.Api.Attributes
                             }
                         }
                         return true;
-                    case FilterType.NOTEQUALS:
+                    case GetAttributeFilter.FilterType_NotEquals:
                         if (attrValue.Length != filterValue.Length)
                         {
                             return true;
@@ -170,7 +170,7 @@ namespace DraneVio.Api.Attributes
                         return false;
                     // True when every attribute item appears in the filter list; an empty
                     // attribute list always matches.
-                    case FilterType.MASKNOBITSSET:
+                    case GetAttributeFilter.FilterType_IncludesStr:
                         foreach (Int64 l in attrValue)
                         {
                             bool found = false;

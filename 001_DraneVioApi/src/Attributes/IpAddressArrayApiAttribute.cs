@@ -114,7 +114,7 @@ namespace DraneVio.Api.Attributes
             // contents compare equal. For example, "a a" matches "a b".
             switch (filter.FilterType)
             {
-                case GetAttributeFilter.EQ:
+                case GetAttributeFilter.FilterType_Equals:
                     if (attrValues.Length != filterValues.Length)
                     {
                         return false;
@@ -138,7 +138,7 @@ namespace DraneVio.Api.Attributes
                     }
                     return true;
                 // NE is the exact negation of EQ under the same count and membership test.
-                case GetAttributeFilter.NE:
+                case GetAttributeFilter.FilterType_NotEquals:
                     if (attrValues.Length != filterValues.Length)
                     {
                         return true;
@@ -161,9 +161,9 @@ namespace DraneVio.Api.Attributes
                         }
                     }
                     return false;
-                // LIKE holds when every filter entry appears in the attribute list, which makes
+                // Included-in holds when every filter entry appears in the attribute list, which makes
                 // the attribute a superset of the filter.
-                case GetAttributeFilter.LIKE:
+                case GetAttributeFilter.FilterType_IncludedInStr:
                     if (attrValues.Length < filterValues.Length)
                     {
                         return false;
@@ -186,9 +186,9 @@ namespace DraneVio.Api.Attributes
                         }
                     }
                     return true;
-                // NOTLIKE holds when every attribute entry appears in the filter, which makes the
+                // Includes holds when every attribute entry appears in the filter, which makes the
                 // attribute a subset of the filter. An empty attribute list always passes.
-                case GetAttributeFilter.NOTLIKE:
+                case GetAttributeFilter.FilterType_IncludesStr:
                     if (attrValues.Length > filterValues.Length)
                     {
                         return false;

@@ -118,19 +118,19 @@ namespace DraneVio.Api.Attributes
 
             switch (filter.FilterType)
             {
-                case GetAttributeFilter.EQ:
+                case GetAttributeFilter.FilterType_Equals:
                     return filterVal.Equals(attrVal, StringComparison.CurrentCultureIgnoreCase);
-                case GetAttributeFilter.NE:
+                case GetAttributeFilter.FilterType_NotEquals:
                     return !filterVal.Equals(attrVal, StringComparison.CurrentCultureIgnoreCase);
-                case GetAttributeFilter.LIKE:
-                    // The direction is reversed here: LIKE holds when the raw attribute text is
-                    // contained in the filter text.
+                case GetAttributeFilter.FilterType_IncludedInStr:
+                    // Included-in holds when the raw attribute text is contained in the filter
+                    // text.
                     return (filterVal.ToLowerInvariant().IndexOf(attr.ToLowerInvariant())) >= 0;
-                case GetAttributeFilter.NOTLIKE:
-                    // NOTLIKE holds when the filter text is contained in the attribute, using
+                case GetAttributeFilter.FilterType_IncludesStr:
+                    // Includes holds when the filter text is contained in the attribute, using
                     // culture-sensitive lowercasing.
                     return (attr.ToLower().IndexOf(filterVal.ToLower())) >= 0;
-                case GetAttributeFilter.REGEX:
+                case GetAttributeFilter.FilterType_Regex:
                     // The filter value is compiled as a regular expression on every call and run
                     // against the raw attribute text, not the parsed value.
                     Regex r = new Regex(filterVal);

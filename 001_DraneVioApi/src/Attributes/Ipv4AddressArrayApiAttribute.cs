@@ -112,7 +112,7 @@ namespace DraneVio.Api.Attributes
             // counts; duplicates are not counted separately.
             switch (filter.FilterType)
             {
-                case GetAttributeFilter.EQ:
+                case GetAttributeFilter.FilterType_Equals:
                     if (attrValues.Length != filterValues.Length)
                     {
                         return false;
@@ -135,7 +135,7 @@ namespace DraneVio.Api.Attributes
                         }
                     }
                     return true;
-                case GetAttributeFilter.NE:
+                case GetAttributeFilter.FilterType_NotEquals:
                     if (attrValues.Length != filterValues.Length)
                     {
                         return true;
@@ -158,8 +158,8 @@ namespace DraneVio.Api.Attributes
                         }
                     }
                     return false;
-                // LIKE means the attribute list contains every filter address.
-                case GetAttributeFilter.LIKE:
+                // Included-in means the attribute list contains every filter address.
+                case GetAttributeFilter.FilterType_IncludedInStr:
                     if (attrValues.Length < filterValues.Length)
                     {
                         return false;
@@ -182,9 +182,9 @@ namespace DraneVio.Api.Attributes
                         }
                     }
                     return true;
-                // NOTLIKE means every attribute address appears in the filter list, so an empty
+                // Includes means every attribute address appears in the filter list, so an empty
                 // attribute list passes.
-                case GetAttributeFilter.NOTLIKE:
+                case GetAttributeFilter.FilterType_IncludesStr:
                     if (attrValues.Length > filterValues.Length)
                     {
                         return false;

@@ -112,10 +112,11 @@ namespace DraneVio.Api.Attributes
             }
 
             // The set semantics match the other address lists: EQ and NE check count and
-            // membership, LIKE checks for a superset and NOTLIKE for a subset, all ignoring case.
+            // membership, included-in checks for a superset and includes for a subset, all
+            // ignoring case.
             switch (filter.FilterType)
             {
-                case GetAttributeFilter.EQ:
+                case GetAttributeFilter.FilterType_Equals:
                     if (attrValues.Length != filterValues.Length)
                     {
                         return false;
@@ -138,7 +139,7 @@ namespace DraneVio.Api.Attributes
                         }
                     }
                     return true;
-                case GetAttributeFilter.NE:
+                case GetAttributeFilter.FilterType_NotEquals:
                     if (attrValues.Length != filterValues.Length)
                     {
                         return true;
@@ -161,7 +162,7 @@ namespace DraneVio.Api.Attributes
                         }
                     }
                     return false;
-                case GetAttributeFilter.LIKE:
+                case GetAttributeFilter.FilterType_IncludedInStr:
                     if (attrValues.Length < filterValues.Length)
                     {
                         return false;
@@ -184,7 +185,7 @@ namespace DraneVio.Api.Attributes
                         }
                     }
                     return true;
-                case GetAttributeFilter.NOTLIKE:
+                case GetAttributeFilter.FilterType_IncludesStr:
                     if (attrValues.Length > filterValues.Length)
                     {
                         return false;

@@ -167,7 +167,7 @@ namespace DraneVio.Api.Attributes
             {
                 // Only keys present in the filter object are compared, so the attribute object may
                 // hold extra keys.
-                case Types.FilterType.EQUALS:
+                case Types.GetAttributeFilter.FilterType_Equals:
                     Dictionary<string, string> filterDict = filterObj.CloneAttributes();
                     Dictionary<string, string> attrDict = attrObj.CloneAttributes();
 
@@ -180,7 +180,7 @@ namespace DraneVio.Api.Attributes
                     }
                     return true;
 
-                case Types.FilterType.NOTEQUALS:
+                case Types.GetAttributeFilter.FilterType_NotEquals:
                     Dictionary<string, string> filterDict2 = filterObj.CloneAttributes();
                     Dictionary<string, string> attrDict2 = attrObj.CloneAttributes();
                     foreach (string key in filterDict2.Keys)

@@ -86,22 +86,22 @@ namespace DraneVio.Api.Attributes
 
             switch (filter.FilterType)
             {
-                case GetAttributeFilter.FILTER_TYPE_EQUAL_TO:
+                case GetAttributeFilter.FilterType_Equals:
                     return attrValue == thisValue;
 
-                case GetAttributeFilter.FILTER_TYPE_NOT_EQUAL_TO:
+                case GetAttributeFilter.FilterType_NotEquals:
                     return attrValue != thisValue;
 
-                case GetAttributeFilter.FILTER_TYPE_GREATER_THAN:
+                case GetAttributeFilter.FilterType_GreaterThan:
                     return attrValue > thisValue;
 
-                case GetAttributeFilter.FILTER_TYPE_GREATER_THAN_OR_EQUAL_TO:
+                case GetAttributeFilter.FilterType_GreaterThanEquals:
                     return attrValue >= thisValue;
 
-                case GetAttributeFilter.FILTER_TYPE_LESS_THAN:
+                case GetAttributeFilter.FilterType_LessThan:
                     return attrValue < thisValue;
 
-                case GetAttributeFilter.FILTER_TYPE_LESS_THAN_OR_EQUAL_TO:
+                case GetAttributeFilter.FilterType_LessThanEquals:
                     return attrValue <= thisValue;
 
                 default:

@@ -129,8 +129,8 @@ namespace DraneVio.Api.Attributes
 
             switch (filter.FilterType)
             {
-                case GetAttributeFilter.FILTER_TYPE_EQUAL_TO:
-                case GetAttributeFilter.FILTER_TYPE_NOT_EQUAL_TO:
+                case GetAttributeFilter.FilterType_Equals:
+                case GetAttributeFilter.FilterType_NotEquals:
 
                     // Getting superclass of current class. This is because when a class is generated,
                     // it is always derived from one of our APIs interfaces, but it is never directly
@@ -206,7 +206,7 @@ namespace DraneVio.Api.Attributes
 
                     }
 
-                    if (filter.FilterType == GetAttributeFilter.FILTER_TYPE_EQUAL_TO)
+                    if (filter.FilterType == GetAttributeFilter.FilterType_Equals)
                     {
                         // Equal when the instance ids match and the filter type names either the
                         // attribute's type or its base class, all ignoring case.

@@ -99,17 +99,17 @@ namespace DraneVio.Api.Attributes
 
             switch (filter.FilterType)
             {
-                case GetAttributeFilter.EQ:
+                case GetAttributeFilter.FilterType_Equals:
                     return attrValue == filterValue;
-                case GetAttributeFilter.NE:
+                case GetAttributeFilter.FilterType_NotEquals:
                     return attrValue != filterValue;
-                case GetAttributeFilter.GT:
+                case GetAttributeFilter.FilterType_GreaterThan:
                     return attrValue > filterValue;
-                case GetAttributeFilter.GE:
+                case GetAttributeFilter.FilterType_GreaterThanEquals:
                     return attrValue >= filterValue;
-                case GetAttributeFilter.LT:
+                case GetAttributeFilter.FilterType_LessThan:
                     return attrValue < filterValue;
-                case GetAttributeFilter.LE:
+                case GetAttributeFilter.FilterType_LessThanEquals:
                     return attrValue <= filterValue;
                 default:
                     throw new DraneVioApiException("Filter type not supported for attribute [AttrName: " + GetName() + "] [FilterType: " + filter.FilterTypeStr + "]");
