@@ -91,21 +91,21 @@ namespace DraneVio.Api.Types
             if (parts.Length >= 2)
             {
                 if (!Int32.TryParse(parts[1], out minor))
-                    throw new DraneVioApiException("DraneVioVersion Constructor: Major Version must be a number [Is: " + parts[1] + "]");
+                    throw new DraneVioApiException("DraneVioVersion Constructor: Minor Version must be a number [Is: " + parts[1] + "]");
                 if (minor < 0 || minor > 99)
                     throw new DraneVioApiException("DraneVioVersion Constructor: Minor Version cannot be less than 0 or greater than 99.");
             }
             if (parts.Length >= 3)
             {
                 if (!Int32.TryParse(parts[2], out patch))
-                    throw new DraneVioApiException("DraneVioVersion Constructor: Major Version must be a number [Is: " + parts[2] + "]");
+                    throw new DraneVioApiException("DraneVioVersion Constructor: Patch Version must be a number [Is: " + parts[2] + "]");
                 if (patch < 0 || patch > 999)
                     throw new DraneVioApiException("DraneVioVersion Constructor: Patch Version cannot be less than 0 or greater than 999.");
             }
             if (parts.Length >= 4)
             {
                 if (!Int32.TryParse(parts[3], out build))
-                    throw new DraneVioApiException("DraneVioVersion Constructor: Major Version must be a number [Is: " + parts[3] + "]");
+                    throw new DraneVioApiException("DraneVioVersion Constructor: Build Version must be a number [Is: " + parts[3] + "]");
                 if (build < 0 || build > 9999)
                     throw new DraneVioApiException("DraneVioVersion Constructor: Build Version cannot be less than 0 or greater than 9999.");
             }
