@@ -492,13 +492,13 @@ namespace Test.DraneVio.Api.Attributes
             #region Test FilterType.EQUALS
 
             // initializing key with null, correct operation is per filter
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, null, (int)FilterType.EQUALS);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, null, GetAttributeFilter.FilterType_Equals);
 
             // test null
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, null));
 
             // initializing key with operation set to FilterType.EQUALS
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.2", (int)FilterType.EQUALS);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.2", GetAttributeFilter.FilterType_Equals);
 
             // test with 254.236.253.2 as key equal
             Assert.IsTrue(this.ipAddressApiAttribute.InFilter(filter, "254.236.253.2"));
@@ -514,7 +514,7 @@ namespace Test.DraneVio.Api.Attributes
             #region Test FilterType.NOT_EQUALS
 
             // initializing key with operation set to FilterType.NOT_EQUALS
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.2", (int)FilterType.NOT_EQUALS);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.2", GetAttributeFilter.FilterType_NotEquals);
 
             // test with 254.236.253.2 as key equal
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, "254.236.253.2"));
@@ -530,7 +530,7 @@ namespace Test.DraneVio.Api.Attributes
             #region Test pattern filter types
 
             // initializing key with operation set to FilterType.STARTS_WITH
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.", (int)FilterType.STARTS_WITH);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.", GetAttributeFilter.FilterType_StartsWith);
 
             // test with null as key
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, null));
@@ -542,7 +542,7 @@ namespace Test.DraneVio.Api.Attributes
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, "254.126.253.22"));
 
             // i am going again
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.21", (int)FilterType.CONTAINS);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.21", GetAttributeFilter.FilterType_IncludedInStr);
 
             // test with null as key
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, null));
@@ -554,7 +554,7 @@ namespace Test.DraneVio.Api.Attributes
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, "254.236.253.22"));
 
             // special characters
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.*", (int)FilterType.LIKE);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.*", GetAttributeFilter.FilterType_Regex);
 
             // test with null as key
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, null));
@@ -569,7 +569,7 @@ namespace Test.DraneVio.Api.Attributes
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, "253.236.152.2"));
 
             // special characters
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.[12]53.2", (int)FilterType.LIKE);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.[12]53.2", GetAttributeFilter.FilterType_Regex);
 
             // test with null as key
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, null));
@@ -598,18 +598,18 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilter_UnsupportedFilterTypesFromIpv4Tests()
         {
             // prepare few
-            GetAttributeFilter filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.21", (int)FilterType.GREATER);
+            GetAttributeFilter filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.21", GetAttributeFilter.FilterType_GreaterThan);
             // Ordering comparisons (greater and less, with or without equal) are not supported for
             // IP addresses and throw instead of returning false.
             Assert.Throws<DraneVioApiException>(() => this.ipAddressApiAttribute.InFilter(filter, "254.236.253.21"));
 
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.21", (int)FilterType.GREATER_EQUAL);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.21", GetAttributeFilter.FilterType_GreaterThanEquals);
             Assert.Throws<DraneVioApiException>(() => this.ipAddressApiAttribute.InFilter(filter, "254.236.253.21"));
 
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.21", (int)FilterType.LESS);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.21", GetAttributeFilter.FilterType_LessThan);
             Assert.Throws<DraneVioApiException>(() => this.ipAddressApiAttribute.InFilter(filter, "254.236.253.21"));
 
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.21", (int)FilterType.LESS_EQUAL);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "254.236.253.21", GetAttributeFilter.FilterType_LessThanEquals);
             Assert.Throws<DraneVioApiException>(() => this.ipAddressApiAttribute.InFilter(filter, "254.236.253.21"));
         }
 
@@ -624,7 +624,7 @@ namespace Test.DraneVio.Api.Attributes
 		{
 			// A filter key that is not an address makes InFilter throw for EQUALS rather than
 			// simply not match.
-			GetAttributeFilter filter = new GetAttributeFilter(this.ipAddressApiAttribute, "TestInput", (int)FilterType.EQUALS);
+			GetAttributeFilter filter = new GetAttributeFilter(this.ipAddressApiAttribute, "TestInput", GetAttributeFilter.FilterType_Equals);
 			Assert.Throws<DraneVioApiException>(() => this.ipAddressApiAttribute.InFilter(filter, "TestInput"));
 		}
 
@@ -846,13 +846,13 @@ namespace Test.DraneVio.Api.Attributes
             #region Test FilterType.EQUALS
 
             // initializing key with null, correct operation is per filter
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, null, (int)FilterType.EQUALS);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, null, GetAttributeFilter.FilterType_Equals);
 
             // test null
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, null));
 
             // initializing key with operation set to FilterType.EQUALS
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", (int)FilterType.EQUALS);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_Equals);
 
             // test with fe80:0:0:0:c80c:7978:6c3d:ac29 as key equal
             Assert.IsTrue(this.ipAddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
@@ -865,7 +865,7 @@ namespace Test.DraneVio.Api.Attributes
             #region Test pattern filter types
 
             // initializing key with operation set to FilterType.STARTS_WITH
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:", (int)FilterType.STARTS_WITH);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:", GetAttributeFilter.FilterType_StartsWith);
 
             // test with null as key
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, null));
@@ -877,7 +877,7 @@ namespace Test.DraneVio.Api.Attributes
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:9999:6c3d:ac29"));
 
             // i am going again
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", (int)FilterType.CONTAINS);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_IncludedInStr);
 
             // test with null as key
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, null));
@@ -889,7 +889,7 @@ namespace Test.DraneVio.Api.Attributes
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:9999"));
 
             // special characters
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978.*", (int)FilterType.LIKE);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978.*", GetAttributeFilter.FilterType_Regex);
 
             // test with null as key
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, null));
@@ -904,7 +904,7 @@ namespace Test.DraneVio.Api.Attributes
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, "9999:0:0:0:c80c:7978:6c3d:ac29"));
 
             // special characters
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac2[89]", (int)FilterType.LIKE);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac2[89]", GetAttributeFilter.FilterType_Regex);
 
             // test with null as key
             Assert.IsFalse(this.ipAddressApiAttribute.InFilter(filter, null));
@@ -933,17 +933,17 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilter_UnsupportedFilterTypesFromIpv6Tests()
         {
             // prepare few
-            GetAttributeFilter filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", (int)FilterType.GREATER);
+            GetAttributeFilter filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_GreaterThan);
             // IPv6 keys follow the same rule: ordering filter types throw.
             Assert.Throws<DraneVioApiException>(() => this.ipAddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
 
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", (int)FilterType.GREATER_EQUAL);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_GreaterThanEquals);
             Assert.Throws<DraneVioApiException>(() => this.ipAddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
 
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", (int)FilterType.LESS);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_LessThan);
             Assert.Throws<DraneVioApiException>(() => this.ipAddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
 
-            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", (int)FilterType.LESS_EQUAL);
+            filter = new GetAttributeFilter(this.ipAddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_LessThanEquals);
             Assert.Throws<DraneVioApiException>(() => this.ipAddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
         }
 
@@ -957,7 +957,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterNotNumFromIpv6Tests()
 		{
 			// Non-address text throws whatever the attribute's address version would be.
-			GetAttributeFilter filter = new GetAttributeFilter(this.ipAddressApiAttribute, "TestInput", (int)FilterType.EQUALS);
+			GetAttributeFilter filter = new GetAttributeFilter(this.ipAddressApiAttribute, "TestInput", GetAttributeFilter.FilterType_Equals);
 			Assert.Throws<DraneVioApiException>(() => this.ipAddressApiAttribute.InFilter(filter, "TestInput"));
 		}
 

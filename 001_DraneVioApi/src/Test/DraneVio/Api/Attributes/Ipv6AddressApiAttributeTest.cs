@@ -167,15 +167,15 @@ namespace Test.DraneVio.Api.Attributes
          GetAttributeFilter filter = null;
          // A null filter value with a null candidate still does not match, so null never equals
          // null here.
-         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, null, DraneVioApiFilterType.Equal);
+         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, null, GetAttributeFilter.FilterType_Equals);
          Assert.IsFalse(this.ipv6AddressApiAttribute.InFilter(filter, null));
 
-         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", DraneVioApiFilterType.Equal);
+         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_Equals);
          Assert.IsTrue(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
          Assert.IsFalse(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac28"));
          Assert.IsFalse(this.ipv6AddressApiAttribute.InFilter(filter, null));
 
-         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", DraneVioApiFilterType.NotEqual);
+         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_NotEquals);
          Assert.IsFalse(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
          Assert.IsTrue(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac28"));
          // With NotEqual, a null candidate is also false, so null never matches any filter type.
@@ -183,27 +183,27 @@ namespace Test.DraneVio.Api.Attributes
 
          // The wildcard filter matches on the given prefix; a change in the sixth group breaks the
          // match.
-         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:", DraneVioApiFilterType.EqualWithWildcard);
+         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:", GetAttributeFilter.FilterType_StartsWith);
          Assert.IsFalse(this.ipv6AddressApiAttribute.InFilter(filter, null));
          Assert.IsTrue(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
          Assert.IsFalse(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:9999:6c3d:ac29"));
 
          // Contains is checked only against the full address here, so substring behaviour is not
          // pinned down.
-         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", DraneVioApiFilterType.Contains);
+         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_IncludedInStr);
          Assert.IsFalse(this.ipv6AddressApiAttribute.InFilter(filter, null));
          Assert.IsTrue(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
          Assert.IsFalse(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:9999"));
 
          // RegEx filters take .NET regular expression syntax, and a character class like [89]
          // limits the last digit.
-         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978.*", DraneVioApiFilterType.RegEx);
+         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978.*", GetAttributeFilter.FilterType_Regex);
          Assert.IsFalse(this.ipv6AddressApiAttribute.InFilter(filter, null));
          Assert.IsTrue(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
          Assert.IsTrue(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:9999"));
          Assert.IsFalse(this.ipv6AddressApiAttribute.InFilter(filter, "9999:0:0:0:c80c:7978:6c3d:ac29"));
 
-         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac2[89]", DraneVioApiFilterType.RegEx);
+         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac2[89]", GetAttributeFilter.FilterType_Regex);
          Assert.IsFalse(this.ipv6AddressApiAttribute.InFilter(filter, null));
          Assert.IsTrue(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
          Assert.IsTrue(this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac28"));
@@ -215,19 +215,19 @@ namespace Test.DraneVio.Api.Attributes
       {
          // Ordering comparisons are not defined for addresses, so all four throw rather than
          // return false.
-         var filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", DraneVioApiFilterType.GreaterThanEqual);
+         var filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_GreaterThanEquals);
          Assert.Throws<DraneVioApiException>(
             () => this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
 
-         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", DraneVioApiFilterType.GreaterThan);
+         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_GreaterThan);
          Assert.Throws<DraneVioApiException>(
             () => this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
 
-         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", DraneVioApiFilterType.LessThan);
+         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_LessThan);
          Assert.Throws<DraneVioApiException>(
             () => this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
 
-         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", DraneVioApiFilterType.LessThanEqual);
+         filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "fe80:0:0:0:c80c:7978:6c3d:ac29", GetAttributeFilter.FilterType_LessThanEquals);
          Assert.Throws<DraneVioApiException>(
             () => this.ipv6AddressApiAttribute.InFilter(filter, "fe80:0:0:0:c80c:7978:6c3d:ac29"));
       }
@@ -237,7 +237,7 @@ namespace Test.DraneVio.Api.Attributes
       /// </summary>
       public void TestInFilterNotNum()
       {
-         GetAttributeFilter filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "TestInput", DraneVioApiFilterType.Equal);
+         GetAttributeFilter filter = new GetAttributeFilter(this.ipv6AddressApiAttribute, "TestInput", GetAttributeFilter.FilterType_Equals);
          Assert.Throws<DraneVioApiException>(
             () => this.ipv6AddressApiAttribute.InFilter(filter, "TestInput"));
       }

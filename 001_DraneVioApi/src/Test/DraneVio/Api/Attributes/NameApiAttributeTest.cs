@@ -1,10 +1,9 @@
+using DraneVio.Api.Attributes;
+using DraneVio.Api.Types;
+using NUnit.Framework;
+
 namespace Test.DraneVio.Api.Attributes
 {
-    using DraneVio.Api.Attributes;
-    using DraneVio.Api.Types;
-
-    using NUnit.Framework;
-
     /// <summary>
     /// Test class for the NameApiAttribute class
     /// </summary>
@@ -170,7 +169,7 @@ namespace Test.DraneVio.Api.Attributes
         {
             GetAttributeFilter filter = null;
             // Equality on names ignores case, so "aaa" matches the filter value "Aaa".
-            filter = new GetAttributeFilter(this.naa, "Aaa", EqualityComparisonType.Equals);
+            filter = new GetAttributeFilter(this.naa, "Aaa", GetAttributeFilter.FilterType_Equals);
             Assert.IsTrue(this.naa.InFilter(filter, "Aaa"));
             Assert.IsTrue(this.naa.InFilter(filter, "aaa"));
         }
@@ -184,7 +183,7 @@ namespace Test.DraneVio.Api.Attributes
             GetAttributeFilter filter = null;
             // Ordering is by character order. "Bbc" is greater than "Bbb" because only the last
             // character differs, and "Abb" is less because the first character decides.
-            filter = new GetAttributeFilter(this.naa, "Bbb", EqualityComparisonType.Greater);
+            filter = new GetAttributeFilter(this.naa, "Bbb", GetAttributeFilter.FilterType_GreaterThan);
             Assert.IsTrue(this.naa.InFilter(filter, "Cbb"));
             Assert.IsTrue(this.naa.InFilter(filter, "Bbc"));
             Assert.IsFalse(this.naa.InFilter(filter, "Bbb"));
@@ -198,7 +197,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterGreaterEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(this.naa, "Bbb", EqualityComparisonType.GreaterOrEquals);
+            filter = new GetAttributeFilter(this.naa, "Bbb", GetAttributeFilter.FilterType_GreaterThanEquals);
             Assert.IsTrue(this.naa.InFilter(filter, "Cbb"));
             Assert.IsTrue(this.naa.InFilter(filter, "Bbc"));
             Assert.IsTrue(this.naa.InFilter(filter, "Bbb"));
@@ -214,7 +213,7 @@ namespace Test.DraneVio.Api.Attributes
             GetAttributeFilter filter = null;
             // "Bba" sits just below "Bbb", so these cases check the boundary in the last character
             // position.
-            filter = new GetAttributeFilter(this.naa, "Bbb", EqualityComparisonType.Less);
+            filter = new GetAttributeFilter(this.naa, "Bbb", GetAttributeFilter.FilterType_LessThan);
             Assert.IsTrue(this.naa.InFilter(filter, "Abb"));
             Assert.IsTrue(this.naa.InFilter(filter, "Bba"));
             Assert.IsFalse(this.naa.InFilter(filter, "Bbb"));
@@ -228,7 +227,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterLessEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(this.naa, "Bbb", EqualityComparisonType.LessOrEquals);
+            filter = new GetAttributeFilter(this.naa, "Bbb", GetAttributeFilter.FilterType_LessThanEquals);
             Assert.IsTrue(this.naa.InFilter(filter, "Abb"));
             Assert.IsTrue(this.naa.InFilter(filter, "Bba"));
             Assert.IsTrue(this.naa.InFilter(filter, "Bbb"));
@@ -244,7 +243,7 @@ namespace Test.DraneVio.Api.Attributes
             GetAttributeFilter filter = null;
             // Includes means the candidate contains the filter value. "1234567" contains "3456",
             // but "45" does not.
-            filter = new GetAttributeFilter(this.naa, "3456", EqualityComparisonType.Includes);
+            filter = new GetAttributeFilter(this.naa, "3456", GetAttributeFilter.FilterType_IncludesStr);
             Assert.IsTrue(this.naa.InFilter(filter, "1234567"));
             Assert.IsFalse(this.naa.InFilter(filter, "45"));
         }
@@ -258,7 +257,7 @@ namespace Test.DraneVio.Api.Attributes
             GetAttributeFilter filter = null;
             // IncludedIn is the reverse of Includes: the filter value must contain the candidate,
             // so "45" passes and "1234567" does not.
-            filter = new GetAttributeFilter(this.naa, "3456", EqualityComparisonType.IncludedIn);
+            filter = new GetAttributeFilter(this.naa, "3456", GetAttributeFilter.FilterType_IncludedInStr);
             Assert.IsTrue(this.naa.InFilter(filter, "45"));
             Assert.IsFalse(this.naa.InFilter(filter, "1234567"));
         }
@@ -272,7 +271,7 @@ namespace Test.DraneVio.Api.Attributes
             GetAttributeFilter filter = null;
             // The pattern needs D or C, then one digit, then one lowercase letter. The three
             // failing cases each break exactly one of these positions.
-            filter = new GetAttributeFilter(this.naa, @"[DC]\d[a-z]", EqualityComparisonType.RegularExpression);
+            filter = new GetAttributeFilter(this.naa, @"[DC]\d[a-z]", GetAttributeFilter.FilterType_Regex);
             Assert.IsTrue(this.naa.InFilter(filter, "D5t"));
             Assert.IsTrue(this.naa.InFilter(filter, "C1a"));
             Assert.IsFalse(this.naa.InFilter(filter, "35d"));
@@ -288,7 +287,7 @@ namespace Test.DraneVio.Api.Attributes
         {
             // A null candidate is rejected even under a regular expression filter, rather than
             // raising an error.
-            GetAttributeFilter filter = new GetAttributeFilter(this.naa, @"[DC]\d[a-z]", EqualityComparisonType.RegularExpression);
+            GetAttributeFilter filter = new GetAttributeFilter(this.naa, @"[DC]\d[a-z]", GetAttributeFilter.FilterType_Regex);
             Assert.IsFalse(this.naa.InFilter(filter, null));
         }
     }

@@ -1,12 +1,11 @@
+using DraneVio.Api.Attributes;
+using DraneVio.Api.Communication;
+using DraneVio.Api.Config;
+using DraneVio.Api.Types;
+using NUnit.Framework;
+
 namespace Test.DraneVio.Api.Attributes
 {
-    using DraneVio.Api.Attributes;
-    using DraneVio.Api.Communication;
-    using DraneVio.Api.Config;
-    using DraneVio.Api.Types;
-
-    using NUnit.Framework;
-
     /// <summary>
     /// Test class for the NetworkLinkSpeedAttribute class
     /// </summary>
@@ -180,7 +179,7 @@ namespace Test.DraneVio.Api.Attributes
         {
             // A null candidate value never passes the filter, whatever the comparison type.
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(this.nlsa, "TestInput", EqualityComparisonType.Equals);
+            filter = new GetAttributeFilter(this.nlsa, "TestInput", GetAttributeFilter.FilterType_Equals);
 
             Assert.IsFalse(this.nlsa.InFilter(filter, null));
         }
@@ -194,7 +193,7 @@ namespace Test.DraneVio.Api.Attributes
             GetAttributeFilter filter = null;
             // The filter value and the candidate are both text, and these cases check neighbours
             // one above and one below the reference value.
-            filter = new GetAttributeFilter(this.nlsa, "1234", EqualityComparisonType.Equals);
+            filter = new GetAttributeFilter(this.nlsa, "1234", GetAttributeFilter.FilterType_Equals);
 
             Assert.IsTrue(this.nlsa.InFilter(filter, "1234"));
             Assert.IsFalse(this.nlsa.InFilter(filter, "1235"));
@@ -208,7 +207,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterNotEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(this.nlsa, "1234", EqualityComparisonType.NotEquals);
+            filter = new GetAttributeFilter(this.nlsa, "1234", GetAttributeFilter.FilterType_NotEquals);
 
             Assert.IsFalse(this.nlsa.InFilter(filter, "1234"));
             Assert.IsTrue(this.nlsa.InFilter(filter, "1235"));
@@ -224,7 +223,7 @@ namespace Test.DraneVio.Api.Attributes
             GetAttributeFilter filter = null;
             // The remaining comparison tests reuse 1233, 1234 and 1235, so each one fixes the
             // result for below, equal and above the reference value.
-            filter = new GetAttributeFilter(this.nlsa, "1234", EqualityComparisonType.Greater);
+            filter = new GetAttributeFilter(this.nlsa, "1234", GetAttributeFilter.FilterType_GreaterThan);
 
             Assert.IsFalse(this.nlsa.InFilter(filter, "1234"));
             Assert.IsTrue(this.nlsa.InFilter(filter, "1235"));
@@ -238,7 +237,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterGreaterEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(this.nlsa, "1234", EqualityComparisonType.GreaterOrEquals);
+            filter = new GetAttributeFilter(this.nlsa, "1234", GetAttributeFilter.FilterType_GreaterThanEquals);
 
             Assert.IsTrue(this.nlsa.InFilter(filter, "1234"));
             Assert.IsTrue(this.nlsa.InFilter(filter, "1235"));
@@ -252,7 +251,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterLess()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(this.nlsa, "1234", EqualityComparisonType.Less);
+            filter = new GetAttributeFilter(this.nlsa, "1234", GetAttributeFilter.FilterType_LessThan);
 
             Assert.IsFalse(this.nlsa.InFilter(filter, "1234"));
             Assert.IsFalse(this.nlsa.InFilter(filter, "1235"));
@@ -266,7 +265,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterLessEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(this.nlsa, "1234", EqualityComparisonType.LessOrEquals);
+            filter = new GetAttributeFilter(this.nlsa, "1234", GetAttributeFilter.FilterType_LessThanEquals);
 
             Assert.IsTrue(this.nlsa.InFilter(filter, "1234"));
             Assert.IsFalse(this.nlsa.InFilter(filter, "1235"));
@@ -282,13 +281,13 @@ namespace Test.DraneVio.Api.Attributes
             GetAttributeFilter filter = null;
             // Substring and regular expression matching are not supported for link speeds. Each of
             // these comparison types must raise DraneVioApiException instead of returning false.
-            filter = new GetAttributeFilter(this.nlsa, "1234", EqualityComparisonType.IncludedIn);
+            filter = new GetAttributeFilter(this.nlsa, "1234", GetAttributeFilter.FilterType_IncludedInStr);
             Assert.Throws<DraneVioApiException>(() => this.nlsa.InFilter(filter, "1234"));
 
-            filter = new GetAttributeFilter(this.nlsa, "1234", EqualityComparisonType.Includes);
+            filter = new GetAttributeFilter(this.nlsa, "1234", GetAttributeFilter.FilterType_IncludesStr);
             Assert.Throws<DraneVioApiException>(() => this.nlsa.InFilter(filter, "1234"));
 
-            filter = new GetAttributeFilter(this.nlsa, "1234", EqualityComparisonType.RegularExpression);
+            filter = new GetAttributeFilter(this.nlsa, "1234", GetAttributeFilter.FilterType_Regex);
             Assert.Throws<DraneVioApiException>(() => this.nlsa.InFilter(filter, "1234"));
         }
     }

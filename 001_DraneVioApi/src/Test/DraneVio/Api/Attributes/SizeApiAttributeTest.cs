@@ -115,7 +115,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.Condition.EQUALS);
+            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.FilterType_Equals);
 
             Assert.IsTrue(saa.InFilter(filter, "100 gb"));
             Assert.IsTrue(saa.InFilter(filter, "100 g"));
@@ -131,7 +131,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterNotEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.Condition.NOT_EQUALS);
+            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.FilterType_NotEquals);
 
             Assert.IsFalse(saa.InFilter(filter, "100 gb"));
             Assert.IsFalse(saa.InFilter(filter, "100 g"));
@@ -150,7 +150,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterGreaterEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.Condition.GREATER_THEN_EQUAL);
+            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.FilterType_GreaterThanEquals);
 
             Assert.IsTrue(saa.InFilter(filter, "100 gb"));
             Assert.IsTrue(saa.InFilter(filter, "100 g"));
@@ -170,7 +170,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterGreater()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.Condition.GREATER_THEN);
+            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.FilterType_GreaterThan);
 
             Assert.IsFalse(saa.InFilter(filter, "100 gb"));
             Assert.IsFalse(saa.InFilter(filter, "100 g"));
@@ -187,7 +187,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterLessEquals()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.Condition.LESS_THEN_EQUAL);
+            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.FilterType_LessThanEquals);
 
             Assert.IsTrue(saa.InFilter(filter, "100 gb"));
             Assert.IsTrue(saa.InFilter(filter, "100 g"));
@@ -203,7 +203,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterLess()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.Condition.LESS_THEN);
+            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.FilterType_LessThan);
 
             Assert.IsFalse(saa.InFilter(filter, "100 gb"));
             Assert.IsFalse(saa.InFilter(filter, "100 g"));
@@ -222,7 +222,7 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterNull()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.Condition.LESS_THEN);
+            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.FilterType_LessThan);
 
             Assert.IsFalse(saa.InFilter(filter, null));
         }
@@ -235,13 +235,13 @@ namespace Test.DraneVio.Api.Attributes
         public void TestInFilterOther()
         {
             GetAttributeFilter filter = null;
-            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.Condition.INCLUDES);
+            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.FilterType_IncludesStr);
             Assert.Throws<DraneVioApiException>(() => saa.InFilter(filter, "100 GB"));
 
-            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.Condition.INCLUDED_IN);
+            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.FilterType_IncludedInStr);
             Assert.Throws<DraneVioApiException>(() => saa.InFilter(filter, "100 GB"));
 
-            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.Condition.REGEXP);
+            filter = new GetAttributeFilter(saa, "100 GB", GetAttributeFilter.FilterType_Regex);
             Assert.Throws<DraneVioApiException>(() => saa.InFilter(filter, "100 GB"));
         }
     }

@@ -189,7 +189,7 @@ namespace Test.DraneVio.Api.Types
 
             StringAssert.IsMatch("attr", listFilter.GetAttrList()[0].AttributeName);
             // The date value is stored as ISO text, not as a DateTime.
-            StringAssert.IsMatch(DateTimeApiAttribute.DateToIsoStr(newDate), listFilter.GetAttrList()[0].AttributeValue);
+            Assert.AreEqual(DateTimeApiAttribute.DateToIsoStr(newDate), listFilter.GetAttrList()[0].AttributeValue);
             StringAssert.IsMatch("=", listFilter.GetAttrList()[0].FilterTypeStr);
         }
 
@@ -201,7 +201,7 @@ namespace Test.DraneVio.Api.Types
             listFilter.AddAttributeFilter(attr, newDate, 1);
 
             StringAssert.IsMatch("attr", listFilter.GetAttrList()[0].AttributeName);
-            StringAssert.IsMatch(DateTimeApiAttribute.DateToIsoStr(newDate), listFilter.GetAttrList()[0].AttributeValue);
+            Assert.AreEqual(DateTimeApiAttribute.DateToIsoStr(newDate), listFilter.GetAttrList()[0].AttributeValue);
             StringAssert.IsMatch(">", listFilter.GetAttrList()[0].FilterTypeStr);
         }
         [Test]

@@ -448,22 +448,20 @@ namespace Test.DraneVio.Api.Types
             Assert.AreEqual(8191L * 1024 * 1024 * 1024 * 1024 * 1024 / 512, this.storageSize.GetBlockSize());
         }
 
-        [ExpectedException(typeof(DraneVioApiException))]
         [Test]
         public void TestTooLarge()
         {
             // 8192 PB is 2^63 bytes, one past long.MaxValue, so the byte count overflows and
             // construction must throw rather than wrap.
-            this.storageSize = new StorageSize(8192, (StorageSize.SizeType)StorageSize.StorageSizeType.PB);
+            Assert.Throws<DraneVioApiException>(() => this.storageSize = new StorageSize(8192, (StorageSize.SizeType)StorageSize.StorageSizeType.PB));
         }
 
-        [ExpectedException(typeof(DraneVioApiException))]
         [Test]
         public void TestTooLargeTB()
         {
             // 8,388,608 TB is exactly 2^63 bytes, so 8,388,609 TB is one TB past the limit and
             // must throw.
-            this.storageSize = new StorageSize(8.388609e+6, (StorageSize.SizeType)StorageSize.StorageSizeType.TB);
+            Assert.Throws<DraneVioApiException>(() => this.storageSize = new StorageSize(8.388609e+6, (StorageSize.SizeType)StorageSize.StorageSizeType.TB));
         }
 
         [Test]
