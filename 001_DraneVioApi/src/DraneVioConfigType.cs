@@ -258,11 +258,10 @@ namespace DraneVio.Api
             AddClassType("ScVolumeIoUsage", typeof(ScVolumeIoUsage));
             AddClassType("ScVolumeStorageGrowth", typeof(ScVolumeStorageGrowth));
             AddClassType("ScVolumeStorageUsage", typeof(ScVolumeStorageUsage));
-            // StorageCenter, StorageCenterIoUsage and StorageCenterStorageUsage have no prefix.
+            // StorageCenter and StorageCenterStorageUsage have no prefix.
             // They are listed after the Sc block, outside alphabetical order, and are still keyed
             // by their exact class names.
             AddClassType("StorageCenter", typeof(StorageCenter));
-            AddClassType("StorageCenterIoUsage", typeof(StorageCenterIoUsage));
             AddClassType("StorageCenterStorageUsage", typeof(StorageCenterStorageUsage));
             // The Sa-prefixed block starts here and runs through line 277.
             AddClassType("SaConfiguration", typeof(SaConfiguration));

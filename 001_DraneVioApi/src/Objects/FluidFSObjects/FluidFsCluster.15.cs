@@ -28,11 +28,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			/// <summary>
-			/// The object name comes from the inherited objectName field, so it is set by the base
-			/// type and not by this nested class.
+			/// The object name comes from the outer class's objectName constant, so it is set by
+			/// FluidFsCluster and not by this nested class.
 			/// </summary>
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			/// <summary>
 			/// methodName is not declared in this part of the partial class, so it must be declared
@@ -81,7 +81,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -122,7 +122,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -160,7 +160,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -188,7 +188,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -223,7 +223,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -251,7 +251,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -279,7 +279,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -314,7 +314,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -349,7 +349,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -383,7 +383,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -417,7 +417,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -452,7 +452,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -487,7 +487,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -527,7 +527,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -562,7 +562,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -589,7 +589,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -629,7 +629,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -656,7 +656,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -680,7 +680,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -714,7 +714,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -748,7 +748,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -775,7 +775,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -809,7 +809,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -836,7 +836,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -863,7 +863,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -890,7 +890,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -928,7 +928,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -963,7 +963,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -997,7 +997,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -1024,7 +1024,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -1051,7 +1051,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 			public override string GetMethodName() {
 				return methodName;
@@ -1084,11 +1084,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 					: base(s, instanceId) {
 			}
 			/// <summary>
-			/// The object name comes from the inherited objectName field, the same as in the other
+			/// The object name comes from the outer class's objectName constant, the same as in the other
 			/// associations.
 			/// </summary>
 			public override string GetObjectName() {
-				return this.objectName;
+				return objectName;
 			}
 		}
 	}

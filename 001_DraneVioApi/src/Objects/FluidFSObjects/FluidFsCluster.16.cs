@@ -49,7 +49,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 // ic is already typed, so the cast inside the loop only narrows the loop
                 // variable's wider type back to the element type. A null element is copied into
                 // the array as null.
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     // index counts the slots filled so far. For three rules it writes slots 0, 1
                     // and 2 and finishes at 3. If enumeration yielded more items than Count, the
@@ -81,7 +81,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsStorageSubsystemStatus> ic = GetObjectList<FluidFsStorageSubsystemStatus>();
                 FluidFsStorageSubsystemStatus[] result = new FluidFsStorageSubsystemStatus[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsStorageSubsystemStatus)o;
                 }
@@ -107,7 +107,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsStorageSubsystem> ic = GetObjectList<FluidFsStorageSubsystem>();
                 FluidFsStorageSubsystem[] result = new FluidFsStorageSubsystem[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsStorageSubsystem)o;
                 }
@@ -133,7 +133,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsClientNetwork> ic = GetObjectList<FluidFsClientNetwork>();
                 FluidFsClientNetwork[] result = new FluidFsClientNetwork[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsClientNetwork)o;
                 }
@@ -195,7 +195,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsClusterTrafficStatisticsRate> ic = GetObjectList<FluidFsClusterTrafficStatisticsRate>();
                 FluidFsClusterTrafficStatisticsRate[] result = new FluidFsClusterTrafficStatisticsRate[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsClusterTrafficStatisticsRate)o;
                 }
@@ -221,7 +221,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsUser> ic = GetObjectList<FluidFsUser>();
                 FluidFsUser[] result = new FluidFsUser[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsUser)o;
                 }
@@ -246,7 +246,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsUserDomain> ic = GetObjectList<FluidFsUserDomain>();
                 FluidFsUserDomain[] result = new FluidFsUserDomain[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsUserDomain)o;
                 }
@@ -271,7 +271,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsUserAccountInfo> ic = GetObjectList<FluidFsUserAccountInfo>();
                 FluidFsUserAccountInfo[] result = new FluidFsUserAccountInfo[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsUserAccountInfo)o;
                 }
@@ -344,7 +344,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsRemoteClusterStatus> ic = GetObjectList<FluidFsRemoteClusterStatus>();
                 FluidFsRemoteClusterStatus[] result = new FluidFsRemoteClusterStatus[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsRemoteClusterStatus)o;
                 }
@@ -370,7 +370,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsRemoteCluster> ic = GetObjectList<FluidFsRemoteCluster>();
                 FluidFsRemoteCluster[] result = new FluidFsRemoteCluster[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsRemoteCluster)o;
                 }
@@ -396,7 +396,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsNasVolumeFolder> ic = GetObjectList<FluidFsNasVolumeFolder>();
                 FluidFsNasVolumeFolder[] result = new FluidFsNasVolumeFolder[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsNasVolumeFolder)o;
                 }
@@ -423,7 +423,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsNasVolumeStatus> ic = GetObjectList<FluidFsNasVolumeStatus>();
                 FluidFsNasVolumeStatus[] result = new FluidFsNasVolumeStatus[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsNasVolumeStatus)o;
                 }
@@ -449,7 +449,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsNasVolume> ic = GetObjectList<FluidFsNasVolume>();
                 FluidFsNasVolume[] result = new FluidFsNasVolume[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsNasVolume)o;
                 }
@@ -507,7 +507,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsRemoteClusterInfo> ic = GetObjectList<FluidFsRemoteClusterInfo>();
                 FluidFsRemoteClusterInfo[] result = new FluidFsRemoteClusterInfo[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsRemoteClusterInfo)o;
                 }
@@ -534,7 +534,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsClusterCapacityStatistics> ic = GetObjectList<FluidFsClusterCapacityStatistics>();
                 FluidFsClusterCapacityStatistics[] result = new FluidFsClusterCapacityStatistics[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsClusterCapacityStatistics)o;
                 }
@@ -559,7 +559,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsControllerLoadBalancingStatistics> ic = GetObjectList<FluidFsControllerLoadBalancingStatistics>();
                 FluidFsControllerLoadBalancingStatistics[] result = new FluidFsControllerLoadBalancingStatistics[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsControllerLoadBalancingStatistics)o;
                 }
@@ -586,7 +586,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsControllerTrafficStatisticsRate> ic = GetObjectList<FluidFsControllerTrafficStatisticsRate>();
                 FluidFsControllerTrafficStatisticsRate[] result = new FluidFsControllerTrafficStatisticsRate[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsControllerTrafficStatisticsRate)o;
                 }
@@ -611,7 +611,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<FluidFsReplication> ic = GetObjectList<FluidFsReplication>();
                 FluidFsReplication[] result = new FluidFsReplication[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (FluidFsReplication)o;
                 }
@@ -682,7 +682,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<DraneVio.Api.Objects.StorageCenterObjects.StorageCenter> ic = GetObjectList<DraneVio.Api.Objects.StorageCenterObjects.StorageCenter>();
                 DraneVio.Api.Objects.StorageCenterObjects.StorageCenter[] result = new DraneVio.Api.Objects.StorageCenterObjects.StorageCenter[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (DraneVio.Api.Objects.StorageCenterObjects.StorageCenter)o;
                 }
@@ -712,7 +712,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<DraneVio.Api.Objects.StorageCenterObjects.StorageCenter> ic = GetObjectList<DraneVio.Api.Objects.StorageCenterObjects.StorageCenter>();
                 DraneVio.Api.Objects.StorageCenterObjects.StorageCenter[] result = new DraneVio.Api.Objects.StorageCenterObjects.StorageCenter[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (DraneVio.Api.Objects.StorageCenterObjects.StorageCenter)o;
                 }
@@ -740,7 +740,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 ICollection<DraneVio.Api.Objects.StorageCenterObjects.ScServerCluster> ic = GetObjectList<DraneVio.Api.Objects.StorageCenterObjects.ScServerCluster>();
                 DraneVio.Api.Objects.StorageCenterObjects.ScServerCluster[] result = new DraneVio.Api.Objects.StorageCenterObjects.ScServerCluster[ic.Count];
                 int index = 0;
-                foreach (AbstractDraneVioApiObject o in ic)
+                foreach (DraneVioApiObject o in ic)
                 {
                     result[index++] = (DraneVio.Api.Objects.StorageCenterObjects.ScServerCluster)o;
                 }

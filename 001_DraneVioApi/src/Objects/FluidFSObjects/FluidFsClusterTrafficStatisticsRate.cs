@@ -560,7 +560,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 		/// The index is the position in methodNameList, 0 for Get and 1 for GetList. Any other
 		/// value throws IndexOutOfRangeException.
 		/// </summary>
-		public override string GetMethodName(int index)
+		public string GetMethodName(int index)
 		{
 			return methodNameList[index];
 		}
@@ -571,7 +571,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 		/// <summary>
 		/// associationNameList is empty, so every index throws IndexOutOfRangeException.
 		/// </summary>
-		public override string GetAssociationName(int index)
+		public string GetAssociationName(int index)
 		{
 			return associationNameList[index];
 		}

@@ -13,10 +13,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         /// <summary>
         /// Hides the base class list with 'new', so code must reach it through FluidFsNasVolume and
         /// not through an DraneVioApiObject reference. Each entry comes from its method class's
-        /// static methodName, so renaming a method class keeps the list in step. Adding an
+        /// static methodName, so renaming a method class keeps the list in step; the three classes
+        /// whose use is a compile error (obsolete) are listed by their names as literals. Adding an
         /// operation class without listing it here leaves it out of this list.
         /// </summary>
-        public static new readonly string[] methodNameList = { FluidFsNasVolumeModifyMethod.methodName, FluidFsNasVolumeCreateMethod.methodName, FluidFsNasVolumeDeleteMethod.methodName, FluidFsNasVolumeGetHistoricalNasVolumeStatusListMethod.methodName, FluidFsNasVolumeFolderCreateMethod.methodName, FluidFsNasVolumeAttachReplicationMethod.methodName, FluidFsNasVolumeCancelReplicationMethod.methodName, FluidFsNasVolumeFluidFsRestoreVolumeConfigMethod.methodName, FluidFsNasVolumeSnapshotsRestoreMethod.methodName, FluidFsNasVolumeCreateSmbShareMethod.methodName, FluidFsNasVolumeCreateNfsExportMethod.methodName, FluidFsNasVolumeCreateSnapshotScheduleMethod.methodName, FluidFsNasVolumeCreateSnapshotMethod.methodName, FluidFsNasVolumeGetListMethod.methodName, FluidFsNasVolumeGetMethod.methodName, FluidFsNasVolumeReplicateMethod.methodName };
+        public static new readonly string[] methodNameList = { FluidFsNasVolumeModifyMethod.methodName, FluidFsNasVolumeCreateMethod.methodName, FluidFsNasVolumeDeleteMethod.methodName, FluidFsNasVolumeGetHistoricalNasVolumeStatusListMethod.methodName, FluidFsNasVolumeFolderCreateMethod.methodName, FluidFsNasVolumeAttachReplicationMethod.methodName, "CancelReplication", FluidFsNasVolumeFluidFsRestoreVolumeConfigMethod.methodName, FluidFsNasVolumeSnapshotsRestoreMethod.methodName, "CreateSmbShare", "CreateNfsExport", FluidFsNasVolumeCreateSnapshotScheduleMethod.methodName, FluidFsNasVolumeCreateSnapshotMethod.methodName, FluidFsNasVolumeGetListMethod.methodName, FluidFsNasVolumeGetMethod.methodName, FluidFsNasVolumeReplicateMethod.methodName };
 
         /// <summary>
         /// These names are plain string literals with nothing checking them at compile time. A typo

@@ -14,12 +14,6 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 		public partial class FluidFsNasVolumeAttachReplicationMethod : DraneVioApiMethod
 		{
 			/// <summary>
-			/// The request is sent under this name together with the object name, so renaming it
-			/// changes which server operation runs.
-			/// </summary>
-			public static readonly string methodName = "AttachReplication";
-
-			/// <summary>
 			/// These attributes describe the parameters this request accepts. The numbers and flags
 			/// passed to each constructor are part of its validation rules and are not interpreted
 			/// here.

@@ -11,8 +11,8 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         /// list.
         /// </summary>
         public static readonly string[] methodNameList = {
-             Methods.FluidFsSmbProtocolConfigurationGetMethod.methodName,
-             Methods.FluidFsSmbProtocolConfigurationModifyMethod.methodName,
+             FluidFsSmbProtocolConfigurationGetMethod.methodName,
+             FluidFsSmbProtocolConfigurationModifyMethod.methodName,
         };
 
         /// <summary>
@@ -210,7 +210,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         //
         public FluidFsSmbProtocolConfiguration Get(Communication.BaseDraneVioApiService s)
         {
-            var method = new Methods.FluidFsSmbProtocolConfigurationGetMethod(s, InstanceId);
+            var method = new FluidFsSmbProtocolConfigurationGetMethod(s, InstanceId);
             return method.RunMethod();
         }
 
@@ -221,7 +221,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         /// </summary>
         public void Update(Communication.BaseDraneVioApiService s)
         {
-            var method = new Methods.FluidFsSmbProtocolConfigurationGetMethod(s, InstanceId);
+            var method = new FluidFsSmbProtocolConfigurationGetMethod(s, InstanceId);
             CloneAttributes(method.RunMethod());
         }
 
@@ -240,7 +240,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         /// </summary>
         public static FluidFsSmbProtocolConfiguration Get(Communication.BaseDraneVioApiService s, string instanceId)
         {
-            var method = new Methods.FluidFsSmbProtocolConfigurationGetMethod(s, instanceId);
+            var method = new FluidFsSmbProtocolConfigurationGetMethod(s, instanceId);
             return method.RunMethod();
         }
 
@@ -248,9 +248,9 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         /// Builds a Modify request aimed at this object's instance. Nothing is sent until one of
         /// its Run or Start methods is called, so set the wanted properties first.
         /// </summary>
-        public  Methods.FluidFsSmbProtocolConfigurationModifyMethod GetModifyMethod(Communication.BaseDraneVioApiService s)
+        public  FluidFsSmbProtocolConfigurationModifyMethod GetModifyMethod(Communication.BaseDraneVioApiService s)
         {
-            var method = new Methods.FluidFsSmbProtocolConfigurationModifyMethod(s, InstanceId);
+            var method = new FluidFsSmbProtocolConfigurationModifyMethod(s, InstanceId);
             return method;
         }
         // ***************************
