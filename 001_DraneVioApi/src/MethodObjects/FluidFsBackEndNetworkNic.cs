@@ -39,7 +39,7 @@ namespace DraneVio.Api.MethodObjects
         /// setter use to find the stored text, so renaming it moves the value to a different key.
         /// </summary>
         public static readonly EnumApiAttribute<FluidFsNetworkCardsDuplexEnum> gDuplex = new EnumApiAttribute<FluidFsNetworkCardsDuplexEnum>
-            (name: "Duplex", maxDataLength: 20, isKey: false, enumList: FluidFsNetworkCardsDuplexEnum.GetList(), description: "Duplex");
+            ("Duplex", 20, false, FluidFsNetworkCardsDuplexEnum.GetList(), "Duplex");
 
 
         /*! \brief The type of flow control service to be provided on the network links.*/
@@ -49,7 +49,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gFlowControl.GetName(), gFlowControl.ToString(value)); }
         }
         public static readonly EnumApiAttribute<FluidFsNetworkCardsFlowcontrolEnum> gFlowControl = new EnumApiAttribute<FluidFsNetworkCardsFlowcontrolEnum>
-            (name: "FlowControl", maxDataLength: 20, isKey: false, enumList: FluidFsNetworkCardsFlowcontrolEnum.GetList(), description: "Flow Control");
+            ("FlowControl", 20, false, FluidFsNetworkCardsFlowcontrolEnum.GetList(), "Flow Control");
 
 
         /*! \brief Descriptive name of the NIC card.*/
@@ -61,7 +61,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gName.GetName(), gName.ToString(value)); }
         }
         public static readonly StringApiAttribute gName = new StringApiAttribute
-            (name: "Name", maxDataLength: 20, isKey: false, minLength: 0, maxLength: -1, regularExpression: "", description: "Name");
+            ("Name", 20, false, 0, -1, "", "Name");
 
 
         /*! \brief Zero-based position of the network card on a carrier.<br>ONLY applicable to internal network cards.*/
@@ -72,7 +72,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gPort.GetName(), gPort.ToString(value)); }
         }
         public static readonly IntApiAttribute gPort = new IntApiAttribute
-            (name: "Port", maxDataLength: 20, isKey: false, minValue: 0, maxValue: -1, description: "Port");
+            ("Port", 20, false, 0, -1, "Port");
 
 
         /*! \brief Zero-based position of the carrier containing the network card.<br>ONLY applicable to internal network cards, so <b>the value is always</b> _BACKPLANE_.*/
@@ -82,7 +82,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSlot.GetName(), gSlot.ToString(value)); }
         }
         public static readonly StringApiAttribute gSlot = new StringApiAttribute
-            (name: "Slot", maxDataLength: 20, isKey: false, minLength: 0, maxLength: -1, regularExpression: "", description: "Slot");
+            ("Slot", 20, false, 0, -1, "", "Slot");
 
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace DraneVio.Api.MethodObjects
         /// NetworkLinkSpeedAttribute itself.
         /// </summary>
         public static readonly NetworkLinkSpeedAttribute gSpeed = new NetworkLinkSpeedAttribute
-            (name: "Speed", maxDataLength: 20, isKey: false, description: "Speed");
+            ("Speed", 20, false, "Speed");
 
 
         /*! \brief State of the network card.<br>In order to be fully functional, the state must be ENABLED.*/
@@ -109,7 +109,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gStatus.GetName(), gStatus.ToString(value)); }
         }
         public static readonly EnumApiAttribute<FluidFsNicStateEnum> gStatus = new EnumApiAttribute<FluidFsNicStateEnum>
-            (name: "Status", maxDataLength: 20, isKey: false, enumList: FluidFsNicStateEnum.GetList(), description: "Status");
+            ("Status", 20, false, FluidFsNicStateEnum.GetList(), "Status");
 
 
         /*! \brief Value of the switch's Chassis ID abstract syntax variable.*/
@@ -119,7 +119,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchChassisId.GetName(), gSwitchChassisId.ToString(value)); }
         }
         public static readonly StringApiAttribute gSwitchChassisId = new StringApiAttribute
-            (name: "SwitchChassisId", maxDataLength: 20, isKey: false, minLength: 0, maxLength: -1, regularExpression: "", description: "Switch Chassis ID");
+            ("SwitchChassisId", 20, false, 0, -1, "", "Switch Chassis ID");
 
 
         /*! \brief Value of the Switch LLDP Availability flag for the switch port.*/
@@ -131,10 +131,10 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchLldpAvailability.GetName(), gSwitchLldpAvailability.ToString(value)); }
         }
         /// <summary>
-        /// maxDataLength is 22 here, not the usual 20, matching the longer attribute name.
+        /// The show width is 22 here, not the usual 20, matching the longer attribute name.
         /// </summary>
         public static readonly BooleanApiAttribute gSwitchLldpAvailability = new BooleanApiAttribute
-            (name: "SwitchLldpAvailability", maxDataLength: 22, isKey: false, description: "Switch LLDP Availability");
+            ("SwitchLldpAvailability", 22, false, "Switch LLDP Availability");
 
 
         /*! \brief Value of the switch port's port description abstract syntax variable.*/
@@ -144,7 +144,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchPortDescription.GetName(), gSwitchPortDescription.ToString(value)); }
         }
         public static readonly StringApiAttribute gSwitchPortDescription = new StringApiAttribute
-            (name: "SwitchPortDescription", maxDataLength: 21, isKey: false, minLength: 0, maxLength: -1, regularExpression: "", description: "Switch Port Description");
+            ("SwitchPortDescription", 21, false, 0, -1, "", "Switch Port Description");
 
 
         /*! \brief Value of the Switch Port ID.*/
@@ -154,7 +154,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchPortId.GetName(), gSwitchPortId.ToString(value)); }
         }
         public static readonly StringApiAttribute gSwitchPortId = new StringApiAttribute
-            (name: "SwitchPortId", maxDataLength: 20, isKey: false, minLength: 0, maxLength: -1, regularExpression: "", description: "Switch Port ID");
+            ("SwitchPortId", 20, false, 0, -1, "", "Switch Port ID");
 
 
         /*! \brief Value of the switch port's MAC address.*/
@@ -164,7 +164,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchPortMacAddress.GetName(), gSwitchPortMacAddress.ToString(value)); }
         }
         public static readonly StringApiAttribute gSwitchPortMacAddress = new StringApiAttribute
-            (name: "SwitchPortMacAddress", maxDataLength: 20, isKey: false, minLength: 0, maxLength: -1, regularExpression: "", description: "Switch Port MAC Address");
+            ("SwitchPortMacAddress", 20, false, 0, -1, "", "Switch Port MAC Address");
 
 
         /*! \brief Value of the switch's Port VLAN Tag ID abstract syntax variable.*/
@@ -176,7 +176,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchPortVlanTagId.GetName(), gSwitchPortVlanTagId.ToString(value)); }
         }
         public static readonly BooleanApiAttribute gSwitchPortVlanTagId = new BooleanApiAttribute
-            (name: "SwitchPortVlanTagId", maxDataLength: 20, isKey: false, description: "Switch Port VLAN Tag ID");
+            ("SwitchPortVlanTagId", 20, false, "Switch Port VLAN Tag ID");
 
 
         /*! \brief Value of the switch's system description abstract syntax variable.*/
@@ -186,10 +186,10 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchSystemDescription.GetName(), gSwitchSystemDescription.ToString(value)); }
         }
         /// <summary>
-        /// maxDataLength tracks this longer name at 23.
+        /// The show width tracks this longer name at 23.
         /// </summary>
         public static readonly StringApiAttribute gSwitchSystemDescription = new StringApiAttribute
-            (name: "SwitchSystemDescription", maxDataLength: 23, isKey: false, minLength: 0, maxLength: -1, regularExpression: "", description: "Switch System Description");
+            ("SwitchSystemDescription", 23, false, 0, -1, "", "Switch System Description");
 
 
         /*! \brief Value of the switch's SystemName abstract syntax variable.*/
@@ -199,7 +199,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchSystemName.GetName(), gSwitchSystemName.ToString(value)); }
         }
         public static readonly StringApiAttribute gSwitchSystemName = new StringApiAttribute
-            (name: "SwitchSystemName", maxDataLength: 20, isKey: false, minLength: 0, maxLength: -1, regularExpression: "", description: "Switch System Name");
+            ("SwitchSystemName", 20, false, 0, -1, "", "Switch System Name");
 
         /// <summary>
         /// The order of this array sets the order of the attribute list, and every attribute must

@@ -30,7 +30,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gDuplex.GetName(), gDuplex.ToString(value)); }
         }
         public static readonly EnumApiAttribute<FluidFsNetworkCardsDuplexEnum> gDuplex = new EnumApiAttribute<FluidFsNetworkCardsDuplexEnum>
-            (name: "Duplex", maxDataLength: 20, isKey: false, enumList: FluidFsNetworkCardsDuplexEnum.GetList(), description: "Duplex");
+            ("Duplex", 20, false, FluidFsNetworkCardsDuplexEnum.GetList(), "Duplex");
 
 
         /*! \brief The type of flow control service to be provided on the network links.*/
@@ -40,7 +40,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gFlowControl.GetName(), gFlowControl.ToString(value)); }
         }
         public static readonly EnumApiAttribute<FluidFsNetworkCardsFlowcontrolEnum> gFlowControl = new EnumApiAttribute<FluidFsNetworkCardsFlowcontrolEnum>
-            (name: "FlowControl", maxDataLength: 20, isKey: false, enumList: FluidFsNetworkCardsFlowcontrolEnum.GetList(), description: "Flow Control");
+            ("FlowControl", 20, false, FluidFsNetworkCardsFlowcontrolEnum.GetList(), "Flow Control");
 
 
         /*! \brief 48-bit MAC address of the network card or top of rack switch.*/
@@ -54,7 +54,7 @@ namespace DraneVio.Api.MethodObjects
         /// columns.
         /// </summary>
         public static readonly StringApiAttribute gMacAddress = new StringApiAttribute
-            (name: "MacAddress", maxDataLength: 20, isKey: false, minLength: 0, maxLength: -1, regularExpression: "", description: "MAC address");
+            ("MacAddress", 20, false, 0, -1, "", "MAC address");
 
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gName.GetName(), gName.ToString(value)); }
         }
         public static readonly StringApiAttribute gName = new StringApiAttribute
-            (name: "Name", maxDataLength: 20, isKey: false, minLength: 1, maxLength: -1, regularExpression: "", description: "Name");
+            ("Name", 20, false, 1, -1, "", "Name");
 
 
         /*! \brief Zero-based position of the network card on a carrier.<br>ONLY applicable to internal network cards.*/
@@ -81,7 +81,7 @@ namespace DraneVio.Api.MethodObjects
         /// bound, while the back-end class uses 0.
         /// </summary>
         public static readonly IntApiAttribute gPort = new IntApiAttribute
-            (name: "Port", maxDataLength: 20, isKey: false, minValue: -2147483648, maxValue: -1, description: "Port");
+            ("Port", 20, false, -2147483648, -1, "Port");
 
 
         /*! \brief Zero-based position of the carrier containing the network card.<br>ONLY applicable to internal network cards, so <b>the value is always</b> _BACKPLANE_.
@@ -95,7 +95,7 @@ namespace DraneVio.Api.MethodObjects
         /// A minimum length of 1 means Slot cannot be empty, while the back-end class allows 0.
         /// </summary>
         public static readonly StringApiAttribute gSlot = new StringApiAttribute
-            (name: "Slot", maxDataLength: 20, isKey: false, minLength: 1, maxLength: -1, regularExpression: "", description: "Slot");
+            ("Slot", 20, false, 1, -1, "", "Slot");
 
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSpeed.GetName(), gSpeed.ToString(value)); }
         }
         public static readonly NetworkLinkSpeedAttribute gSpeed = new NetworkLinkSpeedAttribute
-            (name: "Speed", maxDataLength: 20, isKey: false, description: "Speed");
+            ("Speed", 20, false, "Speed");
 
 
         /*! \brief State of the network card.<br>In order to be fully functional, the state must be ENABLED.*/
@@ -118,7 +118,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gStatus.GetName(), gStatus.ToString(value)); }
         }
         public static readonly EnumApiAttribute<FluidFsNicStateEnum> gStatus = new EnumApiAttribute<FluidFsNicStateEnum>
-            (name: "Status", maxDataLength: 20, isKey: false, enumList: FluidFsNicStateEnum.GetList(), description: "Status");
+            ("Status", 20, false, FluidFsNicStateEnum.GetList(), "Status");
 
 
         /*! \brief Value of the switch's Chassis ID abstract syntax variable.*/
@@ -132,7 +132,7 @@ namespace DraneVio.Api.MethodObjects
         /// no length floor is set; the back-end class uses 0.
         /// </summary>
         public static readonly StringApiAttribute gSwitchChassisId = new StringApiAttribute
-            (name: "SwitchChassisId", maxDataLength: 20, isKey: false, minLength: -2147483648, maxLength: -1, regularExpression: "", description: "Switch Chassis Id");
+            ("SwitchChassisId", 20, false, -2147483648, -1, "", "Switch Chassis Id");
 
 
         /*! \brief Value of the Switch LLDP Availability flag for the switch port.*/
@@ -142,7 +142,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchLldpAvailability.GetName(), gSwitchLldpAvailability.ToString(value)); }
         }
         public static readonly BooleanApiAttribute gSwitchLldpAvailability = new BooleanApiAttribute
-            (name: "SwitchLldpAvailability", maxDataLength: 22, isKey: false, description: "Switch LLDP Availability");
+            ("SwitchLldpAvailability", 22, false, "Switch LLDP Availability");
 
 
         /*! \brief Value of the switch port's port description abstract syntax variable.*/
@@ -152,7 +152,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchPortDescription.GetName(), gSwitchPortDescription.ToString(value)); }
         }
         public static readonly StringApiAttribute gSwitchPortDescription = new StringApiAttribute
-            (name: "SwitchPortDescription", maxDataLength: 21, isKey: false, minLength: -2147483648, maxLength: -1, regularExpression: "", description: "Switch Port Description");
+            ("SwitchPortDescription", 21, false, -2147483648, -1, "", "Switch Port Description");
 
 
         /*! \brief Value of the Switch Port ID.*/
@@ -162,7 +162,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchPortId.GetName(), gSwitchPortId.ToString(value)); }
         }
         public static readonly StringApiAttribute gSwitchPortId = new StringApiAttribute
-            (name: "SwitchPortId", maxDataLength: 20, isKey: false, minLength: -2147483648, maxLength: -1, regularExpression: "", description: "Switch Port Id");
+            ("SwitchPortId", 20, false, -2147483648, -1, "", "Switch Port Id");
 
 
         /*! \brief Value of the switch port's MAC address.*/
@@ -172,7 +172,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchPortMacAddress.GetName(), gSwitchPortMacAddress.ToString(value)); }
         }
         public static readonly StringApiAttribute gSwitchPortMacAddress = new StringApiAttribute
-            (name: "SwitchPortMacAddress", maxDataLength: 20, isKey: false, minLength: -2147483648, maxLength: -1, regularExpression: "", description: "Switch Port MAC Address");
+            ("SwitchPortMacAddress", 20, false, -2147483648, -1, "", "Switch Port MAC Address");
 
 
         /*! \brief Value of the switch's Port VLAN Tag ID abstract syntax variable.*/
@@ -184,7 +184,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchPortVlanTagId.GetName(), gSwitchPortVlanTagId.ToString(value)); }
         }
         public static readonly StringApiAttribute gSwitchPortVlanTagId = new StringApiAttribute
-            (name: "SwitchPortVlanTagId", maxDataLength: 20, isKey: false, minLength: -2147483648, maxLength: -1, regularExpression: "", description: "Switch Port VLAN Tag Id");
+            ("SwitchPortVlanTagId", 20, false, -2147483648, -1, "", "Switch Port VLAN Tag Id");
 
 
         /*! \brief Value of the switch's system description abstract syntax variable.*/
@@ -194,7 +194,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchSystemDescription.GetName(), gSwitchSystemDescription.ToString(value)); }
         }
         public static readonly StringApiAttribute gSwitchSystemDescription = new StringApiAttribute
-            (name: "SwitchSystemDescription", maxDataLength: 23, isKey: false, minLength: -2147483648, maxLength: -1, regularExpression: "", description: "Switch System Description");
+            ("SwitchSystemDescription", 23, false, -2147483648, -1, "", "Switch System Description");
 
 
         /*! \brief Value of the switch's SystemName abstract syntax variable.*/
@@ -204,7 +204,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSwitchSystemName.GetName(), gSwitchSystemName.ToString(value)); }
         }
         public static readonly StringApiAttribute gSwitchSystemName = new StringApiAttribute
-            (name: "SwitchSystemName", maxDataLength: 20, isKey: false, minLength: -2147483648, maxLength: -1, regularExpression: "", description: "Switch System Name");
+            ("SwitchSystemName", 20, false, -2147483648, -1, "", "Switch System Name");
 
         /// <summary>
         /// The array order sets the attribute list order; MacAddress sits between FlowControl and

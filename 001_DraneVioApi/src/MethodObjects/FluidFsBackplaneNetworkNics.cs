@@ -32,7 +32,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gDuplex.GetName(), gDuplex.ToString(value)); }
         }
         public static readonly EnumApiAttribute<FluidFsNetworkCardsDuplexEnum> gDuplex = new EnumApiAttribute<FluidFsNetworkCardsDuplexEnum>
-            (name: "Duplex", maxDataLength: 20, isKey: false, enumList: FluidFsNetworkCardsDuplexEnum.GetList(), description: "Duplex");
+            ("Duplex", 20, false, FluidFsNetworkCardsDuplexEnum.GetList(), "Duplex");
 
 
         /*! \brief The type of flow control service to be provided on the network links.*/
@@ -44,7 +44,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gFlowcontrol.GetName(), gFlowcontrol.ToString(value)); }
         }
         public static readonly EnumApiAttribute<FluidFsNetworkCardsFlowcontrolEnum> gFlowcontrol = new EnumApiAttribute<FluidFsNetworkCardsFlowcontrolEnum>
-            (name: "Flowcontrol", maxDataLength: 20, isKey: false, enumList: FluidFsNetworkCardsFlowcontrolEnum.GetList(), description: "Flow Control");
+            ("Flowcontrol", 20, false, FluidFsNetworkCardsFlowcontrolEnum.GetList(), "Flow Control");
 
 
         /*! \brief Name not exceeding 5 symbols, using values like eth00.*/
@@ -58,7 +58,7 @@ namespace DraneVio.Api.MethodObjects
         /// most 5 characters; eth100 fails both rules.
         /// </summary>
         public static readonly StringApiAttribute gName = new StringApiAttribute
-            (name: "Name", maxDataLength: 20, isKey: false, minLength: 0, maxLength: 5, regularExpression: "^eth[0-9][0-9]?$", description: "Name");
+            ("Name", 20, false, 0, 5, "^eth[0-9][0-9]?$", "Name");
 
 
         /*! \brief Zero-based position of the network card on a carrier.<br>ONLY applicable to internal network cards.*/
@@ -68,7 +68,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gPort.GetName(), gPort.ToString(value)); }
         }
         public static readonly IntApiAttribute gPort = new IntApiAttribute
-            (name: "Port", maxDataLength: 20, isKey: false, minValue: 0, maxValue: -1, description: "Port");
+            ("Port", 20, false, 0, -1, "Port");
 
 
         /*! \brief Type of port.*/
@@ -81,7 +81,7 @@ namespace DraneVio.Api.MethodObjects
         /// PortType exists only in this class and draws its allowed values from TransportTypeEnum.
         /// </summary>
         public static readonly EnumApiAttribute<TransportTypeEnum> gPortType = new EnumApiAttribute<TransportTypeEnum>
-            (name: "PortType", maxDataLength: 20, isKey: false, enumList: TransportTypeEnum.GetList(), description: "Port Type");
+            ("PortType", 20, false, TransportTypeEnum.GetList(), "Port Type");
 
 
         /*! \brief Zero-based position of the carrier containing the network card.<br>ONLY applicable to internal network cards, so <b>the value is always</b> _BACKPLANE_.*/
@@ -91,11 +91,11 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSlot.GetName(), gSlot.ToString(value)); }
         }
         /// <summary>
-        /// Slot has an upper limit of 30 characters in this class only, while maxDataLength stays
+        /// Slot has an upper limit of 30 characters in this class only, while the show width stays
         /// at 20.
         /// </summary>
         public static readonly StringApiAttribute gSlot = new StringApiAttribute
-            (name: "Slot", maxDataLength: 20, isKey: false, minLength: 0, maxLength: 30, regularExpression: "", description: "Slot");
+            ("Slot", 20, false, 0, 30, "", "Slot");
 
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gSpeed.GetName(), gSpeed.ToString(value)); }
         }
         public static readonly NetworkLinkSpeedAttribute gSpeed = new NetworkLinkSpeedAttribute
-            (name: "Speed", maxDataLength: 20, isKey: false, description: "Speed");
+            ("Speed", 20, false, "Speed");
 
 
         /*! \brief State of the network card.<br>In order to be fully functional, the state must be ENABLED.*/
@@ -118,7 +118,7 @@ namespace DraneVio.Api.MethodObjects
             set { PutStringDirect(gStatus.GetName(), gStatus.ToString(value)); }
         }
         public static readonly EnumApiAttribute<FluidFsNicStateEnum> gStatus = new EnumApiAttribute<FluidFsNicStateEnum>
-            (name: "Status", maxDataLength: 20, isKey: false, enumList: FluidFsNicStateEnum.GetList(), description: "Status");
+            ("Status", 20, false, FluidFsNicStateEnum.GetList(), "Status");
 
         /// <summary>
         /// This class reports only eight attributes and none of the switch neighbour fields.

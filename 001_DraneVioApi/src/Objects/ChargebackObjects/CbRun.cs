@@ -107,18 +107,18 @@ namespace DraneVio.Api.Objects.ChargebackObjects
 
 
 
-        public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gChargeOnAllocated = new DraneVio.Api.Attributes.BooleanApiAttribute("ChargeOnAllocated", DraneVio.Api.Enums.AccessType.READ, false, "Charge on Allocated");
-        public static readonly DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.LocaleEnum> gCurrencyLocale = new DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.LocaleEnum>("CurrencyLocale", DraneVio.Api.Enums.AccessType.READ, false, DraneVio.Api.Enums.LocaleEnum.GetList(), "Currency Locale");
-        public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gDate = new DraneVio.Api.Attributes.DateTimeApiAttribute("Date", DraneVio.Api.Enums.AccessType.READ, false, "Date");
+        public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gChargeOnAllocated = new DraneVio.Api.Attributes.BooleanApiAttribute("ChargeOnAllocated", 20, false, "Charge on Allocated");
+        public static readonly DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.LocaleEnum> gCurrencyLocale = new DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.LocaleEnum>("CurrencyLocale", 20, false, DraneVio.Api.Enums.LocaleEnum.GetList(), "Currency Locale");
+        public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gDate = new DraneVio.Api.Attributes.DateTimeApiAttribute("Date", 20, false, "Date");
         /// <summary>
         /// Index is the key of a run; the two numeric arguments are passed the same way as for
         /// Name, and the same pattern recurs on other attributes in these files.
         /// </summary>
-        public static readonly DraneVio.Api.Attributes.IntApiAttribute gIndex = new DraneVio.Api.Attributes.IntApiAttribute("Index", DraneVio.Api.Enums.AccessType.KEY, false, -2147483648L, -1L, "Index");
-        public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gManual = new DraneVio.Api.Attributes.BooleanApiAttribute("Manual", DraneVio.Api.Enums.AccessType.READ, false, "Manual");
-        public static readonly DraneVio.Api.Attributes.StringApiAttribute gName = new DraneVio.Api.Attributes.StringApiAttribute("Name", DraneVio.Api.Enums.AccessType.READ, false, -2147483648L, -1L, "", "Name");
+        public static readonly DraneVio.Api.Attributes.IntApiAttribute gIndex = new DraneVio.Api.Attributes.IntApiAttribute("Index", 20, false, -2147483648L, -1L, "Index");
+        public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gManual = new DraneVio.Api.Attributes.BooleanApiAttribute("Manual", 20, false, "Manual");
+        public static readonly DraneVio.Api.Attributes.StringApiAttribute gName = new DraneVio.Api.Attributes.StringApiAttribute("Name", 20, false, -2147483648L, -1L, "", "Name");
         [Obsolete]
-        public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gTime = new DraneVio.Api.Attributes.DateTimeApiAttribute("Time", DraneVio.Api.Enums.AccessType.READ, true, "Time");
+        public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gTime = new DraneVio.Api.Attributes.DateTimeApiAttribute("Time", 20, true, "Time");
 
         /// <summary>
         /// Method names the service accepts for this object; each entry must match the methodName
@@ -162,11 +162,7 @@ namespace DraneVio.Api.Objects.ChargebackObjects
         public class CbRunGetMethod : DraneVioApiMethod
         {
             public static readonly string methodName = "Get";
-            /// <summary>
-            /// Method arguments use AccessType.METHOD, which separates them from the READ fields of
-            /// the object itself.
-            /// </summary>
-            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", AccessType.METHOD, false, "Instance Id");
+            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 20, false, "Instance Id");
 
             public CbRunGetMethod(BaseDraneVioApiService s, string instanceId)
                 : base(s)
@@ -213,9 +209,9 @@ namespace DraneVio.Api.Objects.ChargebackObjects
         public class CbRunGetListMethod : GetListDraneVioApiMethod
         {
             public static readonly string methodName = "GetList";
-            public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", AccessType.METHOD, false, "Filter");
-            public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", AccessType.METHOD, false, "Pagination");
-            public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", AccessType.METHOD, false, "Sort");
+            public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 20, false, "Filter");
+            public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 20, false, "Pagination");
+            public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 20, false, "Sort");
 
             public CbRunGetListMethod(BaseDraneVioApiService s, GetListFilter filter)
                 : base(s, filter)

@@ -41,10 +41,6 @@ namespace DraneVio.Api.Objects.ChargebackObjects
             get { return gConfigCost.ParseString(GetStringDirect(gConfigCost.GetName())); }
         }
 
-        /// <summary>
-        /// Delta and most tier fields are declared with AccessType.METHOD rather than READ, though
-        /// they are read through the same getters.
-        /// </summary>
         public bool Delta
         {
             get { return gDelta.ParseString(GetStringDirect(gDelta.GetName())); }
@@ -165,26 +161,26 @@ namespace DraneVio.Api.Objects.ChargebackObjects
             return a.RunMethod();
         }        
 
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gBaseCost = new DraneVio.Api.Attributes.DoubleApiAttribute("BaseCost", DraneVio.Api.Enums.AccessType.READ, false, int.MinValue, -1, "Base Cost");
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gConfigCost = new DraneVio.Api.Attributes.DoubleApiAttribute("ConfigCost", DraneVio.Api.Enums.AccessType.READ, false, 1, -1, "Config Cost");
-        public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gDelta = new DraneVio.Api.Attributes.BooleanApiAttribute("Delta", DraneVio.Api.Enums.AccessType.METHOD, false, "Delta");
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gFastTrackCost = new DraneVio.Api.Attributes.DoubleApiAttribute("FastTrackCost", DraneVio.Api.Enums.AccessType.METHOD, false, 0, -1, "Fast Track Cost");
-        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gFastTrackSize = new DraneVio.Api.Attributes.SizeApiAttribute("FastTrackSize", DraneVio.Api.Enums.AccessType.METHOD, false, "Fast Track Size");
-        public static readonly DraneVio.Api.Attributes.IntApiAttribute gIndex = new DraneVio.Api.Attributes.IntApiAttribute("Index", DraneVio.Api.Enums.AccessType.READ_KEY, false, 1L, -1L, "Index");
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gReplayCost = new DraneVio.Api.Attributes.DoubleApiAttribute("ReplayCost", DraneVio.Api.Enums.AccessType.METHOD, false, 0, -1, "Snapshot Cost");
-        public static readonly DraneVio.Api.Attributes.IntApiAttribute gReplayCount = new DraneVio.Api.Attributes.IntApiAttribute("ReplayCount", DraneVio.Api.Enums.AccessType.METHOD, false, 0L, -1L, "Snapshot Count");
-        public static readonly DraneVio.Api.Attributes.IntApiAttribute gRunId = new DraneVio.Api.Attributes.IntApiAttribute("RunId", DraneVio.Api.Enums.AccessType.METHOD, false, 0L, -1L, "Run ID");
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gTierOneCost = new DraneVio.Api.Attributes.DoubleApiAttribute("TierOneCost", DraneVio.Api.Enums.AccessType.METHOD, false, 0, -1, "Tier 1 Cost");
-        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gTierOneSize = new DraneVio.Api.Attributes.SizeApiAttribute("TierOneSize", DraneVio.Api.Enums.AccessType.METHOD, false, "Tier 1 Size");
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gTierThreeCost = new DraneVio.Api.Attributes.DoubleApiAttribute("TierThreeCost", DraneVio.Api.Enums.AccessType.METHOD, false, 0, -1, "Tier 3 Cost");
-        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gTierThreeSize = new DraneVio.Api.Attributes.SizeApiAttribute("TierThreeSize", DraneVio.Api.Enums.AccessType.METHOD, false, "Tier 3 Size");
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gTierTwoCost = new DraneVio.Api.Attributes.DoubleApiAttribute("TierTwoCost", DraneVio.Api.Enums.AccessType.METHOD, false, 0, -1, "Tier 2 Cost");
-        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gTierTwoSize = new DraneVio.Api.Attributes.SizeApiAttribute("TierTwoSize", DraneVio.Api.Enums.AccessType.METHOD, false, "Tier 2 Size");
-        public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gTime = new DraneVio.Api.Attributes.DateTimeApiAttribute("Time", DraneVio.Api.Enums.AccessType.READ, false, "Time");
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gTotalCost = new DraneVio.Api.Attributes.DoubleApiAttribute("TotalCost", DraneVio.Api.Enums.AccessType.METHOD, false, 0, -1, "Total Cost");
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gTotalLineItemsCost = new DraneVio.Api.Attributes.DoubleApiAttribute("TotalLineItemsCost", DraneVio.Api.Enums.AccessType.READ, false, 1, -1, "Total Line Items Cost");
-        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gTotalSize = new DraneVio.Api.Attributes.SizeApiAttribute("TotalSize", DraneVio.Api.Enums.AccessType.METHOD, false, "Total Size");
-        public static readonly DraneVio.Api.Attributes.IntApiAttribute gVolumeCount = new DraneVio.Api.Attributes.IntApiAttribute("VolumeCount", DraneVio.Api.Enums.AccessType.READ, false, -2147483648L, -1L, "Volume Count");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gBaseCost = new DraneVio.Api.Attributes.DoubleApiAttribute("BaseCost", 20, false, int.MinValue, -1, "Base Cost");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gConfigCost = new DraneVio.Api.Attributes.DoubleApiAttribute("ConfigCost", 20, false, 1, -1, "Config Cost");
+        public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gDelta = new DraneVio.Api.Attributes.BooleanApiAttribute("Delta", 20, false, "Delta");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gFastTrackCost = new DraneVio.Api.Attributes.DoubleApiAttribute("FastTrackCost", 20, false, 0, -1, "Fast Track Cost");
+        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gFastTrackSize = new DraneVio.Api.Attributes.SizeApiAttribute("FastTrackSize", 20, false, "Fast Track Size");
+        public static readonly DraneVio.Api.Attributes.IntApiAttribute gIndex = new DraneVio.Api.Attributes.IntApiAttribute("Index", 20, false, 1L, -1L, "Index");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gReplayCost = new DraneVio.Api.Attributes.DoubleApiAttribute("ReplayCost", 20, false, 0, -1, "Snapshot Cost");
+        public static readonly DraneVio.Api.Attributes.IntApiAttribute gReplayCount = new DraneVio.Api.Attributes.IntApiAttribute("ReplayCount", 20, false, 0L, -1L, "Snapshot Count");
+        public static readonly DraneVio.Api.Attributes.IntApiAttribute gRunId = new DraneVio.Api.Attributes.IntApiAttribute("RunId", 20, false, 0L, -1L, "Run ID");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gTierOneCost = new DraneVio.Api.Attributes.DoubleApiAttribute("TierOneCost", 20, false, 0, -1, "Tier 1 Cost");
+        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gTierOneSize = new DraneVio.Api.Attributes.SizeApiAttribute("TierOneSize", 20, false, "Tier 1 Size");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gTierThreeCost = new DraneVio.Api.Attributes.DoubleApiAttribute("TierThreeCost", 20, false, 0, -1, "Tier 3 Cost");
+        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gTierThreeSize = new DraneVio.Api.Attributes.SizeApiAttribute("TierThreeSize", 20, false, "Tier 3 Size");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gTierTwoCost = new DraneVio.Api.Attributes.DoubleApiAttribute("TierTwoCost", 20, false, 0, -1, "Tier 2 Cost");
+        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gTierTwoSize = new DraneVio.Api.Attributes.SizeApiAttribute("TierTwoSize", 20, false, "Tier 2 Size");
+        public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gTime = new DraneVio.Api.Attributes.DateTimeApiAttribute("Time", 20, false, "Time");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gTotalCost = new DraneVio.Api.Attributes.DoubleApiAttribute("TotalCost", 20, false, 0, -1, "Total Cost");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gTotalLineItemsCost = new DraneVio.Api.Attributes.DoubleApiAttribute("TotalLineItemsCost", 20, false, 1, -1, "Total Line Items Cost");
+        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gTotalSize = new DraneVio.Api.Attributes.SizeApiAttribute("TotalSize", 20, false, "Total Size");
+        public static readonly DraneVio.Api.Attributes.IntApiAttribute gVolumeCount = new DraneVio.Api.Attributes.IntApiAttribute("VolumeCount", 20, false, -2147483648L, -1L, "Volume Count");
 
         /// <summary>
         /// Empty: this object exposes no service methods of its own, only associations.

@@ -108,23 +108,20 @@ namespace DraneVio.Api.Objects.ChargebackObjects
             get { return gUsedSpace.ParseString(GetStringDirect(gUsedSpace.GetName())); }
         }
 
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gCost = new DraneVio.Api.Attributes.DoubleApiAttribute("Cost", DraneVio.Api.Enums.AccessType.READ, false, int.MinValue, -1, "Cost");
-        public static readonly DraneVio.Api.Attributes.IntApiAttribute gDiskClassIndex = new DraneVio.Api.Attributes.IntApiAttribute("DiskClassIndex", DraneVio.Api.Enums.AccessType.READ, false, 1L, -1L, "Disk Class Index");
-        public static readonly DraneVio.Api.Attributes.IntApiAttribute gDiskFolderIndex = new DraneVio.Api.Attributes.IntApiAttribute("DiskFolderIndex", DraneVio.Api.Enums.AccessType.READ, false, 1L, -1L, "Disk Folder Index");
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gLegacyCost = new DraneVio.Api.Attributes.DoubleApiAttribute("LegacyCost", DraneVio.Api.Enums.AccessType.READ, false, int.MinValue, -1, "Legacy Cost");
-        /// <summary>
-        /// Name is the display attribute (READ_DISPLAY), unlike Name on CbRun, which is plain READ.
-        /// </summary>
-        public static readonly DraneVio.Api.Attributes.StringApiAttribute gName = new DraneVio.Api.Attributes.StringApiAttribute("Name", DraneVio.Api.Enums.AccessType.READ_DISPLAY, false, -2147483648L, -1L, "", "Name");
-        public static readonly DraneVio.Api.Attributes.IntApiAttribute gRunId = new DraneVio.Api.Attributes.IntApiAttribute("RunId", DraneVio.Api.Enums.AccessType.READ, false, 1L, -1L, "Run ID");
-        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gSavings = new DraneVio.Api.Attributes.DoubleApiAttribute("Savings", DraneVio.Api.Enums.AccessType.READ, false, int.MinValue, -1, "Savings");
-        public static readonly DraneVio.Api.Attributes.IntApiAttribute gScSerialNumber = new DraneVio.Api.Attributes.IntApiAttribute("ScSerialNumber", DraneVio.Api.Enums.AccessType.READ, false, 1L, -1L, "SC Serial Number");
-        public static readonly DraneVio.Api.Attributes.StringApiAttribute gStorageType = new DraneVio.Api.Attributes.StringApiAttribute("StorageType", DraneVio.Api.Enums.AccessType.READ, false, 1L, -1L, "", "Storage Type");
-        public static readonly DraneVio.Api.Attributes.IntApiAttribute gStorageTypeIndex = new DraneVio.Api.Attributes.IntApiAttribute("StorageTypeIndex", DraneVio.Api.Enums.AccessType.READ, false, 1L, -1L, "Storage Type Index");
-        public static readonly DraneVio.Api.Attributes.StringApiAttribute gTier = new DraneVio.Api.Attributes.StringApiAttribute("Tier", DraneVio.Api.Enums.AccessType.READ, false, 1L, -1L, "", "Tier");
-        public static readonly DraneVio.Api.Attributes.IntApiAttribute gTierNumber = new DraneVio.Api.Attributes.IntApiAttribute("TierNumber", DraneVio.Api.Enums.AccessType.READ, false, 1L, -1L, "Tier Number");
-        public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gTime = new DraneVio.Api.Attributes.DateTimeApiAttribute("Time", DraneVio.Api.Enums.AccessType.READ, false, "Time");
-        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gUsedSpace = new DraneVio.Api.Attributes.SizeApiAttribute("UsedSpace", DraneVio.Api.Enums.AccessType.READ, false, "Used Space");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gCost = new DraneVio.Api.Attributes.DoubleApiAttribute("Cost", 20, false, int.MinValue, -1, "Cost");
+        public static readonly DraneVio.Api.Attributes.IntApiAttribute gDiskClassIndex = new DraneVio.Api.Attributes.IntApiAttribute("DiskClassIndex", 20, false, 1L, -1L, "Disk Class Index");
+        public static readonly DraneVio.Api.Attributes.IntApiAttribute gDiskFolderIndex = new DraneVio.Api.Attributes.IntApiAttribute("DiskFolderIndex", 20, false, 1L, -1L, "Disk Folder Index");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gLegacyCost = new DraneVio.Api.Attributes.DoubleApiAttribute("LegacyCost", 20, false, int.MinValue, -1, "Legacy Cost");
+        public static readonly DraneVio.Api.Attributes.StringApiAttribute gName = new DraneVio.Api.Attributes.StringApiAttribute("Name", 20, false, -2147483648L, -1L, "", "Name");
+        public static readonly DraneVio.Api.Attributes.IntApiAttribute gRunId = new DraneVio.Api.Attributes.IntApiAttribute("RunId", 20, false, 1L, -1L, "Run ID");
+        public static readonly DraneVio.Api.Attributes.DoubleApiAttribute gSavings = new DraneVio.Api.Attributes.DoubleApiAttribute("Savings", 20, false, int.MinValue, -1, "Savings");
+        public static readonly DraneVio.Api.Attributes.IntApiAttribute gScSerialNumber = new DraneVio.Api.Attributes.IntApiAttribute("ScSerialNumber", 20, false, 1L, -1L, "SC Serial Number");
+        public static readonly DraneVio.Api.Attributes.StringApiAttribute gStorageType = new DraneVio.Api.Attributes.StringApiAttribute("StorageType", 20, false, 1L, -1L, "", "Storage Type");
+        public static readonly DraneVio.Api.Attributes.IntApiAttribute gStorageTypeIndex = new DraneVio.Api.Attributes.IntApiAttribute("StorageTypeIndex", 20, false, 1L, -1L, "Storage Type Index");
+        public static readonly DraneVio.Api.Attributes.StringApiAttribute gTier = new DraneVio.Api.Attributes.StringApiAttribute("Tier", 20, false, 1L, -1L, "", "Tier");
+        public static readonly DraneVio.Api.Attributes.IntApiAttribute gTierNumber = new DraneVio.Api.Attributes.IntApiAttribute("TierNumber", 20, false, 1L, -1L, "Tier Number");
+        public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gTime = new DraneVio.Api.Attributes.DateTimeApiAttribute("Time", 20, false, "Time");
+        public static readonly DraneVio.Api.Attributes.SizeApiAttribute gUsedSpace = new DraneVio.Api.Attributes.SizeApiAttribute("UsedSpace", 20, false, "Used Space");
 
         /// <summary>
         /// Read-only data row: no methods and no associations, so it is reached only through

@@ -29,7 +29,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// The constructor arguments include -2147483648 and -1, the bounds pattern also used on
         /// Message and ObjectIndex.
         /// </summary>
-        public readonly static IntApiAttribute gAlertIndex = new IntApiAttribute("AlertIndex", (long) 20, false,
+        public readonly static IntApiAttribute gAlertIndex = new IntApiAttribute("AlertIndex", 20, false,
          (long) -2147483648, (long) -1, "Alert Index");
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// Mask attribute: the stored value can carry several enum members, which is why the
         /// property returns an array rather than one value.
         /// </summary>
-        public readonly static EnumMaskApiAttribute<ChartAlertObjectTypeEnum> gAlertObjectType = new EnumMaskApiAttribute<ChartAlertObjectTypeEnum>("AlertObjectType", (long) 20, false,
+        public readonly static EnumMaskApiAttribute<ChartAlertObjectTypeEnum> gAlertObjectType = new EnumMaskApiAttribute<ChartAlertObjectTypeEnum>("AlertObjectType", 20, false,
          ChartAlertObjectTypeEnum.GetList(), "Alert Object Type");
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             }
         }
 
-        public readonly static EnumMaskApiAttribute<ChartTypeEnum> gChartType = new EnumMaskApiAttribute<ChartTypeEnum>("ChartType", (long) 20, false,
+        public readonly static EnumMaskApiAttribute<ChartTypeEnum> gChartType = new EnumMaskApiAttribute<ChartTypeEnum>("ChartType", 20, false,
          ChartTypeEnum.GetList(), "Chart Type");
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             }
         }
 
-        public readonly static StringApiAttribute gMessage = new StringApiAttribute("Message", (long) 20, false,
+        public readonly static StringApiAttribute gMessage = new StringApiAttribute("Message", 20, false,
          (long) -2147483648, (long) -1, "", "Message");
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             }
         }
 
-        public readonly static IntApiAttribute gObjectIndex = new IntApiAttribute("ObjectIndex", (long) 20, false,
+        public readonly static IntApiAttribute gObjectIndex = new IntApiAttribute("ObjectIndex", 20, false,
          (long) -2147483648, (long) -1, "Object Index");
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             }
         }
 
-        public readonly static IntApiAttribute gScSerialNumber = new IntApiAttribute("ScSerialNumber", (long) 20, false,
+        public readonly static IntApiAttribute gScSerialNumber = new IntApiAttribute("ScSerialNumber", 20, false,
          (long) -2147483648, (long) -1, "SC Serial Number");
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// <summary>
         /// Parsed into System.DateTime; the summary describes the value as UTC.
         /// </summary>
-        public readonly static DateTimeApiAttribute gTime = new DateTimeApiAttribute("Time", (long) 20, false,
+        public readonly static DateTimeApiAttribute gTime = new DateTimeApiAttribute("Time", 20, false,
          "Time");
 
         /// <summary>

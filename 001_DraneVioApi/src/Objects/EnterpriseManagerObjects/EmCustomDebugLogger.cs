@@ -32,7 +32,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// <summary>
         /// The bounds 0 and -1 differ from the 1 and 64 used for Name in Create.
         /// </summary>
-        public readonly static StringApiAttribute gDescription = new StringApiAttribute("Description", (long) 20, false,
+        public readonly static StringApiAttribute gDescription = new StringApiAttribute("Description", 20, false,
          (long) 0, (long) -1, "", "Description");
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// <summary>
             ///  The instance Id of the object we are retrieving.
             /// </summary>
-            public readonly static InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", (long) 25, false,
+            public readonly static InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false,
              "Instance Id");
 
             /// <summary>
@@ -122,21 +122,21 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// <summary>
             ///  A filter expression used to select objects.  If null, we will return all objects.
             /// </summary>
-            public readonly static GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", (long) 25, false,
+            public readonly static GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 25, false,
              "Filter");
 
             /// <summary>
             ///  (Optional)
             ///  Controls the number of results to return in a query. If null, All objects will be returned.  Use this to paginate through the list results.
             /// </summary>
-            public readonly static MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", (long) 25, false,
+            public readonly static MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 25, false,
              "Pagination");
 
             /// <summary>
             ///  (Optional)
             ///  Sort orders and sort on attributes used to define the sorting of the query.
             /// </summary>
-            public readonly static MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", (long) 25, false,
+            public readonly static MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 25, false,
              "Sort");
 
             public EmCustomDebugLoggerGetListMethod(BaseDraneVioApiService s, GetListFilter filter) : base(s, filter)
@@ -235,7 +235,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         public class EmCustomDebugLoggerSetTopicsMethod : DraneVioApiMethod
         {
             public static readonly string methodName = @"SetTopics";
-            public readonly static MethodObjectArrayApiAttribute<EmCustomDebugLoggerEventType> gEventTypes = new MethodObjectArrayApiAttribute<EmCustomDebugLoggerEventType>("EventTypes", (long) 20, false,
+            public readonly static MethodObjectArrayApiAttribute<EmCustomDebugLoggerEventType> gEventTypes = new MethodObjectArrayApiAttribute<EmCustomDebugLoggerEventType>("EventTypes", 20, false,
              false, "Event Types");
 
             public EmCustomDebugLoggerSetTopicsMethod(BaseDraneVioApiService s, string instanceId, EmCustomDebugLoggerEventType [] eventTypes) : base(s)
@@ -401,20 +401,20 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// <summary>
             ///  The Appender to use with this debugLogger.
             /// </summary>
-            public readonly static ObjectApiAttribute<EmDebugLoggerAppenderInterface> gAppender = new ObjectApiAttribute<EmDebugLoggerAppenderInterface>("Appender", (long) 20, false,
+            public readonly static ObjectApiAttribute<EmDebugLoggerAppenderInterface> gAppender = new ObjectApiAttribute<EmDebugLoggerAppenderInterface>("Appender", 20, false,
              false, "Appender");
 
             /// <summary>
             ///  (Optional)
             ///  A description of this debug logger
             /// </summary>
-            public readonly static StringApiAttribute gDescription = new StringApiAttribute("Description", (long) 20, false,
+            public readonly static StringApiAttribute gDescription = new StringApiAttribute("Description", 20, false,
              (long) 0, (long) -1, "", "Description");
 
             /// <summary>
             ///  A name used to identify this debug logger.
             /// </summary>
-            public readonly static StringApiAttribute gName = new StringApiAttribute("Name", (long) 20, false,
+            public readonly static StringApiAttribute gName = new StringApiAttribute("Name", 20, false,
              (long) 1, (long) 64, "", false, "Name");
 
             public EmCustomDebugLoggerCreateMethod(BaseDraneVioApiService s, DraneVioApiObjectInstance<EmDebugLoggerAppenderInterface> appender, string name) : base(s)

@@ -25,7 +25,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// </summary>
         public static readonly IntApiAttribute gClientListenerPort = new IntApiAttribute(
             "ClientListenerPort",
-            ApiAttributeType.NEVER_AUTO,
+            20,
             false,
             Int32.MinValue,
             -1,
@@ -41,7 +41,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// </summary>
         public static readonly BooleanApiAttribute gConfigured = new BooleanApiAttribute(
             "Configured",
-            ApiAttributeType.NEVER_AUTO,
+            20,
             false,
             "Configured");
 
@@ -51,7 +51,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         public StatusEnum ConnectionStatus { get { return gConnectionStatus.ParseString(GetStringDirect(gConnectionStatus.GetName())); } }
         public static readonly EnumApiAttribute<StatusEnum> gConnectionStatus = new EnumApiAttribute<StatusEnum>(
             "ConnectionStatus",
-            ApiAttributeType.NEVER_AUTO,
+            20,
             false,
             StatusEnum.GetList(),
             "Connection Status");
@@ -67,7 +67,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// </summary>
         public static readonly StringApiAttribute gIpAddressOrHostName = new StringApiAttribute(
             "IpAddressOrHostName",
-            ApiAttributeType.NEVER_AUTO,
+            20,
             false,
             Int32.MinValue,
             -1,
@@ -80,7 +80,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         public DateTime LastConnectionTime { get { return gLastConnectionTime.ParseString(GetStringDirect(gLastConnectionTime.GetName())); } }
         public static readonly DateTimeApiAttribute gLastConnectionTime = new DateTimeApiAttribute(
             "LastConnectionTime",
-            ApiAttributeType.NEVER_AUTO,
+            20,
             false,
             "Last Connection Time");
 
@@ -90,7 +90,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         public DateTime LastSyncTime { get { return gLastSyncTime.ParseString(GetStringDirect(gLastSyncTime.GetName())); } }
         public static readonly DateTimeApiAttribute gLastSyncTime = new DateTimeApiAttribute(
             "LastSyncTime",
-            ApiAttributeType.NEVER_AUTO,
+            20,
             false,
             "Last Sync Time");
 
@@ -100,7 +100,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         public DataCollectorTypeEnum Type { get { return gType.ParseString(GetStringDirect(gType.GetName())); } }
         public static readonly EnumApiAttribute<DataCollectorTypeEnum> gType = new EnumApiAttribute<DataCollectorTypeEnum>(
             "Type",
-            ApiAttributeType.NEVER_AUTO,
+            20,
             false,
             DataCollectorTypeEnum.GetList(),
             "Type");
@@ -386,7 +386,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public static readonly IntApiAttribute gClientListenerPort = new IntApiAttribute(
                 "ClientListenerPort",
-                ApiAttributeType.NEVER_AUTO,
+                20,
                 false,
                 Int32.MinValue,
                 -1,
@@ -400,7 +400,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public static readonly StringApiAttribute gIpAddressOrHostName = new StringApiAttribute(
                 "IpAddressOrHostName",
-                ApiAttributeType.NEVER_AUTO,
+                20,
                 false,
                 Int32.MinValue,
                 -1,
@@ -419,7 +419,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// </summary>
             public static readonly StringApiAttribute gUser = new StringApiAttribute(
                 "User",
-                ApiAttributeType.NEVER_AUTO,
+                20,
                 false,
                 1,
                 -1,
@@ -434,7 +434,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public static readonly StringApiAttribute gUserPassword = new StringApiAttribute(
                 "UserPassword",
-                ApiAttributeType.NEVER_AUTO,
+                20,
                 false,
                 1,
                 -1,
@@ -506,7 +506,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public static readonly IntApiAttribute gClientListenerPort = new IntApiAttribute(
                 "ClientListenerPort",
-                ApiAttributeType.NEVER_AUTO,
+                20,
                 false,
                 Int32.MinValue,
                 -1,
@@ -520,7 +520,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public static readonly StringApiAttribute gIpAddressOrHostName = new StringApiAttribute(
                 "IpAddressOrHostName",
-                ApiAttributeType.NEVER_AUTO,
+                20,
                 false,
                 Int32.MinValue,
                 -1,
@@ -594,7 +594,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// </summary>
             public static readonly StringApiAttribute gFilterArgument = new StringApiAttribute(
                 "FilterArgument",
-                ApiAttributeType.NEVER_AUTO,
+                20,
                 false,
                 0,
                 -1,

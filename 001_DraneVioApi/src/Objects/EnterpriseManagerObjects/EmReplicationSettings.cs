@@ -19,13 +19,9 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// Allow Select to Lowest Tier on Live Volume Create setting
         /// </summary>
         public bool AllowSelectToLowestTierOnLiveVolumeCreate { get { return gAllowSelectToLowestTierOnLiveVolumeCreate.ParseString(GetStringDirect(gAllowSelectToLowestTierOnLiveVolumeCreate.GetName())); } }
-        /// <summary>
-        /// This flag uses the populate-false attribute type while the replication-create flag below
-        /// uses populate-true; the two defaults differ by design of their declarations.
-        /// </summary>
         public static readonly BooleanApiAttribute gAllowSelectToLowestTierOnLiveVolumeCreate = new BooleanApiAttribute(
             "AllowSelectToLowestTierOnLiveVolumeCreate",
-            ApiAttributeType.NEVER_AUTO_POPULATE_FALSE,
+            20,
             false,
             "Allow Select to Lowest Tier on Live Volume Create");
 
@@ -35,7 +31,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         public bool AllowSelectToLowestTierOnReplicationCreate { get { return gAllowSelectToLowestTierOnReplicationCreate.ParseString(GetStringDirect(gAllowSelectToLowestTierOnReplicationCreate.GetName())); } }
         public static readonly BooleanApiAttribute gAllowSelectToLowestTierOnReplicationCreate = new BooleanApiAttribute(
             "AllowSelectToLowestTierOnReplicationCreate",
-            ApiAttributeType.NEVER_AUTO_POPULATE_TRUE,
+            20,
             false,
             "Allow Select to Lowest Tier on Replication Create");
 
@@ -45,7 +41,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         public SrmSelectableReplayEnum SrmSelectableReplay { get { return gSrmSelectableReplay.ParseString(GetStringDirect(gSrmSelectableReplay.GetName())); } }
         public static readonly EnumApiAttribute<SrmSelectableReplayEnum> gSrmSelectableReplay = new EnumApiAttribute<SrmSelectableReplayEnum>(
             "SrmSelectableReplay",
-            ApiAttributeType.NEVER_AUTO,
+            20,
             false,
             SrmSelectableReplayEnum.GetList(),
             "SRM Selectable Snapshot");
@@ -168,7 +164,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public static readonly BooleanApiAttribute gAllowSelectToLowestTierOnLiveVolumeCreate = new BooleanApiAttribute(
                 "AllowSelectToLowestTierOnLiveVolumeCreate",
-                ApiAttributeType.NEVER_AUTO_POPULATE_FALSE,
+                20,
                 false,
                 "Allow Select to Lowest Tier on Live Volume Create");
 
@@ -180,7 +176,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public static readonly BooleanApiAttribute gAllowSelectToLowestTierOnReplicationCreate = new BooleanApiAttribute(
                 "AllowSelectToLowestTierOnReplicationCreate",
-                ApiAttributeType.NEVER_AUTO_POPULATE_TRUE,
+                20,
                 false,
                 "Allow Select to Lowest Tier on Replication Create");
 
@@ -192,7 +188,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public static readonly EnumApiAttribute<SrmSelectableReplayEnum> gSrmSelectableReplay = new EnumApiAttribute<SrmSelectableReplayEnum>(
                 "SrmSelectableReplay",
-                ApiAttributeType.NEVER_AUTO,
+                20,
                 false,
                 SrmSelectableReplayEnum.GetList(),
                 "SRM Selectable Snapshot");

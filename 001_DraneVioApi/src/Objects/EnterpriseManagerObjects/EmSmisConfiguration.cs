@@ -21,14 +21,14 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         public static readonly string[] associationNameList = new string[] {
             EmSmisConfigurationDataCollectorAssociation.methodName };
 
-        public static readonly BooleanApiAttribute gEnabled = new BooleanApiAttribute("Enabled", 10, false, displayName: "Enabled");
+        public static readonly BooleanApiAttribute gEnabled = new BooleanApiAttribute("Enabled", 10, false, "Enabled");
         public static readonly IntApiAttribute gHttpPort = new IntApiAttribute("HttpPort", 8, false, 1, -1, "HTTP Port");
         public static readonly IntApiAttribute gHttpsPort = new IntApiAttribute("HttpsPort", 9, false, 1, -1, "HTTPS Port");
-        public static readonly BooleanApiAttribute gManuallyManageUsers = new BooleanApiAttribute("ManuallyManageUsers", 20, false, displayName: "Manually Manage Users");
-        public static readonly BooleanApiAttribute gSlpEnabled = new BooleanApiAttribute("SlpEnabled", 12, false, displayName: "SLP Enabled");
+        public static readonly BooleanApiAttribute gManuallyManageUsers = new BooleanApiAttribute("ManuallyManageUsers", 20, false, "Manually Manage Users");
+        public static readonly BooleanApiAttribute gSlpEnabled = new BooleanApiAttribute("SlpEnabled", 12, false, "SLP Enabled");
         public static readonly StringApiAttribute gSmisUser = new StringApiAttribute("SmisUser", 20, false, 0, -1, "", "SMI-S User");
         public static readonly StringApiAttribute gSmisUserPassword = new StringApiAttribute("SmisUserPassword", 20, false, 0, -1, "", "SMI-S User Password");
-        public static readonly BooleanApiAttribute gUseHttps = new BooleanApiAttribute("UseHttps", 8, false, displayName: "HTTPS");
+        public static readonly BooleanApiAttribute gUseHttps = new BooleanApiAttribute("UseHttps", 8, false, "HTTPS");
 
         /// <summary>
         /// Columns this object carries. The list includes gInstanceId, gInstanceName and

@@ -26,7 +26,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         public static readonly IntApiAttribute gPort = new IntApiAttribute("Port", 20, false, 1, -1, "Port");
         public static readonly StringApiAttribute gSmtpUserName = new StringApiAttribute("SmtpUserName", 20, false, 0, -1, "", "SMTP User Name");
         public static readonly StringApiAttribute gSmtpUserPassword = new StringApiAttribute("SmtpUserPassword", 32, false, 0, -1, "", "SMTP User Password");
-        public static readonly BooleanApiAttribute gUseAuthentication = new BooleanApiAttribute("UseAuthentication", 20, false, displayName: "Authentication");
+        public static readonly BooleanApiAttribute gUseAuthentication = new BooleanApiAttribute("UseAuthentication", 20, false, "Authentication");
 
         /// <summary>
         /// Column order follows attribute name, with inherited identity columns mixed in. Keep new
@@ -114,7 +114,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             public static readonly IntApiAttribute gPort = new IntApiAttribute("Port", 20, false, 1, -1, "Port");
             public static readonly StringApiAttribute gSmtpUserName = new StringApiAttribute("SmtpUserName", 20, false, 0, -1, "", "SMTP User Name");
             public static readonly StringApiAttribute gSmtpUserPassword = new StringApiAttribute("SmtpUserPassword", 32, false, 0, -1, "", "SMTP User Password");
-            public static readonly BooleanApiAttribute gUseAuthentication = new BooleanApiAttribute("UseAuthentication", 20, false, displayName: "Authentication");
+            public static readonly BooleanApiAttribute gUseAuthentication = new BooleanApiAttribute("UseAuthentication", 20, false, "Authentication");
             public override string GetObjectName() { return objectName; }
             public override string GetMethodName() { return methodName; }
 

@@ -21,17 +21,16 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         public const string objectName = "EmUserGroup";
 
         /// <summary>
-        /// Index is returned with each group and can be used in a GetList filter; the two access
-        /// flags are OR-ed into one int.
+        /// Index is returned with each group and can be used in a GetList filter.
         /// </summary>
         public static readonly IntApiAttribute gIndex =
-                              new IntApiAttribute("Index", (int)AccessRightValues.ReturnedObject | (int)AccessRightValues.UsedInFilter, false, (long)0, (long)-1, "Index");
+                              new IntApiAttribute("Index", 20, false, (long)0, (long)-1, "Index");
         public static readonly StringApiAttribute gName =
-                              new StringApiAttribute("Name", (int)AccessRightValues.ReturnedObject | (int)AccessRightValues.UsedInFilter, false, (long)1, (long)-1, "", "Name");
+                              new StringApiAttribute("Name", 20, false, (long)1, (long)-1, "", "Name");
         public static readonly EnumApiAttribute<UserPrivilegeEnum> gPrivilege =
-                              new EnumApiAttribute<UserPrivilegeEnum>("Privilege", (int)AccessRightValues.ReturnedObject | (int)AccessRightValues.UsedInFilter, false, UserPrivilegeEnum.GetList(),  "Privilege");
+                              new EnumApiAttribute<UserPrivilegeEnum>("Privilege", 20, false, UserPrivilegeEnum.GetList(),  "Privilege");
         public static readonly BooleanApiAttribute gUserCreated =
-                              new BooleanApiAttribute("UserCreated", (int)AccessRightValues.ReturnedObject | (int)AccessRightValues.UsedInFilter, false, "User Created");
+                              new BooleanApiAttribute("UserCreated", 20, false, "User Created");
 
         /// <summary>
         /// Only attributes in this array can be used in a GetList filter: GetFilter and SetFilter
@@ -171,7 +170,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// The instance id is marked optional here but is always set by the constructor.
             /// </summary>
             public static readonly InstanceIdApiAttribute gInstanceId =
-                 new InstanceIdApiAttribute("InstanceId", (int)AccessRightValues.OptionalInput, false, "Instance Id");
+                 new InstanceIdApiAttribute("InstanceId", 20, false, "Instance Id");
 
             public EmUserGroupGetMethod(BaseDraneVioApiService s, string instanceId) : base(s)
             {
@@ -205,11 +204,11 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 
             public static readonly GetListFilterApiAttribute gFilter =
-                 new GetListFilterApiAttribute("Filter", (int)AccessRightValues.OptionalInput, false,  "Filter");
+                 new GetListFilterApiAttribute("Filter", 20, false,  "Filter");
             public static readonly MethodObjectApiAttribute<GetListPagination> gPagination =
-                 new MethodObjectApiAttribute<GetListPagination>("Pagination", (int)AccessRightValues.OptionalInput, false,  "Pagination");
+                 new MethodObjectApiAttribute<GetListPagination>("Pagination", 20, false,  "Pagination");
             public static readonly MethodObjectApiAttribute<GetListSort> gSort =
-                 new MethodObjectApiAttribute<GetListSort>("Sort", (int)AccessRightValues.OptionalInput, false,  "Sort");
+                 new MethodObjectApiAttribute<GetListSort>("Sort", 20, false,  "Sort");
 
             public EmUserGroupGetListMethod(BaseDraneVioApiService s, GetListFilter filter) : base(s, filter)
             {
@@ -268,7 +267,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// The list of directory users is required input for this call.
             /// </summary>
             public static readonly StringArrayApiAttribute gDirectoryUsers =
-                 new StringArrayApiAttribute("DirectoryUsers", (int)AccessRightValues.RequiredInput, false,  "Directory Users");
+                 new StringArrayApiAttribute("DirectoryUsers", 20, false,  "Directory Users");
 
             public EmUserGroupAddDirectoryUsersMethod(BaseDraneVioApiService s, String instanceId, String[] directoryUsers) : base(s)
             {

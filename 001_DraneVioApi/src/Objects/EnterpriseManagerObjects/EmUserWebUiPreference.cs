@@ -25,11 +25,11 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// out one user's setting by key.
         /// </summary>
         public static readonly StringApiAttribute gKey =
-                              new StringApiAttribute("Key", (int)AccessRightValues.ReturnedObject | (int)AccessRightValues.UsedInFilter, false, (long)0, (long)-1, "", "Key");
+                              new StringApiAttribute("Key", 20, false, (long)0, (long)-1, "", "Key");
         public static readonly IntApiAttribute gUserIndex =
-                              new IntApiAttribute("UserIndex", (int)AccessRightValues.ReturnedObject | (int)AccessRightValues.UsedInFilter, false, (long)0, (long)-1, "User Index");
+                              new IntApiAttribute("UserIndex", 20, false, (long)0, (long)-1, "User Index");
         public static readonly StringApiAttribute gValue =
-                              new StringApiAttribute("Value", (int)AccessRightValues.ReturnedObject | (int)AccessRightValues.UsedInFilter, false, (long)0, (long)-1, "", "Value");
+                              new StringApiAttribute("Value", 20, false, (long)0, (long)-1, "", "Value");
 
         /// <summary>
         /// These attributes decide what a GetList filter may use; the check runs in GetFilter and
@@ -184,7 +184,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// Optional flag for the id, though the constructor always sets it.
             /// </summary>
             public static readonly InstanceIdApiAttribute gInstanceId =
-                 new InstanceIdApiAttribute("InstanceId", (int)AccessRightValues.OptionalInput, false, "Instance Id");
+                 new InstanceIdApiAttribute("InstanceId", 20, false, "Instance Id");
 
             public EmUserWebUiPreferenceGetMethod(BaseDraneVioApiService s, string instanceId) : base(s)
             {
@@ -214,11 +214,11 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 
             public static readonly GetListFilterApiAttribute gFilter =
-                 new GetListFilterApiAttribute("Filter", (int)AccessRightValues.OptionalInput, false,  "Filter");
+                 new GetListFilterApiAttribute("Filter", 20, false,  "Filter");
             public static readonly MethodObjectApiAttribute<GetListPagination> gPagination =
-                 new MethodObjectApiAttribute<GetListPagination>("Pagination", (int)AccessRightValues.OptionalInput, false,  "Pagination");
+                 new MethodObjectApiAttribute<GetListPagination>("Pagination", 20, false,  "Pagination");
             public static readonly MethodObjectApiAttribute<GetListSort> gSort =
-                 new MethodObjectApiAttribute<GetListSort>("Sort", (int)AccessRightValues.OptionalInput, false,  "Sort");
+                 new MethodObjectApiAttribute<GetListSort>("Sort", 20, false,  "Sort");
 
             public EmUserWebUiPreferenceGetListMethod(BaseDraneVioApiService s, GetListFilter filter) : base(s, filter)
             {
@@ -275,15 +275,15 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// key apart from the Value declaration.
             /// </summary>
             public static readonly StringApiAttribute gKey =
-                 new StringApiAttribute("Key", (int)AccessRightValues.RequiredInput, false, (long)0, (long)-1, "", false,  "Key");
+                 new StringApiAttribute("Key", 20, false, (long)0, (long)-1, "", false,  "Key");
             /// <summary>
             /// The user this new preference belongs to; required, with no default filled in by the
             /// client.
             /// </summary>
             public static readonly IntApiAttribute gUserIndex =
-                 new IntApiAttribute("UserIndex", (int)AccessRightValues.RequiredInput, false, (long)0, (long)-1,  "User Index");
+                 new IntApiAttribute("UserIndex", 20, false, (long)0, (long)-1,  "User Index");
             public static readonly StringApiAttribute gValue =
-                 new StringApiAttribute("Value", (int)AccessRightValues.RequiredInput, false, (long)0, (long)-1, "",  "Value");
+                 new StringApiAttribute("Value", 20, false, (long)0, (long)-1, "",  "Value");
 
             public EmUserWebUiPreferenceCreateMethod(BaseDraneVioApiService s) : base(s)
             {
@@ -334,7 +334,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// attributes.
             /// </summary>
             public static readonly StringApiAttribute gValue =
-                 new StringApiAttribute("Value", (int)AccessRightValues.RequiredInput, false, (long)0, (long)-1, "",  "Value");
+                 new StringApiAttribute("Value", 20, false, (long)0, (long)-1, "",  "Value");
 
             public EmUserWebUiPreferenceModifyMethod(BaseDraneVioApiService s, string instanceId) : base(s)
             {

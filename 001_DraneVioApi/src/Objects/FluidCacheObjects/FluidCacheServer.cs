@@ -19,31 +19,31 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
 		/// </summary>
 		public const string objectName = "FluidCacheServer";
 
-		public static readonly StringApiAttribute gClusterId = new StringApiAttribute("ClusterId", AccessTypeEnum.READ_ONLY, false, 0, -1, "", "Cluster ID");
+		public static readonly StringApiAttribute gClusterId = new StringApiAttribute("ClusterId", 20, false, 0, -1, "", "Cluster ID");
 
-		public static readonly NameApiAttribute gClusterName = new NameApiAttribute("ClusterName", AccessTypeEnum.CREATE_AND_READ_ONLY, false, false, 0, -1, true, "Cluster Name");
+		public static readonly NameApiAttribute gClusterName = new NameApiAttribute("ClusterName", 20, false, false, 0, -1, true, "Cluster Name");
 
-		public static readonly EnumApiAttribute<FluidCacheConfigurationManagerTypeEnum> gConfigurationManagerType = new EnumApiAttribute<FluidCacheConfigurationManagerTypeEnum>("ConfigurationManagerType", AccessTypeEnum.CREATE_AND_READ_ONLY, false, FluidCacheConfigurationManagerTypeEnum.GetList(), "Configuration Manager Type");
+		public static readonly EnumApiAttribute<FluidCacheConfigurationManagerTypeEnum> gConfigurationManagerType = new EnumApiAttribute<FluidCacheConfigurationManagerTypeEnum>("ConfigurationManagerType", 20, false, FluidCacheConfigurationManagerTypeEnum.GetList(), "Configuration Manager Type");
 
-		public static readonly StringApiAttribute gHostname = new StringApiAttribute("Hostname", AccessTypeEnum.READ_ONLY, false, 1, -1, "", "Hostname");
+		public static readonly StringApiAttribute gHostname = new StringApiAttribute("Hostname", 20, false, 1, -1, "", "Hostname");
 
-		public static readonly StringArrayApiAttribute gIpAddresses = new StringArrayApiAttribute("IpAddresses", AccessTypeEnum.READ_ONLY, false, "IP Addresses");
+		public static readonly StringArrayApiAttribute gIpAddresses = new StringArrayApiAttribute("IpAddresses", 20, false, "IP Addresses");
 
-		public static readonly StringApiAttribute gOperatingSystem = new StringApiAttribute("OperatingSystem", AccessTypeEnum.READ_ONLY, false, 1, -1, "", "Operating System");
+		public static readonly StringApiAttribute gOperatingSystem = new StringApiAttribute("OperatingSystem", 20, false, 1, -1, "", "Operating System");
 
-		public static readonly IntApiAttribute gPort = new IntApiAttribute("Port", AccessTypeEnum.READ_ONLY, false, 1, -1, "Port");
+		public static readonly IntApiAttribute gPort = new IntApiAttribute("Port", 20, false, 1, -1, "Port");
 
-		public static readonly EnumApiAttribute<PrepareToDeleteStateEnum> gPrepareToDeleteState = new EnumApiAttribute<PrepareToDeleteStateEnum>("PrepareToDeleteState", AccessTypeEnum.READ_ONLY, false, PrepareToDeleteStateEnum.GetList(), "Prepare To Delete State");
+		public static readonly EnumApiAttribute<PrepareToDeleteStateEnum> gPrepareToDeleteState = new EnumApiAttribute<PrepareToDeleteStateEnum>("PrepareToDeleteState", 20, false, PrepareToDeleteStateEnum.GetList(), "Prepare To Delete State");
 
-		public static readonly StringApiAttribute gServerId = new StringApiAttribute("ServerId", AccessTypeEnum.READ_ONLY, false, 1, -1, "", "Server ID");
+		public static readonly StringApiAttribute gServerId = new StringApiAttribute("ServerId", 20, false, 1, -1, "", "Server ID");
 
-		public static readonly EnumApiAttribute<StatusEnum> gServerStatus = new EnumApiAttribute<StatusEnum>("ServerStatus", AccessTypeEnum.READ_ONLY, false, StatusEnum.GetList(), "Server Status");
+		public static readonly EnumApiAttribute<StatusEnum> gServerStatus = new EnumApiAttribute<StatusEnum>("ServerStatus", 20, false, StatusEnum.GetList(), "Server Status");
 
-		public static readonly StringApiAttribute gServerStatusMessage = new StringApiAttribute("ServerStatusMessage", AccessTypeEnum.READ_ONLY, false, int.MinValue, -1, "", "Server Status Message");
+		public static readonly StringApiAttribute gServerStatusMessage = new StringApiAttribute("ServerStatusMessage", 20, false, int.MinValue, -1, "", "Server Status Message");
 
-		public static readonly BooleanApiAttribute gSoftwareUpdatePending = new BooleanApiAttribute("SoftwareUpdatePending", AccessTypeEnum.READ_ONLY, false, "Software Update Pending");
+		public static readonly BooleanApiAttribute gSoftwareUpdatePending = new BooleanApiAttribute("SoftwareUpdatePending", 20, false, "Software Update Pending");
 
-		public static readonly StringApiAttribute gVersion = new StringApiAttribute("Version", AccessTypeEnum.READ_ONLY, false, 1, -1, "", "Version");
+		public static readonly StringApiAttribute gVersion = new StringApiAttribute("Version", 20, false, 1, -1, "", "Version");
 
 		/// <summary>
 		/// Names of the methods this object type supports; each entry comes from the matching
@@ -368,7 +368,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
 		{
 			public static readonly string methodName = "Get";
 
-			public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", AccessTypeEnum.CREATE_AND_READ_ONLY, false, "IP Address Range");
+			public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 20, false, "IP Address Range");
 
 			public FluidCacheServerGetMethod(BaseDraneVioApiService s, string instanceId)
 				: base(s)
@@ -411,11 +411,11 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
 		{
 			public static readonly string methodName = "GetList";
 
-			public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", AccessTypeEnum.CREATE_AND_READ_ONLY, false, "Instance Name");
+			public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 20, false, "Instance Name");
 
-			public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", AccessTypeEnum.CREATE_AND_READ_ONLY, false, "Pagination");
+			public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 20, false, "Pagination");
 
-			public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", AccessTypeEnum.CREATE_AND_READ_ONLY, false, "Sort");
+			public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 20, false, "Sort");
 
 			public FluidCacheServerGetListMethod(BaseDraneVioApiService s, GetListFilter filter)
 				: base(s, filter)
@@ -502,13 +502,13 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
 		{
 			public static readonly string methodName = "DiscoverAvailableServers";
 
-			public static readonly StringApiAttribute gHostOrIpAddress = new StringApiAttribute("HostOrIpAddress", AccessTypeEnum.READ_ONLY, false, 1, -1, "", "Host or IP Address");
+			public static readonly StringApiAttribute gHostOrIpAddress = new StringApiAttribute("HostOrIpAddress", 20, false, 1, -1, "", "Host or IP Address");
 
-			public static readonly IntApiAttribute gPort = new IntApiAttribute("Port", AccessTypeEnum.READ_ONLY, false, 1, -1, "Port");
+			public static readonly IntApiAttribute gPort = new IntApiAttribute("Port", 20, false, 1, -1, "Port");
 
-			public static readonly StringApiAttribute gUserName = new StringApiAttribute("UserName", AccessTypeEnum.READ_ONLY, false, 1, -1, "", "User Name");
+			public static readonly StringApiAttribute gUserName = new StringApiAttribute("UserName", 20, false, 1, -1, "", "User Name");
 
-			public static readonly StringApiAttribute gUserPassword = new StringApiAttribute("UserPassword", AccessTypeEnum.READ_ONLY, false, 1, -1, "", "User Password");
+			public static readonly StringApiAttribute gUserPassword = new StringApiAttribute("UserPassword", 20, false, 1, -1, "", "User Password");
 
 			public FluidCacheServerDiscoverAvailableServersMethod(BaseDraneVioApiService s, string hostOrIpAddress, string userName, string userPassword)
 				: base(s)
@@ -623,7 +623,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
 		{
 			public static readonly string methodName = "Modify";
 
-			public static readonly EnumApiAttribute<FluidCacheConfigurationManagerTypeEnum> gConfigurationManagerType = new EnumApiAttribute<FluidCacheConfigurationManagerTypeEnum>("ConfigurationManagerType", AccessTypeEnum.CREATE_AND_READ_ONLY, false, FluidCacheConfigurationManagerTypeEnum.GetList(), "Configuration Manager Type");
+			public static readonly EnumApiAttribute<FluidCacheConfigurationManagerTypeEnum> gConfigurationManagerType = new EnumApiAttribute<FluidCacheConfigurationManagerTypeEnum>("ConfigurationManagerType", 20, false, FluidCacheConfigurationManagerTypeEnum.GetList(), "Configuration Manager Type");
 
 			public FluidCacheServerModifyMethod(BaseDraneVioApiService s, string instanceId)
 				: base(s)
@@ -748,7 +748,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
 		{
 			public static readonly string methodName = "GetHistoricalStorageUsage";
 
-			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", AccessTypeEnum.READ_ONLY, false, "Historical Filter");
+			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 20, false, "Historical Filter");
 
 			public FluidCacheServerGetHistoricalStorageUsageMethod(BaseDraneVioApiService s, string instanceId, HistoricalFilter historicalFilter)
 				: base(s)
@@ -862,7 +862,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
 		{
 			public static readonly string methodName = "GetHistoricalIoUsage";
 
-			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", AccessTypeEnum.CREATE_AND_READ_ONLY, false, "Historical Filter");
+			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 20, false, "Historical Filter");
 
 			public FluidCacheServerGetHistoricalIoUsageMethod(BaseDraneVioApiService s, string instanceId, HistoricalFilter historicalFilter)
 				: base(s)

@@ -82,7 +82,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
         /// <summary>
         /// Status message
         /// </summary>
-        public static readonly StringApiAttribute gStatusMessage = new StringApiAttribute("StatusMessage", 20, false, INT_MINVALUE, -1, "", "Status Message");
+        public static readonly StringApiAttribute gStatusMessage = new StringApiAttribute("StatusMessage", 20, false, int.MinValue, -1, "", "Status Message");
         /// <summary>
         /// Status message
         /// </summary>

@@ -51,7 +51,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
         /// <summary>
         /// Read IO
         /// </summary>
-        public static readonly IntApiAttribute gReadIops = new IntApiAttribute("ReadIops", "ReadIoSec", 9, false, INT_MINVALUE, -1, "Read IO/Sec");
+        public static readonly IntApiAttribute gReadIops = new IntApiAttribute("ReadIops", "ReadIoSec", 9, false, int.MinValue, -1, "Read IO/Sec");
         /// <summary>
         /// The average reads per second
         /// </summary>
@@ -59,7 +59,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
          /// <summary>
         /// Read KBPS
         /// </summary>
-        public static readonly IntApiAttribute gReadKbPerSecond = new IntApiAttribute("ReadKbPerSecond", "ReadKbSec", 15, false, INT_MINVALUE, -1, "Read KB/Sec");
+        public static readonly IntApiAttribute gReadKbPerSecond = new IntApiAttribute("ReadKbPerSecond", "ReadKbSec", 15, false, int.MinValue, -1, "Read KB/Sec");
         /// <summary>
         /// The average read KBPS
         /// </summary>
@@ -67,7 +67,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
         /// <summary>
         /// Read latency
         /// </summary>
-        public static readonly IntApiAttribute gReadLatency = new IntApiAttribute("ReadLatency", 11, false, INT_MINVALUE, -1, "Read Latency");
+        public static readonly IntApiAttribute gReadLatency = new IntApiAttribute("ReadLatency", 11, false, int.MinValue, -1, "Read Latency");
         /// <summary>
         /// The average read IO latency
         /// </summary>
@@ -91,7 +91,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
         /// <summary>
         /// Total IO
         /// </summary>
-        public static readonly IntApiAttribute gTotalIops = new IntApiAttribute("TotalIops", "TotalIoSec", 20, false, INT_MINVALUE, -1, "Total IO/Sec");
+        public static readonly IntApiAttribute gTotalIops = new IntApiAttribute("TotalIops", "TotalIoSec", 20, false, int.MinValue, -1, "Total IO/Sec");
         /// <summary>
         /// The average total IOPS
         /// </summary>
@@ -99,7 +99,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
          /// <summary>
         /// Total KBPS
         /// </summary>
-        public static readonly IntApiAttribute gTotalKbPerSecond = new IntApiAttribute("TotalKbPerSecond", "TotalKbSec", 16, false, INT_MINVALUE, -1, "Total KB/Sec");
+        public static readonly IntApiAttribute gTotalKbPerSecond = new IntApiAttribute("TotalKbPerSecond", "TotalKbSec", 16, false, int.MinValue, -1, "Total KB/Sec");
         /// <summary>
         /// The average total KBPS
         /// </summary>
@@ -107,7 +107,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
         /// <summary>
         /// Write IO
         /// </summary>
-        public static readonly IntApiAttribute gWriteIops = new IntApiAttribute("WriteIops", "WriteIoSec", 10, false, INT_MINVALUE, -1, "Write IO/Sec");
+        public static readonly IntApiAttribute gWriteIops = new IntApiAttribute("WriteIops", "WriteIoSec", 10, false, int.MinValue, -1, "Write IO/Sec");
         /// <summary>
         /// The average writes per second
         /// </summary>
@@ -115,7 +115,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
          /// <summary>
         /// Write KBPS
         /// </summary>
-        public static readonly IntApiAttribute gWriteKbPerSecond = new IntApiAttribute("WriteKbPerSecond", "WriteKbSec", 16, false, INT_MINVALUE, -1, "Write KB/Sec");
+        public static readonly IntApiAttribute gWriteKbPerSecond = new IntApiAttribute("WriteKbPerSecond", "WriteKbSec", 16, false, int.MinValue, -1, "Write KB/Sec");
         /// <summary>
         /// The average write KBPS
         /// </summary>
@@ -123,7 +123,7 @@ namespace DraneVio.Api.Objects.FluidCacheObjects
         /// <summary>
         /// Write latency
         /// </summary>
-        public static readonly IntApiAttribute gWriteLatency = new IntApiAttribute("WriteLatency", 12, false, INT_MINVALUE, -1, "Write Latency");
+        public static readonly IntApiAttribute gWriteLatency = new IntApiAttribute("WriteLatency", 12, false, int.MinValue, -1, "Write Latency");
         /// <summary>
         /// The average write IO latency
         /// </summary>

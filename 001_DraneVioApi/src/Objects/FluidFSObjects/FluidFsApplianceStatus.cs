@@ -80,7 +80,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gClientNetworkStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("ClientNetworkStatus", 20, true, FluidFsComponentStatusEnum.GetList(), "Client Network Status");
         [Obsolete]
         public FluidFsComponentStatusEnum ClientNetworkStatus { get { return (FluidFsComponentStatusEnum)gClientNetworkStatus.ParseString(GetStringDirect(gClientNetworkStatus.GetName())); } }
-        public static readonly StringApiAttribute gClusterId = new StringApiAttribute("ClusterId", 25, false, 0, -1, null, "Cluster ID");
+        public static readonly StringApiAttribute gClusterId = new StringApiAttribute("ClusterId", 25, false, 0, -1, (string)null, "Cluster ID");
         public string ClusterId { get { return (string)gClusterId.ParseString(GetStringDirect(gClusterId.GetName())); } }
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gControllersOverallStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("ControllersOverallStatus", 24, false, FluidFsComponentStatusEnum.GetList(), "Controllers Overall Status");
         public FluidFsComponentStatusEnum ControllersOverallStatus { get { return (FluidFsComponentStatusEnum)gControllersOverallStatus.ParseString(GetStringDirect(gControllersOverallStatus.GetName())); } }
@@ -146,7 +146,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         /// The service tag is limited to 64 characters by this attribute. Cluster ID uses -1 as its
         /// upper bound instead.
         /// </summary>
-        public static readonly StringApiAttribute gServiceTag = new StringApiAttribute("ServiceTag", 20, false, 0, 64, null, "Service Tag");
+        public static readonly StringApiAttribute gServiceTag = new StringApiAttribute("ServiceTag", 20, false, 0, 64, (string)null, "Service Tag");
         public string ServiceTag { get { return (string)gServiceTag.ParseString(GetStringDirect(gServiceTag.GetName())); } }
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("Status", 20, false, FluidFsComponentStatusEnum.GetList(), "Status");
         public FluidFsComponentStatusEnum Status { get { return (FluidFsComponentStatusEnum)gStatus.ParseString(GetStringDirect(gStatus.GetName())); } }

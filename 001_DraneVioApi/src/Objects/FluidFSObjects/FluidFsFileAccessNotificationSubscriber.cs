@@ -17,13 +17,13 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 		/// </summary>
 		public static readonly StringArrayApiAttribute gAuditingServerHostnames = new StringArrayApiAttribute(
 			"AuditingServerHostnames",
-			MinimumVersionEnum.Sc8_0,
+			20,
 			false,
 			"Auditing Server Hostnames");
 
 		public static readonly IntApiAttribute gAuditingServerPort = new IntApiAttribute(
 			"AuditingServerPort",
-			MinimumVersionEnum.Minimum,
+			20,
 			false,
 			1,
 			-1,
@@ -31,7 +31,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 		public static readonly StringApiAttribute gClusterId = new StringApiAttribute(
 			"ClusterId",
-			MinimumVersionEnum.Sc9_0,
+			20,
 			false,
 			0,
 			-1,
@@ -40,13 +40,13 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 		public static readonly BooleanApiAttribute gEncryptionEnabled = new BooleanApiAttribute(
 			"EncryptionEnabled",
-			MinimumVersionEnum.Minimum,
+			20,
 			false,
 			"Encryption Enabled");
 
 		public static readonly StringApiAttribute gEncryptionPassword = new StringApiAttribute(
 			"EncryptionPassword",
-			MinimumVersionEnum.Minimum,
+			20,
 			false,
 			1,
 			-1,
@@ -55,7 +55,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 		public static readonly StringApiAttribute gEncryptionUser = new StringApiAttribute(
 			"EncryptionUser",
-			MinimumVersionEnum.Minimum,
+			20,
 			false,
 			1,
 			-1,
@@ -64,7 +64,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 		public static readonly StringApiAttribute gName = new StringApiAttribute(
 			"Name",
-			MinimumVersionEnum.Minimum,
+			20,
 			false,
 			1,
 			-1,
@@ -263,7 +263,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             /// </summary>
             public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute(
 				"InstanceId",
-				MinimumVersionEnum.Sc9_0,
+				20,
 				false,
 				"Instance Id");
 
@@ -310,20 +310,20 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             /// </summary>
             public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute(
 				"Filter",
-				MinimumVersionEnum.Sc9_0,
+				20,
 				false,
 				"Filter");
 
             public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new 
 				MethodObjectApiAttribute<GetListPagination>(
 					"Pagination",
-					MinimumVersionEnum.Sc9_0,
+					20,
 					false,
 					"Pagination");
 
             public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>
 				("Sort",
-					MinimumVersionEnum.Sc9_0,
+					20,
 					false,
 					"Sort");
 
@@ -406,14 +406,14 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         {
 			public static readonly StringArrayApiAttribute gAuditingServerHostnames = new StringArrayApiAttribute(
 				"AuditingServerHostnames",
-				MinimumVersionEnum.Sc8_0,
+				20,
 				false,
 				false,
 				"Auditing Server Hostnames");
 
 			public static readonly IntApiAttribute gAuditingServerPort = new IntApiAttribute(
 				"AuditingServerPort",
-				MinimumVersionEnum.Minimum,
+				20,
 				false,
 				1,
 				-1,
@@ -421,7 +421,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public static readonly StringApiAttribute gClusterId = new StringApiAttribute(
 				"ClusterId",
-				MinimumVersionEnum.Sc9_0,
+				20,
 				false,
 				0,
 				-1,
@@ -430,13 +430,13 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public static readonly BooleanApiAttribute gEncryptionEnabled = new BooleanApiAttribute(
 				"EncryptionEnabled",
-				MinimumVersionEnum.Minimum,
+				20,
 				false,
 				"Encryption Enabled");
 
 			public static readonly StringApiAttribute gEncryptionPassword = new StringApiAttribute(
 				"EncryptionPassword",
-				MinimumVersionEnum.Minimum,
+				20,
 				false,
 				1,
 				-1,
@@ -445,7 +445,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public static readonly StringApiAttribute gEncryptionUser = new StringApiAttribute(
 				"EncryptionUser",
-				MinimumVersionEnum.Minimum,
+				20,
 				false,
 				1,
 				-1,
@@ -454,7 +454,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public static readonly StringApiAttribute gName = new StringApiAttribute(
 				"Name",
-				MinimumVersionEnum.Minimum,
+				20,
 				false,
 				1,
 				-1,
@@ -563,14 +563,14 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			/// </summary>
 			public static readonly StringArrayApiAttribute gAuditingServerHostnames = new StringArrayApiAttribute(
 				"AuditingServerHostnames",
-				MinimumVersionEnum.Sc8_0,
+				20,
 				false,
 				false,
 				"Auditing Server Hostnames");
 
 			public static readonly IntApiAttribute gAuditingServerPort = new IntApiAttribute(
 				"AuditingServerPort",
-				MinimumVersionEnum.Minimum,
+				20,
 				false,
 				1,
 				-1,
@@ -578,13 +578,13 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public static readonly BooleanApiAttribute gEncryptionEnabled = new BooleanApiAttribute(
 				"EncryptionEnabled",
-				MinimumVersionEnum.Minimum,
+				20,
 				false,
 				"Encryption Enabled");
 
 			public static readonly StringApiAttribute gEncryptionPassword = new StringApiAttribute(
 				"EncryptionPassword",
-				MinimumVersionEnum.Minimum,
+				20,
 				false,
 				1,
 				-1,
@@ -593,7 +593,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public static readonly StringApiAttribute gEncryptionUser = new StringApiAttribute(
 				"EncryptionUser",
-				MinimumVersionEnum.Minimum,
+				20,
 				false,
 				1,
 				-1,

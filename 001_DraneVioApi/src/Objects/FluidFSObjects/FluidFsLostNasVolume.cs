@@ -18,52 +18,47 @@ namespace DraneVio.Api.Objects.FluidFSObjects
     {
           public const string objectName = "FluidFsLostNasVolume";
           
-          /// <summary>
-          /// The attribute table below pairs each wire name with the methods it may appear in. Only
-          /// ClusterId and the three obsolete Enable* flags list Save, and nothing in this class
-          /// sends a save.
-          /// </summary>
-          public static readonly BooleanApiAttribute gClone = new BooleanApiAttribute("Clone", (AllowedMethods.GetList)|(AllowedMethods.Get), false, "Clone");
+          public static readonly BooleanApiAttribute gClone = new BooleanApiAttribute("Clone", 20, false, "Clone");
           /// <summary>
           /// The two trailing numbers are the bounds passed to the attribute, 0 and -1. Reading -1
           /// as "no upper bound" matches the 0..100 pairs used for the percent fields further down.
           /// </summary>
-          public static readonly IntApiAttribute gCloneBaseSnapshotId = new IntApiAttribute("CloneBaseSnapshotId", (AllowedMethods.GetList)|(AllowedMethods.Get), false, 0, -1, "Clone Base Snapshot ID");
-          public static readonly IntApiAttribute gCloneBaseVolumeId = new IntApiAttribute("CloneBaseVolumeId", (AllowedMethods.GetList)|(AllowedMethods.Get), false, 0, -1, "Clone Base Volume ID");
-          public static readonly StringApiAttribute gClusterId = new StringApiAttribute("ClusterId", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), false, 0, -1, "", "Cluster ID");
+          public static readonly IntApiAttribute gCloneBaseSnapshotId = new IntApiAttribute("CloneBaseSnapshotId", 20, false, 0, -1, "Clone Base Snapshot ID");
+          public static readonly IntApiAttribute gCloneBaseVolumeId = new IntApiAttribute("CloneBaseVolumeId", 20, false, 0, -1, "Clone Base Volume ID");
+          public static readonly StringApiAttribute gClusterId = new StringApiAttribute("ClusterId", 20, false, 0, -1, "", "Cluster ID");
           /// <summary>
           /// Obsolete flag, kept alongside SnapshotSpaceConsumptionAlertEnabled. The fourth
           /// constructor argument is true here and false on the newer field, so the two do not
           /// describe the same attribute.
           /// </summary>
           [Obsolete]
-          public static readonly BooleanApiAttribute gEnableSnapshotSpaceConsumptionAlert = new BooleanApiAttribute("EnableSnapshotSpaceConsumptionAlert", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), true, "Enable Snapshot Space Consumption Alert");
+          public static readonly BooleanApiAttribute gEnableSnapshotSpaceConsumptionAlert = new BooleanApiAttribute("EnableSnapshotSpaceConsumptionAlert", 20, true, "Enable Snapshot Space Consumption Alert");
           [Obsolete]
-          public static readonly BooleanApiAttribute gEnableUnusedSpaceAlert = new BooleanApiAttribute("EnableUnusedSpaceAlert", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), true, "Enable Unused Space Alert");
+          public static readonly BooleanApiAttribute gEnableUnusedSpaceAlert = new BooleanApiAttribute("EnableUnusedSpaceAlert", 20, true, "Enable Unused Space Alert");
           [Obsolete]
-          public static readonly BooleanApiAttribute gEnableUsedSpacePercentAlert = new BooleanApiAttribute("EnableUsedSpacePercentAlert", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), true, "Enable Used Space Percent Alert");
+          public static readonly BooleanApiAttribute gEnableUsedSpacePercentAlert = new BooleanApiAttribute("EnableUsedSpacePercentAlert", 20, true, "Enable Used Space Percent Alert");
           /// <summary>
           /// A name is limited to 230 characters and must match the pattern. Word characters,
           /// space, hyphen, dot, colon, at sign and tilde are allowed, and an empty name fails the
           /// "+" in the pattern.
           /// </summary>
-          public static readonly StringApiAttribute gName = new StringApiAttribute("Name", (AllowedMethods.GetList)|(AllowedMethods.Get), false, 0, 230, "^[\\w_ \\-\\.:@~]+$", "Name");
-          public static readonly IntApiAttribute gNasVolumeId = new IntApiAttribute("NasVolumeId", (AllowedMethods.GetList)|(AllowedMethods.Get), false, 0, -1, "NAS Volume ID");
-          public static readonly SizeApiAttribute gReserved = new SizeApiAttribute("Reserved", (AllowedMethods.GetList)|(AllowedMethods.Get), false, "Reserved");
-          public static readonly SizeApiAttribute gSize = new SizeApiAttribute("Size", (AllowedMethods.GetList)|(AllowedMethods.Get), false, "Size");
-          public static readonly BooleanApiAttribute gSnapshotSpaceConsumptionAlertEnabled = new BooleanApiAttribute("SnapshotSpaceConsumptionAlertEnabled", (AllowedMethods.GetList)|(AllowedMethods.Get), false, "Snapshot space consumption alert enabled");
+          public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, 0, 230, "^[\\w_ \\-\\.:@~]+$", "Name");
+          public static readonly IntApiAttribute gNasVolumeId = new IntApiAttribute("NasVolumeId", 20, false, 0, -1, "NAS Volume ID");
+          public static readonly SizeApiAttribute gReserved = new SizeApiAttribute("Reserved", 20, false, "Reserved");
+          public static readonly SizeApiAttribute gSize = new SizeApiAttribute("Size", 20, false, "Size");
+          public static readonly BooleanApiAttribute gSnapshotSpaceConsumptionAlertEnabled = new BooleanApiAttribute("SnapshotSpaceConsumptionAlertEnabled", 20, false, "Snapshot space consumption alert enabled");
           /// <summary>
           /// This percentage is bounded to 0..100, unlike the size-based UnusedSpaceAlertThreshold,
           /// which has no numeric range.
           /// </summary>
-          public static readonly IntApiAttribute gSnapshotSpaceConsumptionAlertThresholdPercent = new IntApiAttribute("SnapshotSpaceConsumptionAlertThresholdPercent", (AllowedMethods.GetList)|(AllowedMethods.Get), false, 0, 100, "Snapshot Space Consumption Alert Threshold Percent");
-          public static readonly EnumApiAttribute<FluidFsSpaceProvisioningTypeEnum> gSpaceProvisioning = new EnumApiAttribute<FluidFsSpaceProvisioningTypeEnum>("SpaceProvisioning", (AllowedMethods.GetList)|(AllowedMethods.Get), false, FluidFsSpaceProvisioningTypeEnum.GetList(), "Space Provisioning");
-          public static readonly IntApiAttribute gTenantId = new IntApiAttribute("TenantId", (AllowedMethods.GetList)|(AllowedMethods.Get), false, 0, -1, "Tenant ID");
-          public static readonly BooleanApiAttribute gUnlimited = new BooleanApiAttribute("Unlimited", (AllowedMethods.GetList)|(AllowedMethods.Get), false, "Unlimited");
-          public static readonly BooleanApiAttribute gUnusedSpaceAlertEnabled = new BooleanApiAttribute("UnusedSpaceAlertEnabled", (AllowedMethods.GetList)|(AllowedMethods.Get), false, "Unused space alert enabled");
-          public static readonly SizeApiAttribute gUnusedSpaceAlertThreshold = new SizeApiAttribute("UnusedSpaceAlertThreshold", (AllowedMethods.GetList)|(AllowedMethods.Get), false, "Unused Space Alert Threshold");
-          public static readonly BooleanApiAttribute gUsedSpacePercentAlertEnabled = new BooleanApiAttribute("UsedSpacePercentAlertEnabled", (AllowedMethods.GetList)|(AllowedMethods.Get), false, "Used space percent alert enabled");
-          public static readonly IntApiAttribute gUsedSpacePercentAlertThreshold = new IntApiAttribute("UsedSpacePercentAlertThreshold", (AllowedMethods.GetList)|(AllowedMethods.Get), false, 0, 100, "Used Space Percent Alert Threshold");
+          public static readonly IntApiAttribute gSnapshotSpaceConsumptionAlertThresholdPercent = new IntApiAttribute("SnapshotSpaceConsumptionAlertThresholdPercent", 20, false, 0, 100, "Snapshot Space Consumption Alert Threshold Percent");
+          public static readonly EnumApiAttribute<FluidFsSpaceProvisioningTypeEnum> gSpaceProvisioning = new EnumApiAttribute<FluidFsSpaceProvisioningTypeEnum>("SpaceProvisioning", 20, false, FluidFsSpaceProvisioningTypeEnum.GetList(), "Space Provisioning");
+          public static readonly IntApiAttribute gTenantId = new IntApiAttribute("TenantId", 20, false, 0, -1, "Tenant ID");
+          public static readonly BooleanApiAttribute gUnlimited = new BooleanApiAttribute("Unlimited", 20, false, "Unlimited");
+          public static readonly BooleanApiAttribute gUnusedSpaceAlertEnabled = new BooleanApiAttribute("UnusedSpaceAlertEnabled", 20, false, "Unused space alert enabled");
+          public static readonly SizeApiAttribute gUnusedSpaceAlertThreshold = new SizeApiAttribute("UnusedSpaceAlertThreshold", 20, false, "Unused Space Alert Threshold");
+          public static readonly BooleanApiAttribute gUsedSpacePercentAlertEnabled = new BooleanApiAttribute("UsedSpacePercentAlertEnabled", 20, false, "Used space percent alert enabled");
+          public static readonly IntApiAttribute gUsedSpacePercentAlertThreshold = new IntApiAttribute("UsedSpacePercentAlertThreshold", 20, false, 0, 100, "Used Space Percent Alert Threshold");
           
           /// <summary>
           /// These names must stay in step with the nested method classes. Removing one here while
@@ -115,7 +110,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
           {
                 public static readonly string methodName = "Get";
                 
-                public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", (AllowedMethods.MethodCall), false, "Instance Id");
+                public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 20, false, "Instance Id");
                 
                 public FluidFsLostNasVolumeGetMethod(BaseDraneVioApiService s, string instanceId) : base(s)
                 {
@@ -169,9 +164,9 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 /// This attribute shadows nothing on the object. It exists only as a call
                 /// parameter, as marked by MethodCall.
                 /// </summary>
-                public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", (AllowedMethods.MethodCall), false, "Filter");
-                public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", (AllowedMethods.MethodCall), false, "Pagination");
-                public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", (AllowedMethods.MethodCall), false, "Sort");
+                public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 20, false, "Filter");
+                public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 20, false, "Pagination");
+                public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 20, false, "Sort");
                 
                 public FluidFsLostNasVolumeGetListMethod(BaseDraneVioApiService s, GetListFilter filter) : base(s, filter)
                 {

@@ -20,22 +20,22 @@ namespace DraneVio.Api.Objects.FluidFSObjects
           /// The pattern accepts either an address or the empty string, through the trailing (^$)
           /// branch, so clearing the sender address is valid. The length is capped at 1024.
           /// </summary>
-          public static readonly StringApiAttribute gClusterEmailAddress = new StringApiAttribute("ClusterEmailAddress", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), false, 0, 1024, "^(^(([\\w-]+\\.)+[\\w-]+|([a-zA-Z]{1}|[\\w-]{2,}))@(([a-zA-Z]+[\\w-]+\\.)+[a-zA-Z]{2,6})$)|(^$)$", "Cluster Email Address");
-          public static readonly StringApiAttribute gClusterId = new StringApiAttribute("ClusterId", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), false, 0, -1, "", "Cluster ID");
+          public static readonly StringApiAttribute gClusterEmailAddress = new StringApiAttribute("ClusterEmailAddress", 20, false, 0, 1024, "^(^(([\\w-]+\\.)+[\\w-]+|([a-zA-Z]{1}|[\\w-]{2,}))@(([a-zA-Z]+[\\w-]+\\.)+[a-zA-Z]{2,6})$)|(^$)$", "Cluster Email Address");
+          public static readonly StringApiAttribute gClusterId = new StringApiAttribute("ClusterId", 20, false, 0, -1, "", "Cluster ID");
           /// <summary>
           /// The relay password is returned by Get and stored on this object like any other
           /// attribute, up to 64 characters, with any content accepted by "^.*$".
           /// </summary>
-          public static readonly StringApiAttribute gEmailRelayPassword = new StringApiAttribute("EmailRelayPassword", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), false, 0, 64, "^.*$", "Email Relay Password");
-          public static readonly StringApiAttribute gEmailRelayUserName = new StringApiAttribute("EmailRelayUserName", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), false, 0, 255, "", "Email Relay Username");
-          public static readonly StringArrayApiAttribute gEmailRelays = new StringArrayApiAttribute("EmailRelays", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), false, "Email Relays");
-          public static readonly EnumApiAttribute<FluidFsMailFrequencyEnum> gMaximumEmailFrequency = new EnumApiAttribute<FluidFsMailFrequencyEnum>("MaximumEmailFrequency", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), false, FluidFsMailFrequencyEnum.GetList(), "Maximum Email Frequency");
+          public static readonly StringApiAttribute gEmailRelayPassword = new StringApiAttribute("EmailRelayPassword", 20, false, 0, 64, "^.*$", "Email Relay Password");
+          public static readonly StringApiAttribute gEmailRelayUserName = new StringApiAttribute("EmailRelayUserName", 20, false, 0, 255, "", "Email Relay Username");
+          public static readonly StringArrayApiAttribute gEmailRelays = new StringArrayApiAttribute("EmailRelays", 20, false, "Email Relays");
+          public static readonly EnumApiAttribute<FluidFsMailFrequencyEnum> gMaximumEmailFrequency = new EnumApiAttribute<FluidFsMailFrequencyEnum>("MaximumEmailFrequency", 20, false, FluidFsMailFrequencyEnum.GetList(), "Maximum Email Frequency");
           /// <summary>
           /// The lower bound is 0 and the upper bound is -1, the same pair the unbounded ids use,
           /// so only negatives are excluded by range.
           /// </summary>
-          public static readonly IntApiAttribute gMaximumEmailSize = new IntApiAttribute("MaximumEmailSize", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), false, 0, -1, "Maximum Email Size");
-          public static readonly BooleanApiAttribute gUseAuthenticationForEmailRelays = new BooleanApiAttribute("UseAuthenticationForEmailRelays", (AllowedMethods.GetList)|(AllowedMethods.Get)|(AllowedMethods.Save), false, "Use Authentication for Email Relays");
+          public static readonly IntApiAttribute gMaximumEmailSize = new IntApiAttribute("MaximumEmailSize", 20, false, 0, -1, "Maximum Email Size");
+          public static readonly BooleanApiAttribute gUseAuthenticationForEmailRelays = new BooleanApiAttribute("UseAuthenticationForEmailRelays", 20, false, "Use Authentication for Email Relays");
           
           public static readonly string[] methodNameList = { 
                                                                FluidFsMailConfigurationGetMethod.methodName,
@@ -66,7 +66,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
           {
                 public static readonly string methodName = "Get";
                 
-                public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", (AllowedMethods.MethodCall), false, "Instance Id");
+                public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 20, false, "Instance Id");
                 
                 public FluidFsMailConfigurationGetMethod(BaseDraneVioApiService s, string instanceId) : base(s)
                 {
@@ -116,13 +116,13 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 /// They must be changed together with the ones above, or Modify will accept values
                 /// that Get rejects, or the other way round.
                 /// </summary>
-                public static readonly StringApiAttribute gClusterEmailAddress = new StringApiAttribute("ClusterEmailAddress", (AllowedMethods.MethodCall), false, 0, 1024, "^(^(([\\w-]+\\.)+[\\w-]+|([a-zA-Z]{1}|[\\w-]{2,}))@(([a-zA-Z]+[\\w-]+\\.)+[a-zA-Z]{2,6})$)|(^$)$", "Cluster Email Address");
-                public static readonly StringApiAttribute gEmailRelayPassword = new StringApiAttribute("EmailRelayPassword", (AllowedMethods.MethodCall), false, 0, 64, "^.*$", "Email Relay Password");
-                public static readonly StringApiAttribute gEmailRelayUserName = new StringApiAttribute("EmailRelayUserName", (AllowedMethods.MethodCall), false, 0, 255, "", "Email Relay Username");
-                public static readonly StringArrayApiAttribute gEmailRelays = new StringArrayApiAttribute("EmailRelays", (AllowedMethods.MethodCall), false, "Email Relays");
-                public static readonly EnumApiAttribute<FluidFsMailFrequencyEnum> gMaximumEmailFrequency = new EnumApiAttribute<FluidFsMailFrequencyEnum>("MaximumEmailFrequency", (AllowedMethods.MethodCall), false, FluidFsMailFrequencyEnum.GetList(), "Maximum Email Frequency");
-                public static readonly IntApiAttribute gMaximumEmailSize = new IntApiAttribute("MaximumEmailSize", (AllowedMethods.MethodCall), false, 0, -1, "Maximum Email Size");
-                public static readonly BooleanApiAttribute gUseAuthenticationForEmailRelays = new BooleanApiAttribute("UseAuthenticationForEmailRelays", (AllowedMethods.MethodCall), false, "Use Authentication for Email Relays");
+                public static readonly StringApiAttribute gClusterEmailAddress = new StringApiAttribute("ClusterEmailAddress", 20, false, 0, 1024, "^(^(([\\w-]+\\.)+[\\w-]+|([a-zA-Z]{1}|[\\w-]{2,}))@(([a-zA-Z]+[\\w-]+\\.)+[a-zA-Z]{2,6})$)|(^$)$", "Cluster Email Address");
+                public static readonly StringApiAttribute gEmailRelayPassword = new StringApiAttribute("EmailRelayPassword", 20, false, 0, 64, "^.*$", "Email Relay Password");
+                public static readonly StringApiAttribute gEmailRelayUserName = new StringApiAttribute("EmailRelayUserName", 20, false, 0, 255, "", "Email Relay Username");
+                public static readonly StringArrayApiAttribute gEmailRelays = new StringArrayApiAttribute("EmailRelays", 20, false, "Email Relays");
+                public static readonly EnumApiAttribute<FluidFsMailFrequencyEnum> gMaximumEmailFrequency = new EnumApiAttribute<FluidFsMailFrequencyEnum>("MaximumEmailFrequency", 20, false, FluidFsMailFrequencyEnum.GetList(), "Maximum Email Frequency");
+                public static readonly IntApiAttribute gMaximumEmailSize = new IntApiAttribute("MaximumEmailSize", 20, false, 0, -1, "Maximum Email Size");
+                public static readonly BooleanApiAttribute gUseAuthenticationForEmailRelays = new BooleanApiAttribute("UseAuthenticationForEmailRelays", 20, false, "Use Authentication for Email Relays");
                 
                 /// <summary>
                 /// The constructor writes the id straight into the store, because InstanceId on

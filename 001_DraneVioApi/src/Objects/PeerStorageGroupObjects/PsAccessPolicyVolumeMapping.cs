@@ -53,7 +53,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly ObjectApiAttribute<PsAccessPolicy>
             gAccessPolicy =
-                new ObjectApiAttribute<PsAccessPolicy>(name: "AccessPolicy", size: 20, key: false, label: "Access Policy");
+                new ObjectApiAttribute<PsAccessPolicy>("AccessPolicy", 20, false, "Access Policy");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -67,7 +67,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly EnumApiAttribute<PsVolumeAclTargetTypeEnum>
             gAppliesTo =
-                new EnumApiAttribute<PsVolumeAclTargetTypeEnum>(name: "AppliesTo", size: 20, key: false, enums: PsVolumeAclTargetTypeEnum.GetList(), label: "Applies To");
+                new EnumApiAttribute<PsVolumeAclTargetTypeEnum>("AppliesTo", 20, false, PsVolumeAclTargetTypeEnum.GetList(), "Applies To");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -81,7 +81,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly ObjectApiAttribute<PsVolume>
             gVolume =
-                new ObjectApiAttribute<PsVolume>(name: "Volume", size: 20, key: false, label: "Volume");
+                new ObjectApiAttribute<PsVolume>("Volume", 20, false, "Volume");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -350,7 +350,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             /// Accessor for the InstanceId attribute which contains an Instance ID which uniquely identifies a particular object or instance.
             /// This attribute is required.
             /// </summary>
-            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false, label: "Instance Id");
+            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false, "Instance Id");
                 /// <summary>
                 /// Accessor for the setting the value of the attribute.
                 /// </summary>
@@ -475,17 +475,17 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             /// Accessor for the Filter attribute which contains filter used to query multiple objects.
             /// This attribute is optional.
             /// </summary>
-            public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 25, false, label: "Filter");
+            public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 25, false, "Filter");
             /// <summary>
             /// Accessor for the Pagination attribute which contains specifies paging information for querying multiple objects.
             /// This attribute is optional.
             /// </summary>
-            public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 25, false, label: "Pagination");
+            public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 25, false, "Pagination");
             /// <summary>
             /// Accessor for the Sort attribute which contains specifies sorting information for querying multiple objects.
             /// This attribute is optional.
             /// </summary>
-            public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 25, false, label: "Sort");
+            public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 25, false, "Sort");
             }
 
         //=========================================================================================
@@ -599,11 +599,11 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             /// <summary>
             /// Accessor for the AccessPolicy attribute of the method.
             /// </summary>
-            public static readonly ObjectApiAttribute<PsAccessPolicy> gAccessPolicy = new ObjectApiAttribute<PsAccessPolicy>("AccessPolicy", 20, false, label: "Access Policy");
+            public static readonly ObjectApiAttribute<PsAccessPolicy> gAccessPolicy = new ObjectApiAttribute<PsAccessPolicy>("AccessPolicy", 20, false, "Access Policy");
             /// <summary>
             /// Accessor for the Volume attribute of the method.
             /// </summary>
-            public static readonly ObjectApiAttribute<PsVolume> gVolume = new ObjectApiAttribute<PsVolume>("Volume", 20, false, label: "Volume");
+            public static readonly ObjectApiAttribute<PsVolume> gVolume = new ObjectApiAttribute<PsVolume>("Volume", 20, false, "Volume");
             }
 
         //=========================================================================================

@@ -52,7 +52,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly IntApiAttribute
             gAlarmId =
-                new IntApiAttribute(name: "AlarmId", size: 20, key: false, min: 0, max: -1, label: "Alarm ID");
+                new IntApiAttribute("AlarmId", 20, false, 0, -1, "Alarm ID");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -65,7 +65,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly StringApiAttribute
             gAlertCategory =
-                new StringApiAttribute(name: "AlertCategory", size: 20, key: false, min: 0, max: -1, _default: "", label: "Alert Category");
+                new StringApiAttribute("AlertCategory", 20, false, 0, -1, "", "Alert Category");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -78,7 +78,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly BooleanApiAttribute
             gCleared =
-                new BooleanApiAttribute(name: "Cleared", size: 20, key: false, label: "Cleared");
+                new BooleanApiAttribute("Cleared", 20, false, "Cleared");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -91,7 +91,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly StringApiAttribute
             gParentId =
-                new StringApiAttribute(name: "ParentId", size: 20, key: false, min: 0, max: -1, _default: "", label: "Parent ID");
+                new StringApiAttribute("ParentId", 20, false, 0, -1, "", "Parent ID");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -104,7 +104,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly StringApiAttribute
             gProfileName =
-                new StringApiAttribute(name: "ProfileName", size: 20, key: false, min: 0, max: -1, _default: "", label: "Profile Name");
+                new StringApiAttribute("ProfileName", 20, false, 0, -1, "", "Profile Name");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -117,7 +117,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly StringApiAttribute
             gSourceId =
-                new StringApiAttribute(name: "SourceId", size: 20, key: false, min: 0, max: -1, _default: "", label: "Source ID");
+                new StringApiAttribute("SourceId", 20, false, 0, -1, "", "Source ID");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -130,7 +130,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly BooleanApiAttribute
             gAcknowledged =
-                new BooleanApiAttribute(name: "Acknowledged", size: 20, key: false, label: "Acknowledged");
+                new BooleanApiAttribute("Acknowledged", 20, false, "Acknowledged");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -143,7 +143,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly EnumApiAttribute<AlertTypeEnum>
             gAlertType =
-                new EnumApiAttribute<AlertTypeEnum>(name: "AlertType", size: 20, key: false, enums: AlertTypeEnum.GetList(), label: "Alert Type");
+                new EnumApiAttribute<AlertTypeEnum>("AlertType", 20, false, AlertTypeEnum.GetList(), "Alert Type");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -156,7 +156,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly EnumApiAttribute<AlertCategoryEnum>
             gCategory =
-                new EnumApiAttribute<AlertCategoryEnum>(name: "Category", size: 20, key: false, enums: AlertCategoryEnum.GetList(), label: "Category");
+                new EnumApiAttribute<AlertCategoryEnum>("Category", 20, false, AlertCategoryEnum.GetList(), "Category");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -169,7 +169,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly DateTimeApiAttribute
             gCreatedOn =
-                new DateTimeApiAttribute(name: "CreatedOn", size: 20, key: false, label: "Created On");
+                new DateTimeApiAttribute("CreatedOn", 20, false, "Created On");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -182,7 +182,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly StringApiAttribute
             gMessage =
-                new StringApiAttribute(name: "Message", size: 20, key: false, min: 0, max: -1, _default: "", label: "Message");
+                new StringApiAttribute("Message", 20, false, 0, -1, "", "Message");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -195,7 +195,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly EnumApiAttribute<SanAlertTypeEnum>
             gSanAlertType =
-                new EnumApiAttribute<SanAlertTypeEnum>(name: "SanAlertType", size: 20, key: false, enums: SanAlertTypeEnum.GetList(), label: "SAN Alert Type");
+                new EnumApiAttribute<SanAlertTypeEnum>("SanAlertType", 20, false, SanAlertTypeEnum.GetList(), "SAN Alert Type");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -208,7 +208,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly StringApiAttribute
             gSourceName =
-                new StringApiAttribute(name: "SourceName", size: 20, key: false, min: 0, max: -1, _default: "", label: "Source Name");
+                new StringApiAttribute("SourceName", 20, false, 0, -1, "", "Source Name");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -221,7 +221,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// </summary>
         public static readonly EnumApiAttribute<AlertStatusEnum>
             gStatus =
-                new EnumApiAttribute<AlertStatusEnum>(name: "Status", size: 20, key: false, enums: AlertStatusEnum.GetList(), label: "Status");
+                new EnumApiAttribute<AlertStatusEnum>("Status", 20, false, AlertStatusEnum.GetList(), "Status");
             /// <summary>
             /// Accessor for Attribute object
             /// </summary>
@@ -489,7 +489,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             /// Accessor for the InstanceId attribute which contains an Instance ID which uniquely identifies a particular object or instance.
             /// This attribute is required.
             /// </summary>
-            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false, label: "Instance Id");
+            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false, "Instance Id");
                 /// <summary>
                 /// Accessor for the setting the value of the attribute.
                 /// </summary>
@@ -617,17 +617,17 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             /// Accessor for the Filter attribute which contains filter used to query multiple objects.
             /// This attribute is optional.
             /// </summary>
-            public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 25, false, label: "Filter");
+            public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 25, false, "Filter");
             /// <summary>
             /// Accessor for the Pagination attribute which contains specifies paging information for querying multiple objects.
             /// This attribute is optional.
             /// </summary>
-            public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 25, false, label: "Pagination");
+            public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 25, false, "Pagination");
             /// <summary>
             /// Accessor for the Sort attribute which contains specifies sorting information for querying multiple objects.
             /// This attribute is optional.
             /// </summary>
-            public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 25, false, label: "Sort");
+            public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 25, false, "Sort");
             }
 
         //=========================================================================================

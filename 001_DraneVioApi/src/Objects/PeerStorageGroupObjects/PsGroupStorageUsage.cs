@@ -37,72 +37,72 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// <summary>
         /// Number of connections to this object
         /// </summary>
-        public static readonly IntApiAttribute gConnectionCount = new IntApiAttribute("ConnectionCount", (int)APIAttributeOptions.acl_group_read, false, 0, -1, "Connection Count");
+        public static readonly IntApiAttribute gConnectionCount = new IntApiAttribute("ConnectionCount", 20, false, 0, -1, "Connection Count");
 
         /// <summary>
         /// Delegated Space of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gDelegatedSpace = new SizeApiAttribute("DelegatedSpace", (int)APIAttributeOptions.acl_group_read, false, "Delegated Space");
+        public static readonly SizeApiAttribute gDelegatedSpace = new SizeApiAttribute("DelegatedSpace", 20, false, "Delegated Space");
 
         /// <summary>
         /// FailbackReplicaSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gFailBackReplicaSpace = new SizeApiAttribute("FailBackReplicaSpace", (int)APIAttributeOptions.acl_group_read, false, "Failback Replica Space");
+        public static readonly SizeApiAttribute gFailBackReplicaSpace = new SizeApiAttribute("FailBackReplicaSpace", 20, false, "Failback Replica Space");
 
         /// <summary>
         /// FreeDelegatedSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gFreeDelegatedSpace = new SizeApiAttribute("FreeDelegatedSpace", (int)APIAttributeOptions.acl_group_read, false, "Free Delegated Space");
+        public static readonly SizeApiAttribute gFreeDelegatedSpace = new SizeApiAttribute("FreeDelegatedSpace", 20, false, "Free Delegated Space");
 
         /// <summary>
         /// FreeSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gFreeSpace = new SizeApiAttribute("FreeSpace", (int)APIAttributeOptions.acl_group_read, false, "Free Space");
+        public static readonly SizeApiAttribute gFreeSpace = new SizeApiAttribute("FreeSpace", 20, false, "Free Space");
 
         /// <summary>
         /// Number of in-use members in the PS Series group
         /// </summary>
-        public static readonly IntApiAttribute gInUseMemberCount = new IntApiAttribute("InUseMemberCount", (int)APIAttributeOptions.acl_group_read, false, 0, -1, "In Use Member Count");
+        public static readonly IntApiAttribute gInUseMemberCount = new IntApiAttribute("InUseMemberCount", 20, false, 0, -1, "In Use Member Count");
 
         /// <summary>
         /// Number of in-use snapshots in use in the PS Series group
         /// </summary>
-        public static readonly IntApiAttribute gInUseSnapshotCount = new IntApiAttribute("InUseSnapshotCount", (int)APIAttributeOptions.acl_group_read, false, 0, -1, "In Use Snapshot Count");
+        public static readonly IntApiAttribute gInUseSnapshotCount = new IntApiAttribute("InUseSnapshotCount", 20, false, 0, -1, "In Use Snapshot Count");
 
         /// <summary>
         /// InUseSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gInUseSpace = new SizeApiAttribute("InUseSpace", (int)APIAttributeOptions.acl_group_read, false, "InUse Space");
+        public static readonly SizeApiAttribute gInUseSpace = new SizeApiAttribute("InUseSpace", 20, false, "InUse Space");
 
         /// <summary>
         /// Number of in-use volumes in use in the PS Series group
         /// </summary>
-        public static readonly IntApiAttribute gInUseVolumeCount = new IntApiAttribute("InUseVolumeCount", (int)APIAttributeOptions.acl_group_read, false, 0, -1, "In Use Volume Count");
+        public static readonly IntApiAttribute gInUseVolumeCount = new IntApiAttribute("InUseVolumeCount", 20, false, 0, -1, "In Use Volume Count");
 
         /// <summary>
         /// Number of members in the PS Series group
         /// </summary>
-        public static readonly IntApiAttribute gMemberCount = new IntApiAttribute("MemberCount", (int)APIAttributeOptions.acl_group_read, false, 0, -1, "Member Count");
+        public static readonly IntApiAttribute gMemberCount = new IntApiAttribute("MemberCount", 20, false, 0, -1, "Member Count");
 
         /// <summary>
         /// Number of online members in the PS Series group
         /// </summary>
-        public static readonly IntApiAttribute gOnlineMemberCount = new IntApiAttribute("OnlineMemberCount", (int)APIAttributeOptions.acl_group_read, false, 0, -1, "Online Member Count");
+        public static readonly IntApiAttribute gOnlineMemberCount = new IntApiAttribute("OnlineMemberCount", 20, false, 0, -1, "Online Member Count");
 
         /// <summary>
         /// Number of online snapshots in use in the PS Series group
         /// </summary>
-        public static readonly IntApiAttribute gOnlineSnapshotCount = new IntApiAttribute("OnlineSnapshotCount", (int)APIAttributeOptions.acl_group_read, false, 0, -1, "Online Snapshot Count");
+        public static readonly IntApiAttribute gOnlineSnapshotCount = new IntApiAttribute("OnlineSnapshotCount", 20, false, 0, -1, "Online Snapshot Count");
 
         /// <summary>
         /// Number of online volumes in use in the PS Series group
         /// </summary>
-        public static readonly IntApiAttribute gOnlineVolumeCount = new IntApiAttribute("OnlineVolumeCount", (int)APIAttributeOptions.acl_group_read, false, 0, -1, "Online Volume Count");
+        public static readonly IntApiAttribute gOnlineVolumeCount = new IntApiAttribute("OnlineVolumeCount", 20, false, 0, -1, "Online Volume Count");
 
         /// <summary>
         /// Number of in-use replica snapshots in use in the PS Series group
         /// </summary>
-        public static readonly IntApiAttribute gReplicaSnapshotCount = new IntApiAttribute("ReplicaSnapshotCount", (int)APIAttributeOptions.acl_group_read, false, 0, -1, "Replica Snapshot Count");
+        public static readonly IntApiAttribute gReplicaSnapshotCount = new IntApiAttribute("ReplicaSnapshotCount", 20, false, 0, -1, "Replica Snapshot Count");
 
         /// <summary>
         /// ReplicationReserveSpace of the PS Series group.
@@ -112,21 +112,21 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// <summary>
         /// ReportedVolumeSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gReportedVolumeSpace = new SizeApiAttribute("ReportedVolumeSpace", (int)APIAttributeOptions.acl_group_read, false, "Reported Volume Space");
+        public static readonly SizeApiAttribute gReportedVolumeSpace = new SizeApiAttribute("ReportedVolumeSpace", 20, false, "Reported Volume Space");
 
         /// <summary>
         /// Number of snapshots in use in the PS Series group
         /// </summary>
-        public static readonly IntApiAttribute gSnapshotCount = new IntApiAttribute("SnapshotCount", (int)APIAttributeOptions.acl_group_read, false, 0, -1, "Snapshot Count");
+        public static readonly IntApiAttribute gSnapshotCount = new IntApiAttribute("SnapshotCount", 20, false, 0, -1, "Snapshot Count");
 
         /// <summary>
         /// SnapshotReserveSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gSnapshotReserveSpace = new SizeApiAttribute("SnapshotReserveSpace", (int)APIAttributeOptions.acl_group_read, false, "Snapshot Reserve Space");
+        public static readonly SizeApiAttribute gSnapshotReserveSpace = new SizeApiAttribute("SnapshotReserveSpace", 20, false, "Snapshot Reserve Space");
 
         /// <summary>
-        /// Unlike its neighbours, this attribute passes a literal options value (28) rather than
-        /// APIAttributeOptions.acl_group_read. AvailableThinProvisioningSpace (30),
+        /// Unlike its neighbours, this attribute passes a show width of its own (28) rather than
+        /// 20. AvailableThinProvisioningSpace (30),
         /// ReplicationReserveSpace (23) and Time (25) do the same. Keep these values as they are
         /// when editing the declarations.
         /// </summary>
@@ -140,37 +140,37 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// <summary>
         /// TotalBorrowedSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gTotalBorrowedSpace = new SizeApiAttribute("TotalBorrowedSpace", (int)APIAttributeOptions.acl_group_read, false, "Total Borrowed Space");
+        public static readonly SizeApiAttribute gTotalBorrowedSpace = new SizeApiAttribute("TotalBorrowedSpace", 20, false, "Total Borrowed Space");
 
         /// <summary>
         /// TotalDelegatedSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gTotalDelegatedSpace = new SizeApiAttribute("TotalDelegatedSpace", (int)APIAttributeOptions.acl_group_read, false, "Total Delegated Space");
+        public static readonly SizeApiAttribute gTotalDelegatedSpace = new SizeApiAttribute("TotalDelegatedSpace", 20, false, "Total Delegated Space");
 
         /// <summary>
         /// TotalSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gTotalSpace = new SizeApiAttribute("TotalSpace", (int)APIAttributeOptions.acl_group_read, false, "Total Space");
+        public static readonly SizeApiAttribute gTotalSpace = new SizeApiAttribute("TotalSpace", 20, false, "Total Space");
 
         /// <summary>
         /// UsedDelegatedSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gUsedDelegatedSpace = new SizeApiAttribute("UsedDelegatedSpace", (int)APIAttributeOptions.acl_group_read, false, "Used Delegated Space");
+        public static readonly SizeApiAttribute gUsedDelegatedSpace = new SizeApiAttribute("UsedDelegatedSpace", 20, false, "Used Delegated Space");
 
         /// <summary>
         /// UsedSnapshotSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gUsedSnapshotSpace = new SizeApiAttribute("UsedSnapshotSpace", (int)APIAttributeOptions.acl_group_read, false, "Used Snapshot Space");
+        public static readonly SizeApiAttribute gUsedSnapshotSpace = new SizeApiAttribute("UsedSnapshotSpace", 20, false, "Used Snapshot Space");
 
         /// <summary>
         /// Number of volumes in use in the PS Series group
         /// </summary>
-        public static readonly IntApiAttribute gVolumeCount = new IntApiAttribute("VolumeCount", (int)APIAttributeOptions.acl_group_read, false, 0, -1, "Volume Count");
+        public static readonly IntApiAttribute gVolumeCount = new IntApiAttribute("VolumeCount", 20, false, 0, -1, "Volume Count");
 
         /// <summary>
         /// VolumeReserveSpace of the PS Series group.
         /// </summary>
-        public static readonly SizeApiAttribute gVolumeReserveSpace = new SizeApiAttribute("VolumeReserveSpace", (int)APIAttributeOptions.acl_group_read, false, "Volume Reserve Space");
+        public static readonly SizeApiAttribute gVolumeReserveSpace = new SizeApiAttribute("VolumeReserveSpace", 20, false, "Volume Reserve Space");
 
         /// <summary>
         /// A complete list of all available attributes arraged in this API Objects as a IDraneVioApiAttribute[].
@@ -566,11 +566,11 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             /// <summary>
             /// The Instance ID is a 32 hex character string identifying an instance of the object. 
             /// </summary>
-            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", RequiredParam, false, "Instance Id");
+            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 20, false, "Instance Id");
 
             /// <summary>
             /// Stores the ID through the InstanceId setter, so it is serialised by gInstanceId
-            /// before the call. The ID is declared RequiredParam.
+            /// before the call.
             /// </summary>
             public PsGroupStorageUsageGetMethod(BaseDraneVioApiService s, String instanceId)
                 : base(s)
@@ -633,17 +633,16 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             /// <summary>
             /// A filter used to retrieve historical data.
             /// </summary>
-            public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", RequiredParam, false, "Historical Filter");
+            public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 20, false, "Historical Filter");
 
             /// <summary>
             /// The Object Instance ID is a 32 hex character string identifying an instance of the member, pool or group object that the space usage data is to be retrieved for.
             /// </summary>
-            public static readonly InstanceIdApiAttribute gObjectInstanceId = new InstanceIdApiAttribute("ObjectInstanceId", RequiredParam, false, "Object Instance Id");
+            public static readonly InstanceIdApiAttribute gObjectInstanceId = new InstanceIdApiAttribute("ObjectInstanceId", 20, false, "Object Instance Id");
 
             /// <summary>
             /// Both arguments are stored straight into the method's attribute bag through the
-            /// property setters. Both parameters are declared RequiredParam, so callers must supply
-            /// them. The object instance ID may identify a member, a pool or a group, not only a
+            /// property setters. Callers must supply both parameters. The object instance ID may identify a member, a pool or a group, not only a
             /// group.
             /// </summary>
             public PsGroupStorageUsageGetFilterMethod(BaseDraneVioApiService s, HistoricalFilter historicalFilter, string objectInstanceId)

@@ -35,13 +35,13 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     public static readonly SizeApiAttribute gAverageIoSize = new SizeApiAttribute("AverageIoSize", 20, false, "Average IO Size");
     public static readonly IntApiAttribute gAverageQueueDepth = new IntApiAttribute("AverageQueueDepth", 20, false, (long)0, (long)-1, "Average Queue Depth");
     public static readonly IntApiAttribute gAverageReadIops = new IntApiAttribute("AverageReadIops", 20, false, (long)0, (long)-1, "Average Read IOPS");
-    public static readonly DoubleApiAttribute gAverageReadKbPerSecond = new DoubleApiAttribute("AverageReadKbPerSecond", 22, false, (double)0, (double)-1, "Average Read Kb Per Second");
+    public static readonly DoubleApiAttribute gAverageReadKbPerSecond = new DoubleApiAttribute("AverageReadKbPerSecond", 22, false, 0, -1, "Average Read Kb Per Second");
     public static readonly IntApiAttribute gAverageReadLatency = new IntApiAttribute("AverageReadLatency", 20, false, (long)0, (long)-1, "Average Read Latency");
     public static readonly SizeApiAttribute gAverageReadSize = new SizeApiAttribute("AverageReadSize", 20, false, "Average Read Size");
     public static readonly SizeApiAttribute gAverageWeightedIoSize = new SizeApiAttribute("AverageWeightedIoSize", 21, false, "Average Weighted IO Size");
     public static readonly IntApiAttribute gAverageWeightedLatency = new IntApiAttribute("AverageWeightedLatency", 22, false, (long)0, (long)-1, "Average Weighted Latency");
     public static readonly IntApiAttribute gAverageWriteIops = new IntApiAttribute("AverageWriteIops", 20, false, (long)0, (long)-1, "Average Write IOPS");
-    public static readonly DoubleApiAttribute gAverageWriteKbPerSecond = new DoubleApiAttribute("AverageWriteKbPerSecond", 23, false, (double)0, (double)-1, "Average Write Kb Per Second");
+    public static readonly DoubleApiAttribute gAverageWriteKbPerSecond = new DoubleApiAttribute("AverageWriteKbPerSecond", 23, false, 0, -1, "Average Write Kb Per Second");
     public static readonly IntApiAttribute gAverageWriteLatency = new IntApiAttribute("AverageWriteLatency", 20, false, (long)0, (long)-1, "Average Write Latency");
     public static readonly SizeApiAttribute gAverageWriteSize = new SizeApiAttribute("AverageWriteSize", 20, false, "Average Write Size");
     /// <summary>
@@ -51,21 +51,21 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     public static readonly EnumApiAttribute<PsSanHqEstimatedIoLoadIndicatorEnum> gEstimatedIoLoadIndicator = new EnumApiAttribute<PsSanHqEstimatedIoLoadIndicatorEnum>("EstimatedIoLoadIndicator", 24, false, PsSanHqEstimatedIoLoadIndicatorEnum.GetList(), "Estimated IO Load Indicator");
     public static readonly SizeApiAttribute gInboundReplicationIoSize = new SizeApiAttribute("InboundReplicationIoSize", 24, false, "Inbound Replication IO Size");
     public static readonly IntApiAttribute gInboundReplicationIops = new IntApiAttribute("InboundReplicationIops", 22, false, (long)0, (long)-1, "Inbound Replication IOPS");
-    public static readonly DoubleApiAttribute gInboundReplicationKbPerSecond = new DoubleApiAttribute("InboundReplicationKbPerSecond", 29, false, (double)0, (double)-1, "Inbound Replication Kb Per Second");
+    public static readonly DoubleApiAttribute gInboundReplicationKbPerSecond = new DoubleApiAttribute("InboundReplicationKbPerSecond", 29, false, 0, -1, "Inbound Replication Kb Per Second");
     /// <summary>
     /// The same wire name "Name" is declared again in PsSanHqGroupNetworkUsage. Each class parses
     /// through its own static instance.
     /// </summary>
     public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, (long)0, (long)-1, "", "Name");
     public static readonly DateTimeApiAttribute gNextEstimatedPollTime = new DateTimeApiAttribute("NextEstimatedPollTime", 21, false, "Next Estimated Poll Time");
-    public static readonly DoubleApiAttribute gReadPercent = new DoubleApiAttribute("ReadPercent", 20, false, (double)0, (double)-1, "Read Percent");
+    public static readonly DoubleApiAttribute gReadPercent = new DoubleApiAttribute("ReadPercent", 20, false, 0, -1, "Read Percent");
     /// <summary>
     /// Both this sample's Time and NextEstimatedPollTime parse to DateTime. The class does no
     /// time-zone conversion of its own.
     /// </summary>
     public static readonly DateTimeApiAttribute gTime = new DateTimeApiAttribute("Time", 25, false, "Time");
     public static readonly IntApiAttribute gTotalIops = new IntApiAttribute("TotalIops", 20, false, (long)0, (long)-1, "Total IOPS");
-    public static readonly DoubleApiAttribute gWritePercent = new DoubleApiAttribute("WritePercent", 20, false, (double)0, (double)-1, "Write Percent");
+    public static readonly DoubleApiAttribute gWritePercent = new DoubleApiAttribute("WritePercent", 20, false, 0, -1, "Write Percent");
 
     #endregion
 

@@ -29,7 +29,7 @@ public class PsSanHqGroupNetworkUsage : DraneVioApiBasePsObject
     /// GetName().
     /// </summary>
     public static readonly IntApiAttribute gIscsiConnectionCount = new IntApiAttribute("IscsiConnectionCount", 20, false, (long)0, (long)-1, "iSCSI Connection Count");
-    public static readonly DoubleApiAttribute gLinkLoadPercent = new DoubleApiAttribute("LinkLoadPercent", 20, false, (double)0, (double)-1, "Link Load Percent");
+    public static readonly DoubleApiAttribute gLinkLoadPercent = new DoubleApiAttribute("LinkLoadPercent", 20, false, 0, -1, "Link Load Percent");
     /// <summary>
     /// Parsed as a bool by BooleanApiAttribute. The getter's cast to bool depends on that parse
     /// type.

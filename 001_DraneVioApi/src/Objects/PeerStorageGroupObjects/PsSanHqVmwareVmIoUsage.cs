@@ -22,22 +22,18 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 
 		/**************************Generated From Api************************/
 
-		public static readonly DoubleApiAttribute gAverageIoKbPerSecond = new DoubleApiAttribute ("AverageIoKbPerSecond", ApiVersion.One, false, 0, -1, "Average IO KB Per Second");
-		public static readonly SizeApiAttribute gAverageIoSize = new SizeApiAttribute ("AverageIoSize", ApiVersion.One, false, "Average IO Size");
-		public static readonly IntApiAttribute gAverageIops = new IntApiAttribute ("AverageIops", ApiVersion.One, false, 0, -1, "Average IOPS");
-		public static readonly IntApiAttribute gAverageLatency = new IntApiAttribute ("AverageLatency", ApiVersion.One, false, 0, -1, "Average Latency");
-		public static readonly IntApiAttribute gAverageQueueDepth = new IntApiAttribute ("AverageQueueDepth", ApiVersion.One, false, 0, -1, "Average Queue Depth");
-		public static readonly StringApiAttribute gGroupName = new StringApiAttribute ("GroupName", ApiVersion.One, false, 0, -1, "", "Group Name");
-		public static readonly StringApiAttribute gName = new StringApiAttribute ("Name", ApiVersion.One, false, 0, -1, "", "Name");
-		public static readonly DateTimeApiAttribute gNextEstimatedPollTime = new DateTimeApiAttribute ("NextEstimatedPollTime", ApiVersion.Three, false, "Next Estimated Poll Time");
-		public static readonly DoubleApiAttribute gReadPercent = new DoubleApiAttribute ("ReadPercent", ApiVersion.One, false, 0, -1, "Read Percent");
-		/// <summary>
-		/// Time is tagged ApiVersion.Five and NextEstimatedPollTime ApiVersion.Three, unlike the
-		/// ApiVersion.One metrics. Keep those tags if the attributes are moved.
-		/// </summary>
-		public static readonly DateTimeApiAttribute gTime = new DateTimeApiAttribute ("Time", ApiVersion.Five, false, "Time");
-		public static readonly StringApiAttribute gVmId = new StringApiAttribute ("VmId", ApiVersion.One, false, 0, -1, "", "VM ID");
-		public static readonly DoubleApiAttribute gWritePercent = new DoubleApiAttribute ("WritePercent", ApiVersion.One, false, 0, -1, "Write Percent");
+		public static readonly DoubleApiAttribute gAverageIoKbPerSecond = new DoubleApiAttribute ("AverageIoKbPerSecond", 20, false, 0, -1, "Average IO KB Per Second");
+		public static readonly SizeApiAttribute gAverageIoSize = new SizeApiAttribute ("AverageIoSize", 20, false, "Average IO Size");
+		public static readonly IntApiAttribute gAverageIops = new IntApiAttribute ("AverageIops", 20, false, 0, -1, "Average IOPS");
+		public static readonly IntApiAttribute gAverageLatency = new IntApiAttribute ("AverageLatency", 20, false, 0, -1, "Average Latency");
+		public static readonly IntApiAttribute gAverageQueueDepth = new IntApiAttribute ("AverageQueueDepth", 20, false, 0, -1, "Average Queue Depth");
+		public static readonly StringApiAttribute gGroupName = new StringApiAttribute ("GroupName", 20, false, 0, -1, "", "Group Name");
+		public static readonly StringApiAttribute gName = new StringApiAttribute ("Name", 20, false, 0, -1, "", "Name");
+		public static readonly DateTimeApiAttribute gNextEstimatedPollTime = new DateTimeApiAttribute ("NextEstimatedPollTime", 20, false, "Next Estimated Poll Time");
+		public static readonly DoubleApiAttribute gReadPercent = new DoubleApiAttribute ("ReadPercent", 20, false, 0, -1, "Read Percent");
+		public static readonly DateTimeApiAttribute gTime = new DateTimeApiAttribute ("Time", 20, false, "Time");
+		public static readonly StringApiAttribute gVmId = new StringApiAttribute ("VmId", 20, false, 0, -1, "", "VM ID");
+		public static readonly DoubleApiAttribute gWritePercent = new DoubleApiAttribute ("WritePercent", 20, false, 0, -1, "Write Percent");
 
 		/// <summary>
 		/// Each entry must equal the GetMethodName value of a nested method class. Adding a method
@@ -183,8 +179,8 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 		{
 			public static readonly string methodName = "GetFilter";
 
-			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", ApiVersion.Five, false, "Historical Filter");
-			public static readonly InstanceIdApiAttribute gObjectInstanceId = new InstanceIdApiAttribute("ObjectInstanceId", ApiVersion.Five, false, "Object Instance Id");
+			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 20, false, "Historical Filter");
+			public static readonly InstanceIdApiAttribute gObjectInstanceId = new InstanceIdApiAttribute("ObjectInstanceId", 20, false, "Object Instance Id");
 
 			/// <summary>
 			/// Both arguments are stored straight through the property setters. That makes them

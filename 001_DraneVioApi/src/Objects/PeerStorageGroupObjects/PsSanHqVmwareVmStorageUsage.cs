@@ -21,12 +21,12 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 
 		/**************************Generated From Api************************/
 
-		public static readonly SizeApiAttribute gAllocatedSpace = new SizeApiAttribute ("AllocatedSpace", ApiVersion.One, false, "Allocated Space");
-		public static readonly StringApiAttribute gGroupName = new StringApiAttribute ("GroupName", ApiVersion.One, false, 0, -1, "", "Group Name");
-		public static readonly StringApiAttribute gName = new StringApiAttribute ("Name", ApiVersion.One, false, 0, -1, "", "Name");
-		public static readonly DateTimeApiAttribute gNextEstimatedPollTime = new DateTimeApiAttribute ("NextEstimatedPollTime", ApiVersion.Three, false, "Next Estimated Poll Time");
-		public static readonly DateTimeApiAttribute gTime = new DateTimeApiAttribute ("Time", ApiVersion.Five, false, "Time");
-		public static readonly StringApiAttribute gVmId = new StringApiAttribute ("VmId", ApiVersion.One, false, 0, -1, "", "VM ID");
+		public static readonly SizeApiAttribute gAllocatedSpace = new SizeApiAttribute ("AllocatedSpace", 20, false, "Allocated Space");
+		public static readonly StringApiAttribute gGroupName = new StringApiAttribute ("GroupName", 20, false, 0, -1, "", "Group Name");
+		public static readonly StringApiAttribute gName = new StringApiAttribute ("Name", 20, false, 0, -1, "", "Name");
+		public static readonly DateTimeApiAttribute gNextEstimatedPollTime = new DateTimeApiAttribute ("NextEstimatedPollTime", 20, false, "Next Estimated Poll Time");
+		public static readonly DateTimeApiAttribute gTime = new DateTimeApiAttribute ("Time", 20, false, "Time");
+		public static readonly StringApiAttribute gVmId = new StringApiAttribute ("VmId", 20, false, 0, -1, "", "VM ID");
 
 		/// <summary>
 		/// Both Get and GetFilter are listed. Each entry has to match the GetMethodName value of
@@ -176,7 +176,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 			/// This is the request parameter for Get. It is separate from the inherited gInstanceId
 			/// column that describes the object itself.
 			/// </summary>
-			public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", ApiVersion.Five, false, "Instance Id");
+			public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 20, false, "Instance Id");
 
 			public PsSanHqVmwareVmStorageUsageGetMethod(BaseDraneVioApiService s, String instanceId) : base(s)
 			{
@@ -213,8 +213,8 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 		{
 			public static readonly string methodName = "GetFilter";
 
-			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", ApiVersion.Five, false, "Historical Filter");
-			public static readonly InstanceIdApiAttribute gObjectInstanceId = new InstanceIdApiAttribute("ObjectInstanceId", ApiVersion.Five, false, "Object Instance Id");
+			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 20, false, "Historical Filter");
+			public static readonly InstanceIdApiAttribute gObjectInstanceId = new InstanceIdApiAttribute("ObjectInstanceId", 20, false, "Object Instance Id");
 
 			/// <summary>
 			/// The setters store both values as strings in the request. Assigning them later

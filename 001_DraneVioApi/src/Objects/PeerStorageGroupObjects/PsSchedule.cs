@@ -19,23 +19,23 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// object followed by Update or Get.
         /// </summary>
         public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyAccessTypeEnum> gAccessType = new EnumApiAttribute<PsVolumeSnapshotPolicyAccessTypeEnum>
-                                      (name:"AccessType",
-                                       version:20,
-                                       isOptional:false,
-                                       validValueList:PsVolumeSnapshotPolicyAccessTypeEnum.GetList(),
-                                       descriptiveName:"Access Type");
+                                      ("AccessType",
+                                       20,
+                                       false,
+                                       PsVolumeSnapshotPolicyAccessTypeEnum.GetList(),
+                                       "Access Type");
         public static readonly EnumApiAttribute<PsVolumeSnapshotAdminStatusEnum> gAdminStatus = new EnumApiAttribute<PsVolumeSnapshotAdminStatusEnum>
-                                      (name:"AdminStatus",
-                                       version:20,
-                                       isOptional:false,
-                                       validValueList:PsVolumeSnapshotAdminStatusEnum.GetList(),
-                                       descriptiveName:"Admin Status");
+                                      ("AdminStatus",
+                                       20,
+                                       false,
+                                       PsVolumeSnapshotAdminStatusEnum.GetList(),
+                                       "Admin Status");
         public static readonly EnumApiAttribute<PsNasSnapshotPolicyCategoryEnum> gCategory = new EnumApiAttribute<PsNasSnapshotPolicyCategoryEnum>
-                                      (name:"Category",
-                                       version:20,
-                                       isOptional:false,
-                                       validValueList:PsNasSnapshotPolicyCategoryEnum.GetList(),
-                                       descriptiveName:"Category");
+                                      ("Category",
+                                       20,
+                                       false,
+                                       PsNasSnapshotPolicyCategoryEnum.GetList(),
+                                       "Category");
         /// <summary>
         /// Unlike its siblings, this attribute is built with positional arguments. Their order must
         /// match the StringApiAttribute constructor, and the copy in the Create method must stay
@@ -50,78 +50,78 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
                                        "",
                                        "Create");
         public static readonly DateTimeApiAttribute gEndDate = new DateTimeApiAttribute
-                                      (name:"EndDate",
-                                       version:20,
-                                       isOptional:false,
-                                       descriptiveName:"End Date");
+                                      ("EndDate",
+                                       20,
+                                       false,
+                                       "End Date");
         public static readonly DateTimeApiAttribute gEndTime = new DateTimeApiAttribute
-                                      (name:"EndTime",
-                                       version:20,
-                                       isOptional:false,
-                                       descriptiveName:"End Time");
+                                      ("EndTime",
+                                       20,
+                                       false,
+                                       "End Time");
         public static readonly EnumApiAttribute<PsScheduleFrequencyEnum> gFrequency = new EnumApiAttribute<PsScheduleFrequencyEnum>
-                                      (name:"Frequency",
-                                       version:20,
-                                       isOptional:false,
-                                       validValueList:PsScheduleFrequencyEnum.GetList(),
-                                       descriptiveName:"Frequency");
+                                      ("Frequency",
+                                       20,
+                                       false,
+                                       PsScheduleFrequencyEnum.GetList(),
+                                       "Frequency");
         public static readonly IntApiAttribute gInterval = new IntApiAttribute
-                                      (name:"Interval",
-                                       version:20,
-                                       isOptional:false,
-                                       descriptiveName:"Interval");
+                                      ("Interval",
+                                       20,
+                                       false, -1, -1,
+                                       "Interval");
         public static readonly StringApiAttribute gName = new StringApiAttribute
-                                      (name:"Name",
-                                       version:20,
-                                       isOptional:false,
-                                       descriptiveName:"Name");
+                                      ("Name",
+                                       20,
+                                       false, -1, -1,
+                                       "Name");
         public static readonly DateTimeApiAttribute gNextCreateTime = new DateTimeApiAttribute
-                                      (name:"NextCreateTime",
-                                       version:20,
-                                       isOptional:false,
-                                       descriptiveName:"Next Create");
+                                      ("NextCreateTime",
+                                       20,
+                                       false,
+                                       "Next Create");
         /// <summary>
-        /// This field carries a higher version number than the other schedule fields here. Its
+        /// This field carries a wider show width than the other schedule fields here. Its
         /// Create and Modify copies carry the same number, so keep all three in step.
         /// </summary>
         public static readonly IntApiAttribute gNumberOfReplicasToKeep = new IntApiAttribute
-                                      (name:"NumberOfReplicasToKeep",
-                                       version:22,
-                                       isOptional:false,
-                                       descriptiveName:"Number Of Replicas To Keep ");
+                                      ("NumberOfReplicasToKeep",
+                                       22,
+                                       false, -1, -1,
+                                       "Number Of Replicas To Keep ");
         public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyStatusEnum> gOnlineStatus = new EnumApiAttribute<PsVolumeSnapshotPolicyStatusEnum>
-                                      (name:"OnlineStatus",
-                                       version:20,
-                                       isOptional:false,
-                                       validValueList:PsVolumeSnapshotPolicyStatusEnum.GetList(),
-                                       descriptiveName:"OnlineStatus");
+                                      ("OnlineStatus",
+                                       20,
+                                       false,
+                                       PsVolumeSnapshotPolicyStatusEnum.GetList(),
+                                       "OnlineStatus");
         public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyStatusOperationalStatusEnum> gOperStatus = new EnumApiAttribute<PsVolumeSnapshotPolicyStatusOperationalStatusEnum>
-                                      (name:"OperStatus",
-                                       version:20,
-                                       isOptional:false,
-                                       validValueList:PsVolumeSnapshotPolicyStatusOperationalStatusEnum.GetList(),
-                                       descriptiveName:"Status");
+                                      ("OperStatus",
+                                       20,
+                                       false,
+                                       PsVolumeSnapshotPolicyStatusOperationalStatusEnum.GetList(),
+                                       "Status");
         public static readonly StringApiAttribute gSiteName = new StringApiAttribute
-                                      (name:"SiteName",
-                                       version:20,
-                                       isOptional:false,
-                                       descriptiveName:"SiteName");
+                                      ("SiteName",
+                                       20,
+                                       false, -1, -1,
+                                       "SiteName");
         public static readonly DateTimeApiAttribute gStartDate = new DateTimeApiAttribute
-                                      (name:"StartDate",
-                                       version:20,
-                                       isOptional:false,
-                                       descriptiveName:"Start Date");
+                                      ("StartDate",
+                                       20,
+                                       false,
+                                       "Start Date");
         public static readonly DateTimeApiAttribute gStartTime = new DateTimeApiAttribute
-                                      (name:"StartTime",
-                                       version:20,
-                                       isOptional:false,
-                                       descriptiveName:"Start Time");
+                                      ("StartTime",
+                                       20,
+                                       false,
+                                       "Start Time");
         public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyTypeEnum> gType = new EnumApiAttribute<PsVolumeSnapshotPolicyTypeEnum>
-                                      (name:"Type",
-                                       version:20,
-                                       isOptional:false,
-                                       validValueList:PsVolumeSnapshotPolicyTypeEnum.GetList(),
-                                       descriptiveName:"Type");
+                                      ("Type",
+                                       20,
+                                       false,
+                                       PsVolumeSnapshotPolicyTypeEnum.GetList(),
+                                       "Type");
 
         /// <summary>
         /// This lists the method names this object answers to. Each must match the methodName of
@@ -177,14 +177,14 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         {
             public static readonly string methodName = "Get";
             /// <summary>
-            /// This id attribute belongs to the Get request and carries its own version. It is kept
+            /// This id attribute belongs to the Get request and carries its own show width. It is kept
             /// apart from the gInstanceId used by Modify and Delete.
             /// </summary>
             public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute
-                                                    (name: "InstanceId",
-                                                     version: 25,
-                                                     isOptional: false,
-                                                     descriptiveName: "Instance Id");
+                                                    ("InstanceId",
+                                                     25,
+                                                     false,
+                                                     "Instance Id");
 
             /// <summary>
             /// InstanceId stays settable after construction, so a single Get object can be re-aimed
@@ -222,24 +222,24 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         {
             public static readonly string methodName = "GetList";
             public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute
-                                                    (name: "Filter",
-                                                     version: 25,
-                                                     isOptional: false,
-                                                     descriptiveName: "Filter");
+                                                    ("Filter",
+                                                     25,
+                                                     false,
+                                                     "Filter");
             /// <summary>
             /// Pagination and Sort are sent only if they are set. When they are left unset, the
             /// request carries only the filter from the constructor.
             /// </summary>
             public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>
-                                                    (name: "Pagination",
-                                                     version: 25,
-                                                     isOptional: false,
-                                                     descriptiveName: "Pagination");
+                                                    ("Pagination",
+                                                     25,
+                                                     false,
+                                                     "Pagination");
             public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>
-                                                    (name: "Sort",
-                                                     version: 25,
-                                                     isOptional: false,
-                                                     descriptiveName: "Sort");
+                                                    ("Sort",
+                                                     25,
+                                                     false,
+                                                     "Sort");
 
             /// <summary>
             /// The filter is handed to the base constructor, and it is not clear from this code
@@ -316,23 +316,23 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         {
             public static readonly string methodName = "Create";
             public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyAccessTypeEnum> gAccessType = new EnumApiAttribute<PsVolumeSnapshotPolicyAccessTypeEnum>
-                                          (name:"AccessType",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsVolumeSnapshotPolicyAccessTypeEnum.GetList(),
-                                           descriptiveName:"Access Type");
+                                          ("AccessType",
+                                           20,
+                                           false,
+                                           PsVolumeSnapshotPolicyAccessTypeEnum.GetList(),
+                                           "Access Type");
             public static readonly EnumApiAttribute<PsVolumeSnapshotAdminStatusEnum> gAdminStatus = new EnumApiAttribute<PsVolumeSnapshotAdminStatusEnum>
-                                          (name:"AdminStatus",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsVolumeSnapshotAdminStatusEnum.GetList(),
-                                           descriptiveName:"Admin Status");
+                                          ("AdminStatus",
+                                           20,
+                                           false,
+                                           PsVolumeSnapshotAdminStatusEnum.GetList(),
+                                           "Admin Status");
             public static readonly EnumApiAttribute<PsNasSnapshotPolicyCategoryEnum> gCategory = new EnumApiAttribute<PsNasSnapshotPolicyCategoryEnum>
-                                          (name:"Category",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsNasSnapshotPolicyCategoryEnum.GetList(),
-                                           descriptiveName:"Category");
+                                          ("Category",
+                                           20,
+                                           false,
+                                           PsNasSnapshotPolicyCategoryEnum.GetList(),
+                                           "Category");
             /// <summary>
             /// This is the one field Create can send that Modify cannot. Its arguments must match
             /// the copy on the outer class exactly.
@@ -346,97 +346,97 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
                                            "",
                                            "Create");
             public static readonly DateTimeApiAttribute gEndDate = new DateTimeApiAttribute
-                                          (name:"EndDate",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"End Date");
+                                          ("EndDate",
+                                           20,
+                                           false,
+                                           "End Date");
             public static readonly DateTimeApiAttribute gEndTime = new DateTimeApiAttribute
-                                          (name:"EndTime",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"End Time");
+                                          ("EndTime",
+                                           20,
+                                           false,
+                                           "End Time");
             public static readonly EnumApiAttribute<PsScheduleFrequencyEnum> gFrequency = new EnumApiAttribute<PsScheduleFrequencyEnum>
-                                          (name:"Frequency",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsScheduleFrequencyEnum.GetList(),
-                                           descriptiveName:"Frequency");
+                                          ("Frequency",
+                                           20,
+                                           false,
+                                           PsScheduleFrequencyEnum.GetList(),
+                                           "Frequency");
             /// <summary>
             /// GroupId appears in Create alongside the PsGroup object reference. Here it carries
-            /// the same version as the Get and GetList request fields, not the schedule fields.
+            /// the same show width as the Get and GetList request fields, not the schedule fields.
             /// </summary>
             public static readonly StringApiAttribute gGroupId = new StringApiAttribute
-                                          (name:"GroupId",
-                                           version:25,
-                                           isOptional:false,
-                                           descriptiveName:"Group ID");
+                                          ("GroupId",
+                                           25,
+                                           false, -1, -1,
+                                           "Group ID");
             public static readonly IntApiAttribute gInterval = new IntApiAttribute
-                                          (name:"Interval",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"Interval");
+                                          ("Interval",
+                                           20,
+                                           false, -1, -1,
+                                           "Interval");
             public static readonly StringApiAttribute gName = new StringApiAttribute
-                                          (name:"Name",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"Name");
+                                          ("Name",
+                                           20,
+                                           false, -1, -1,
+                                           "Name");
             public static readonly DateTimeApiAttribute gNextCreateTime = new DateTimeApiAttribute
-                                          (name:"NextCreateTime",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"Next Create");
+                                          ("NextCreateTime",
+                                           20,
+                                           false,
+                                           "Next Create");
             public static readonly IntApiAttribute gNumberOfReplicasToKeep = new IntApiAttribute
-                                          (name:"NumberOfReplicasToKeep",
-                                           version:22,
-                                           isOptional:false,
-                                           descriptiveName:"Number Of Replicas To Keep ");
+                                          ("NumberOfReplicasToKeep",
+                                           22,
+                                           false, -1, -1,
+                                           "Number Of Replicas To Keep ");
             public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyStatusEnum> gOnlineStatus = new EnumApiAttribute<PsVolumeSnapshotPolicyStatusEnum>
-                                          (name:"OnlineStatus",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsVolumeSnapshotPolicyStatusEnum.GetList(),
-                                           descriptiveName:"OnlineStatus");
+                                          ("OnlineStatus",
+                                           20,
+                                           false,
+                                           PsVolumeSnapshotPolicyStatusEnum.GetList(),
+                                           "OnlineStatus");
             public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyStatusOperationalStatusEnum> gOperStatus = new EnumApiAttribute<PsVolumeSnapshotPolicyStatusOperationalStatusEnum>
-                                          (name:"OperStatus",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsVolumeSnapshotPolicyStatusOperationalStatusEnum.GetList(),
-                                           descriptiveName:"Status");
+                                          ("OperStatus",
+                                           20,
+                                           false,
+                                           PsVolumeSnapshotPolicyStatusOperationalStatusEnum.GetList(),
+                                           "Status");
             /// <summary>
             /// This field and PsVolume are filled in by the constructor, so a Create request always
             /// carries both references unless they are overwritten later.
             /// </summary>
             public static readonly ObjectApiAttribute<PsGroup> gPsGroup = new ObjectApiAttribute<PsGroup>
-                                          (name:"PsGroup",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"PsGroup");
+                                          ("PsGroup",
+                                           20,
+                                           false,
+                                           "PsGroup");
             public static readonly ObjectApiAttribute<PsVolume> gPsVolume = new ObjectApiAttribute<PsVolume>
-                                          (name:"PsVolume",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"PsVolume");
+                                          ("PsVolume",
+                                           20,
+                                           false,
+                                           "PsVolume");
             public static readonly StringApiAttribute gSiteName = new StringApiAttribute
-                                          (name:"SiteName",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"SiteName");
+                                          ("SiteName",
+                                           20,
+                                           false, -1, -1,
+                                           "SiteName");
             public static readonly DateTimeApiAttribute gStartDate = new DateTimeApiAttribute
-                                          (name:"StartDate",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"Start Date");
+                                          ("StartDate",
+                                           20,
+                                           false,
+                                           "Start Date");
             public static readonly DateTimeApiAttribute gStartTime = new DateTimeApiAttribute
-                                          (name:"StartTime",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"Start Time");
+                                          ("StartTime",
+                                           20,
+                                           false,
+                                           "Start Time");
             public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyTypeEnum> gType = new EnumApiAttribute<PsVolumeSnapshotPolicyTypeEnum>
-                                          (name:"Type",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsVolumeSnapshotPolicyTypeEnum.GetList(),
-                                           descriptiveName:"Type");
+                                          ("Type",
+                                           20,
+                                           false,
+                                           PsVolumeSnapshotPolicyTypeEnum.GetList(),
+                                           "Type");
 
             /// <summary>
             /// Group and volume are the only values put in by the constructor. Every other field
@@ -603,92 +603,92 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             /// moved to another group or volume.
             /// </summary>
             public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyAccessTypeEnum> gAccessType = new EnumApiAttribute<PsVolumeSnapshotPolicyAccessTypeEnum>
-                                          (name:"AccessType",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsVolumeSnapshotPolicyAccessTypeEnum.GetList(),
-                                           descriptiveName:"Access Type");
+                                          ("AccessType",
+                                           20,
+                                           false,
+                                           PsVolumeSnapshotPolicyAccessTypeEnum.GetList(),
+                                           "Access Type");
             public static readonly EnumApiAttribute<PsVolumeSnapshotAdminStatusEnum> gAdminStatus = new EnumApiAttribute<PsVolumeSnapshotAdminStatusEnum>
-                                          (name:"AdminStatus",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsVolumeSnapshotAdminStatusEnum.GetList(),
-                                           descriptiveName:"Admin Status");
+                                          ("AdminStatus",
+                                           20,
+                                           false,
+                                           PsVolumeSnapshotAdminStatusEnum.GetList(),
+                                           "Admin Status");
             public static readonly EnumApiAttribute<PsNasSnapshotPolicyCategoryEnum> gCategory = new EnumApiAttribute<PsNasSnapshotPolicyCategoryEnum>
-                                          (name:"Category",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsNasSnapshotPolicyCategoryEnum.GetList(),
-                                           descriptiveName:"Category");
+                                          ("Category",
+                                           20,
+                                           false,
+                                           PsNasSnapshotPolicyCategoryEnum.GetList(),
+                                           "Category");
             public static readonly DateTimeApiAttribute gEndDate = new DateTimeApiAttribute
-                                          (name:"EndDate",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"End Date");
+                                          ("EndDate",
+                                           20,
+                                           false,
+                                           "End Date");
             public static readonly DateTimeApiAttribute gEndTime = new DateTimeApiAttribute
-                                          (name:"EndTime",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"End Time");
+                                          ("EndTime",
+                                           20,
+                                           false,
+                                           "End Time");
             public static readonly EnumApiAttribute<PsScheduleFrequencyEnum> gFrequency = new EnumApiAttribute<PsScheduleFrequencyEnum>
-                                          (name:"Frequency",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsScheduleFrequencyEnum.GetList(),
-                                           descriptiveName:"Frequency");
+                                          ("Frequency",
+                                           20,
+                                           false,
+                                           PsScheduleFrequencyEnum.GetList(),
+                                           "Frequency");
             public static readonly IntApiAttribute gInterval = new IntApiAttribute
-                                          (name:"Interval",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"Interval");
+                                          ("Interval",
+                                           20,
+                                           false, -1, -1,
+                                           "Interval");
             public static readonly StringApiAttribute gName = new StringApiAttribute
-                                          (name:"Name",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"Name");
+                                          ("Name",
+                                           20,
+                                           false, -1, -1,
+                                           "Name");
             public static readonly DateTimeApiAttribute gNextCreateTime = new DateTimeApiAttribute
-                                          (name:"NextCreateTime",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"Next Create");
+                                          ("NextCreateTime",
+                                           20,
+                                           false,
+                                           "Next Create");
             public static readonly IntApiAttribute gNumberOfReplicasToKeep = new IntApiAttribute
-                                          (name:"NumberOfReplicasToKeep",
-                                           version:22,
-                                           isOptional:false,
-                                           descriptiveName:"Number Of Replicas To Keep ");
+                                          ("NumberOfReplicasToKeep",
+                                           22,
+                                           false, -1, -1,
+                                           "Number Of Replicas To Keep ");
             public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyStatusEnum> gOnlineStatus = new EnumApiAttribute<PsVolumeSnapshotPolicyStatusEnum>
-                                          (name:"OnlineStatus",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsVolumeSnapshotPolicyStatusEnum.GetList(),
-                                           descriptiveName:"OnlineStatus");
+                                          ("OnlineStatus",
+                                           20,
+                                           false,
+                                           PsVolumeSnapshotPolicyStatusEnum.GetList(),
+                                           "OnlineStatus");
             public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyStatusOperationalStatusEnum> gOperStatus = new EnumApiAttribute<PsVolumeSnapshotPolicyStatusOperationalStatusEnum>
-                                          (name:"OperStatus",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsVolumeSnapshotPolicyStatusOperationalStatusEnum.GetList(),
-                                           descriptiveName:"Status");
+                                          ("OperStatus",
+                                           20,
+                                           false,
+                                           PsVolumeSnapshotPolicyStatusOperationalStatusEnum.GetList(),
+                                           "Status");
             public static readonly StringApiAttribute gSiteName = new StringApiAttribute
-                                          (name:"SiteName",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"SiteName");
+                                          ("SiteName",
+                                           20,
+                                           false, -1, -1,
+                                           "SiteName");
             public static readonly DateTimeApiAttribute gStartDate = new DateTimeApiAttribute
-                                          (name:"StartDate",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"Start Date");
+                                          ("StartDate",
+                                           20,
+                                           false,
+                                           "Start Date");
             public static readonly DateTimeApiAttribute gStartTime = new DateTimeApiAttribute
-                                          (name:"StartTime",
-                                           version:20,
-                                           isOptional:false,
-                                           descriptiveName:"Start Time");
+                                          ("StartTime",
+                                           20,
+                                           false,
+                                           "Start Time");
             public static readonly EnumApiAttribute<PsVolumeSnapshotPolicyTypeEnum> gType = new EnumApiAttribute<PsVolumeSnapshotPolicyTypeEnum>
-                                          (name:"Type",
-                                           version:20,
-                                           isOptional:false,
-                                           validValueList:PsVolumeSnapshotPolicyTypeEnum.GetList(),
-                                           descriptiveName:"Type");
+                                          ("Type",
+                                           20,
+                                           false,
+                                           PsVolumeSnapshotPolicyTypeEnum.GetList(),
+                                           "Type");
 
             /// <summary>
             /// Unlike the Get method, the instance id is written straight into the request here and
@@ -699,7 +699,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             {
                 // This uses the gInstanceId of the enclosing type, because this class declares
                 // none of its own. The Get method, by contrast, declares its own gInstanceId with
-                // a different version.
+                // a different show width.
                 PutStringDirect(gInstanceId.GetName(), gInstanceId.ToString(instanceId));
             }
 

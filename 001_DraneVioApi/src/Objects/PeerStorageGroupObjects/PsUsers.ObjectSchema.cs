@@ -21,67 +21,67 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         public const string objectName = "PsUser";
 
         /// <summary>
-        /// Each attribute is built from a wire name, a version tag, a flag and a display label. Its
+        /// Each attribute is built from a wire name, a show width, a flag and a display label. Its
         /// GetName() value is the key that the property getters read from the object's string
         /// store. Renaming the first argument makes the matching property read a different key.
         /// </summary>
         public static readonly EnumApiAttribute<PsUserAccountAuthenticationTypeEnum> gAuthenticationType =
-            new EnumApiAttribute<PsUserAccountAuthenticationTypeEnum>("AuthenticationType", (int)VersionEnum.DS20,
+            new EnumApiAttribute<PsUserAccountAuthenticationTypeEnum>("AuthenticationType", 20,
             false, PsUserAccountAuthenticationTypeEnum.GetList(), "Authentication Type");
             // Authentication method for the user.
 
         public static readonly StringApiAttribute gContactName = 
-            new StringApiAttribute("ContactName", (int)VersionEnum.DS20, false, 0, -1, "",
+            new StringApiAttribute("ContactName", 20, false, 0, -1, "",
             "Contact Name");
             // User name of the contact for the PS Group.
 
         public static readonly StringApiAttribute gEmailAddress = 
-            new StringApiAttribute("EmailAddress", (int)VersionEnum.DS20, false, 0, -1, "",
+            new StringApiAttribute("EmailAddress", 20, false, 0, -1, "",
             "Email Address");
             // Email address for the user.
 
         public static readonly BooleanApiAttribute gEnabled =
-            new BooleanApiAttribute("Enabled", (int)VersionEnum.DS20,
+            new BooleanApiAttribute("Enabled", 20,
             false, "Enabled");
             // If True, indicates that this user account is enabled. Otherwise, it is disabled.
 
         public static readonly DateTimeApiAttribute gLastLoginTime =
-            new DateTimeApiAttribute("LastLoginTime", (int)VersionEnum.DS20,
+            new DateTimeApiAttribute("LastLoginTime", 20,
             false, "Last Login Time");
             // The clock time when this user last logged in.
 
         public static readonly StringApiAttribute gLdapLoginId =
-            new StringApiAttribute("LdapLoginId", (int)VersionEnum.DS20, false, 0, -1, "",
+            new StringApiAttribute("LdapLoginId", 20, false, 0, -1, "",
             "Ldap Login Id");
             // LDAP login identifier for this user account.
 
         public static readonly StringApiAttribute gMobilePhone =
-            new StringApiAttribute("MobilePhone", (int)VersionEnum.DS20, false, 0, -1, "",
+            new StringApiAttribute("MobilePhone", 20, false, 0, -1, "",
             "Mobile Phone");
             // Mobile phone number for this user.
 
         public static readonly StringApiAttribute gName =
-            new StringApiAttribute("Name", (int)VersionEnum.DS20, false, 0, -1, "",
+            new StringApiAttribute("Name", 20, false, 0, -1, "",
             "Name");
             // Login identifier for this user account.
 
         public static readonly StringApiAttribute gNotes =
-            new StringApiAttribute("Notes", (int)VersionEnum.DS20, false, 0, -1, "",
+            new StringApiAttribute("Notes", 20, false, 0, -1, "",
             "Notes");
             // Notes about the contact.
 
         public static readonly StringApiAttribute gPhone =
-            new StringApiAttribute("Phone", (int)VersionEnum.DS20, false, 0, -1, "",
+            new StringApiAttribute("Phone", 20, false, 0, -1, "",
             "Phone ");
             // Telephone number for this user.
 
         public static readonly MethodObjectArrayApiAttribute<PsPoolQuota> gPoolQuotas =
-            new MethodObjectArrayApiAttribute<PsPoolQuota>("PoolQuotas", (int)VersionEnum.DS20,
+            new MethodObjectArrayApiAttribute<PsPoolQuota>("PoolQuotas", 20,
             false, "Pool Quotas");
             // A collection of PsPoolQuota objects.
 
         public static readonly EnumApiAttribute<PsUserPrivilegeEnum> gPrivilege = 
-            new EnumApiAttribute<PsUserPrivilegeEnum>("Privilege", (int)VersionEnum.DS20,
+            new EnumApiAttribute<PsUserPrivilegeEnum>("Privilege", 20,
             false, PsUserPrivilegeEnum.GetList(), "Privilege");
             // Privilege or role assigned to this user.
 
@@ -169,7 +169,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             // Id of the user.
             //
             public static readonly InstanceIdApiAttribute gInstanceId =
-                new InstanceIdApiAttribute("InstanceId", (int)VersionEnum.DS25, false, "Instance Id");
+                new InstanceIdApiAttribute("InstanceId", 20, false, "Instance Id");
 
 
             #endregion
@@ -437,20 +437,20 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             // Filter is an optional GetListFilter instance
             //
             public static readonly GetListFilterApiAttribute gFilter = 
-                new GetListFilterApiAttribute("Filter", (int)VersionEnum.DS25, false, "Filter");
+                new GetListFilterApiAttribute("Filter", 20, false, "Filter");
 
             //
             // PROPERTY: Pagination
             //
             public static readonly MethodObjectApiAttribute<GetListPagination> gPagination =
-                new MethodObjectApiAttribute<GetListPagination>("Pagination", (int)VersionEnum.DS25,
+                new MethodObjectApiAttribute<GetListPagination>("Pagination", 20,
                 false, "Pagination");
 
             //
             // PROPERTY: Sort
             //
             public static readonly MethodObjectApiAttribute<GetListSort> gSort =
-                new MethodObjectApiAttribute<GetListSort>("Sort", (int)VersionEnum.DS25, false, "Sort");
+                new MethodObjectApiAttribute<GetListSort>("Sort", 20, false, "Sort");
 
 
             #endregion

@@ -23,42 +23,42 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 		/// <summary>
 		/// The last bound time associated with this volume.
 		/// </summary>
-		public static readonly DateTimeApiAttribute gLastBoundTime = new DateTimeApiAttribute(name: "LastBoundTime", displayWidth: 20, mandatory: false, displayName: "Last Bound Time");
+		public static readonly DateTimeApiAttribute gLastBoundTime = new DateTimeApiAttribute("LastBoundTime", 20, false, "Last Bound Time");
 
 		/// <summary>
 		/// The name of the VVol volume.
 		/// </summary>
-		public static readonly StringApiAttribute gName = new StringApiAttribute(name: "Name", displayWidth: 20, mandatory: false, minLength: 1, maxLength: -1, defaultValue: "", displayName: "Name");
+		public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, 1, -1, "", "Name");
 
 		/// <summary>
 		/// The path of the VVol volume.
 		/// </summary>
-		public static readonly StringApiAttribute gPath = new StringApiAttribute(name: "Path", displayWidth: 20, mandatory: false, minLength: 1, maxLength: -1, defaultValue: "", displayName: "Path");
+		public static readonly StringApiAttribute gPath = new StringApiAttribute("Path", 20, false, 1, -1, "", "Path");
 
 		/// <summary>
 		/// The size of the volume.
 		/// </summary>
-		public static readonly SizeApiAttribute gSize = new SizeApiAttribute(name: "Size", displayWidth: 20, mandatory: false, displayName: "Size");
+		public static readonly SizeApiAttribute gSize = new SizeApiAttribute("Size", 20, false, "Size");
 
 		/// <summary>
 		/// The status of the VVol volume.
 		/// </summary>
-		public static readonly EnumApiAttribute<SaVmWareVVolStatusEnum> gStatus = new EnumApiAttribute<SaVmWareVVolStatusEnum>(name: "Status", displayWidth: 20, mandatory: false, enumList: SaVmWareVVolStatusEnum.GetList(), displayName: "Status");
+		public static readonly EnumApiAttribute<SaVmWareVVolStatusEnum> gStatus = new EnumApiAttribute<SaVmWareVVolStatusEnum>("Status", 20, false, SaVmWareVVolStatusEnum.GetList(), "Status");
 
 		/// <summary>
 		/// The name of the storage container containing the VVol volume.
 		/// </summary>
-		public static readonly StringApiAttribute gStorageContainerName = new StringApiAttribute(name: "StorageContainerName", displayWidth: 20, mandatory: false, minLength: 1, maxLength: -1, defaultValue: "", displayName: "Storage Container Name");
+		public static readonly StringApiAttribute gStorageContainerName = new StringApiAttribute("StorageContainerName", 20, false, 1, -1, "", "Storage Container Name");
 
 		/// <summary>
 		/// The type of the VVol volume.
 		/// </summary>
-		public static readonly EnumApiAttribute<SaVmWareVVolTypeEnum> gType = new EnumApiAttribute<SaVmWareVVolTypeEnum>(name: "Type", displayWidth: 20, mandatory: false, enumList: SaVmWareVVolTypeEnum.GetList(), displayName: "Type");
+		public static readonly EnumApiAttribute<SaVmWareVVolTypeEnum> gType = new EnumApiAttribute<SaVmWareVVolTypeEnum>("Type", 20, false, SaVmWareVVolTypeEnum.GetList(), "Type");
 
 		/// <summary>
 		/// The VVol ID of the VVol volume.
 		/// </summary>
-		public static readonly StringApiAttribute gVVolId = new StringApiAttribute(name: "VVolId", displayWidth: 20, mandatory: false, minLength: 1, maxLength: -1, defaultValue: "", displayName: "VVol ID");
+		public static readonly StringApiAttribute gVVolId = new StringApiAttribute("VVolId", 20, false, 1, -1, "", "VVol ID");
 		#endregion // Attributes
 
 

@@ -23,32 +23,32 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 		/// <summary>
 		/// The last sync time associated with the VMware VASA Provider.
 		/// </summary>
-		public static readonly DateTimeApiAttribute gLastSyncTime = new DateTimeApiAttribute(name: "LastSyncTime", displayWidth: 20, mandatory: false, displayName: "Last Sync Time");
+		public static readonly DateTimeApiAttribute gLastSyncTime = new DateTimeApiAttribute("LastSyncTime", 20, false, "Last Sync Time");
 
 		/// <summary>
 		/// The name of the VMware VASA Provider.
 		/// </summary>
-		public static readonly StringApiAttribute gName = new StringApiAttribute(name: "Name", displayWidth: 20, mandatory: false, minLength: 1, maxLength: -1, defaultValue: "", displayName: "Name");
+		public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, 1, -1, "", "Name");
 
 		/// <summary>
 		/// The status of the VMWare VASA Provider.
 		/// </summary>
-		public static readonly EnumApiAttribute<SaVmWareVasaProviderStatusEnum> gStatus = new EnumApiAttribute<SaVmWareVasaProviderStatusEnum>(name: "Status", displayWidth: 20, mandatory: false, enumList: SaVmWareVasaProviderStatusEnum.GetList(), displayName: "Status");
+		public static readonly EnumApiAttribute<SaVmWareVasaProviderStatusEnum> gStatus = new EnumApiAttribute<SaVmWareVasaProviderStatusEnum>("Status", 20, false, SaVmWareVasaProviderStatusEnum.GetList(), "Status");
 
 		/// <summary>
 		/// The URL for the VMware VASA Provider.
 		/// </summary>
-		public static readonly StringApiAttribute gUrl = new StringApiAttribute(name: "Url", displayWidth: 20, mandatory: false, minLength: 1, maxLength: -1, defaultValue: "", displayName: "URL");
+		public static readonly StringApiAttribute gUrl = new StringApiAttribute("Url", 20, false, 1, -1, "", "URL");
 
 		/// <summary>
 		/// The VASA Version of the VMware VASA Provider.
 		/// </summary>
-		public static readonly StringApiAttribute gVasaVersion = new StringApiAttribute(name: "VasaVersion", displayWidth: 20, mandatory: false, minLength: 1, maxLength: -1, defaultValue: "", displayName: "VASA Version");
+		public static readonly StringApiAttribute gVasaVersion = new StringApiAttribute("VasaVersion", 20, false, 1, -1, "", "VASA Version");
 
 		/// <summary>
 		/// The version of the VMware VASA Provider.
 		/// </summary>
-		public static readonly StringApiAttribute gVersion = new StringApiAttribute(name: "Version", displayWidth: 20, mandatory: false, minLength: 1, maxLength: -1, defaultValue: "", displayName: "Version");
+		public static readonly StringApiAttribute gVersion = new StringApiAttribute("Version", 20, false, 1, -1, "", "Version");
 		#endregion // Attributes
 
 

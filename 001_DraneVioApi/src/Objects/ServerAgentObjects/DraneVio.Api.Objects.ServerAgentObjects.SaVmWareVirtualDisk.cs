@@ -22,27 +22,27 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 		/// <summary>
 		/// The datastore associated with the SaVmWareVirtualDisk object.
 		/// </summary>
-		public static readonly ObjectApiAttribute<SaVmWareDatastore> gDatastore = new ObjectApiAttribute<SaVmWareDatastore>(name: "Datastore", displayWidth: 64, mandatory: false, displayName: "Datastore");
+		public static readonly ObjectApiAttribute<SaVmWareDatastore> gDatastore = new ObjectApiAttribute<SaVmWareDatastore>("Datastore", 64, false, "Datastore");
 
 		/// <summary>
 		/// The datastore index associated with the SaVmWareVirtualDisk object.
 		/// </summary>
-		public static readonly IntApiAttribute gDatastoreIndex = new IntApiAttribute(name: "DatastoreIndex", displayWidth: 20, mandatory: false, minLength: 1, maxLength: -1, displayName: "Datastore Index");
+		public static readonly IntApiAttribute gDatastoreIndex = new IntApiAttribute("DatastoreIndex", 20, false, 1, -1, "Datastore Index");
 
 		/// <summary>
 		/// The disk type for the SaVmWareVirtualDisk object.
 		/// </summary>
-		public static readonly StringApiAttribute gDiskType = new StringApiAttribute(name: "DiskType", displayWidth: 8, mandatory: false, minLength: 0, maxLength: -1, defaultValue: "", displayName: "Disk Type");
+		public static readonly StringApiAttribute gDiskType = new StringApiAttribute("DiskType", 8, false, 0, -1, "", "Disk Type");
 
 		/// <summary>
 		/// The size of the SaVmWareVirtualDisk object.
 		/// </summary>
-		public static readonly SizeApiAttribute gSize = new SizeApiAttribute(name: "Size", displayWidth: 10, mandatory: false, displayName: "Size");
+		public static readonly SizeApiAttribute gSize = new SizeApiAttribute("Size", 10, false, "Size");
 
 		/// <summary>
 		/// The virtual machine associated with the SaVmWareVirtualDisk object.
 		/// </summary>
-		public static readonly ObjectApiAttribute<SaVmWareVirtualMachine> gVirtualMachine = new ObjectApiAttribute<SaVmWareVirtualMachine>(name: "VirtualMachine", displayWidth: 64, mandatory: false, displayName: "Virtual Machine");
+		public static readonly ObjectApiAttribute<SaVmWareVirtualMachine> gVirtualMachine = new ObjectApiAttribute<SaVmWareVirtualMachine>("VirtualMachine", 64, false, "Virtual Machine");
 		#endregion // Attributes
 
 
@@ -249,7 +249,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 			/// <summary>
 			/// The instance id of the SaVmWareVirtualDisk.
 			/// </summary>
-			public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute(name: "InstanceId", displayWidth: 25, mandatory: false, displayName: "Instance ID");
+			public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false, "Instance ID");
 			#endregion // Internal Attribute Data
 
 			#region Constructors
@@ -321,17 +321,17 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 			/// <summary>
 			/// The filter to apply when retrieving the list of objects.
 			/// </summary>
-			public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute(name: "Filter", displayWidth: 25, mandatory: false, displayName: "Filter");
+			public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 25, false, "Filter");
 
 			/// <summary>
 			/// The parameters for paginating the results.
 			/// </summary>
-			public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>(name: "Pagination", displayWidth: 25, mandatory: false, displayName: "Pagination");
+			public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 25, false, "Pagination");
 
 			/// <summary>
 			/// The parameters for sorting the results.
 			/// </summary>
-			public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>(name: "Sort", displayWidth: 25, mandatory: false, displayName: "Sort");
+			public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 25, false, "Sort");
 			#endregion // Internal Attribute Data
 
 			#region Constructors

@@ -99,16 +99,16 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 
 		/// <summary>
-		/// The maxVersion values differ per attribute (64, 20, 10), so each attribute carries its
-		/// own version limit rather than one shared by the type.
+		/// The show widths differ per attribute (64, 20, 10), so each attribute carries its
+		/// own width rather than one shared by the type.
 		/// </summary>
-		public static readonly ObjectApiAttribute<SaVmWareEsxServer> gEsxServer = new ObjectApiAttribute<SaVmWareEsxServer>("EsxServer", maxVersion: 64, required: false, headerName: "ESX Server");
+		public static readonly ObjectApiAttribute<SaVmWareEsxServer> gEsxServer = new ObjectApiAttribute<SaVmWareEsxServer>("EsxServer", 64, false, "ESX Server");
 		/// <summary>
 		/// Unlike Name, ExtraKey has a minimum length of 1, while its default is an empty string;
 		/// maxLength -1 is used for both strings.
 		/// </summary>
-		public static readonly StringApiAttribute gExtraKey = new StringApiAttribute("ExtraKey", maxVersion: 20, required: false, minLength: 1, maxLength: -1, defaultValue: "", headerName: "Extra Key");
-		public static readonly StringApiAttribute gName = new StringApiAttribute("Name", maxVersion: 10, required: false, minLength: 0, maxLength: -1, defaultValue: "", headerName: "Name");
+		public static readonly StringApiAttribute gExtraKey = new StringApiAttribute("ExtraKey", 20, false, 1, -1, "", "Extra Key");
+		public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 10, false, 0, -1, "", "Name");
 
 		/// <summary>
 		/// The service methods this type exposes; each name matches the methodName field of its
@@ -172,7 +172,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 			}
 
 			public static readonly string methodName = "Get";
-			public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", maxVersion: 25, required: false, headerName: "Instance ID");
+			public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false, "Instance ID");
 		}
 
 
@@ -255,9 +255,9 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 			}
 
 			public static readonly string methodName = "GetList";
-			public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", maxVersion: 25, required: false, headerName: "Filter");
-			public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", maxVersion: 25, required: false, headerName: "Pagination");
-			public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", maxVersion: 25, required: false, headerName: "Sort");
+			public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 25, false, "Filter");
+			public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 25, false, "Pagination");
+			public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 25, false, "Sort");
 		}
 	}
 }

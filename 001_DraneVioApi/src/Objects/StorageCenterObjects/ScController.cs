@@ -27,7 +27,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		public class ScControllerGetMethod : DraneVioApiMethod
 		{
 			public static readonly String methodName = "Get";
-			public static readonly InstanceIdApiAttribute		gInstanceId               = new InstanceIdApiAttribute                     (     "InstanceId"                , 25, !REQUIRED,"Instance ID");
+			public static readonly InstanceIdApiAttribute		gInstanceId               = new InstanceIdApiAttribute                     (     "InstanceId"                , 25, false,"Instance ID");
 
 			public ScControllerGetMethod(BaseDraneVioApiService s,String instanceId) : base(s)
 			{
@@ -68,7 +68,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		public class ScControllerGetHistoricalIoUsageMethod : DraneVioApiMethod
 		{
 			public static readonly String methodName = "GetHistoricalIoUsage";
-			public static readonly MethodObjectApiAttribute<HistoricalFilter>	gHistoricalFilter         = new MethodObjectApiAttribute<HistoricalFilter> ( "HistoricalFilter"        , 25, !REQUIRED,"Historical Filter");
+			public static readonly MethodObjectApiAttribute<HistoricalFilter>	gHistoricalFilter         = new MethodObjectApiAttribute<HistoricalFilter> ( "HistoricalFilter"        , 25, false,"Historical Filter");
 
 			public ScControllerGetHistoricalIoUsageMethod(BaseDraneVioApiService s, String instanceId, HistoricalFilter historicalFilter) : base(s)
 			{
@@ -123,9 +123,9 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		public class ScControllerGetListMethod : GetListDraneVioApiMethod
 		{
 			public static readonly String methodName = "GetList";
-			public static readonly GetListFilterApiAttribute    gFilter                   = new GetListFilterApiAttribute                  (     "Filter"                    , 25, !REQUIRED,"Filter");
-			public static readonly MethodObjectApiAttribute<GetListPagination>	gPagination               = new MethodObjectApiAttribute<GetListPagination>( "Pagination"              , 25, !REQUIRED,"Pagination");
-			public static readonly MethodObjectApiAttribute<GetListSort>	gSort                     = new MethodObjectApiAttribute<GetListSort>      (     "Sort"                      , 25, !REQUIRED,"Sort");
+			public static readonly GetListFilterApiAttribute    gFilter                   = new GetListFilterApiAttribute                  (     "Filter"                    , 25, false,"Filter");
+			public static readonly MethodObjectApiAttribute<GetListPagination>	gPagination               = new MethodObjectApiAttribute<GetListPagination>( "Pagination"              , 25, false,"Pagination");
+			public static readonly MethodObjectApiAttribute<GetListSort>	gSort                     = new MethodObjectApiAttribute<GetListSort>      (     "Sort"                      , 25, false,"Sort");
 
 			private static readonly Dictionary<String,String> renamedAttrNames;
 
@@ -225,43 +225,43 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		public class ScControllerModifyMethod : DraneVioApiMethod
 		{
 			public static readonly String methodName = "Modify";
-			public static readonly Ipv4AddressApiAttribute		gBmcGateway               = new Ipv4AddressApiAttribute                    (     "BmcGateway"                , 15, !REQUIRED,"BMC Gateway IPv4 Address");
-			public static readonly Ipv4AddressApiAttribute		gBmcIpAddress             = new Ipv4AddressApiAttribute                    (     "BmcIpAddress"              , 15, !REQUIRED,"BMC IPv4 Address");
-			public static readonly Ipv4AddressApiAttribute		gBmcNetmask               = new Ipv4AddressApiAttribute                    (     "BmcNetmask"                , 15, !REQUIRED,"BMC Netmask");
-			public static readonly EnumApiAttribute<BmcIpAddressSourceEnum>	gConfigureVia             = new EnumApiAttribute<BmcIpAddressSourceEnum>   (     "ConfigureVia"              , 20, !REQUIRED,BmcIpAddressSourceEnum.GetList(),"Configure via");
+			public static readonly Ipv4AddressApiAttribute		gBmcGateway               = new Ipv4AddressApiAttribute                    (     "BmcGateway"                , 15, false,"BMC Gateway IPv4 Address");
+			public static readonly Ipv4AddressApiAttribute		gBmcIpAddress             = new Ipv4AddressApiAttribute                    (     "BmcIpAddress"              , 15, false,"BMC IPv4 Address");
+			public static readonly Ipv4AddressApiAttribute		gBmcNetmask               = new Ipv4AddressApiAttribute                    (     "BmcNetmask"                , 15, false,"BMC Netmask");
+			public static readonly EnumApiAttribute<BmcIpAddressSourceEnum>	gConfigureVia             = new EnumApiAttribute<BmcIpAddressSourceEnum>   (     "ConfigureVia"              , 20, false,BmcIpAddressSourceEnum.GetList(),"Configure via");
 			/// <summary>
 			/// DnsServer needs at least one character, while DomainName below allows zero. All the
 			/// free-text settings refuse the characters '&lt;', '&gt;' and '&amp;'.
 			/// </summary>
-			public static readonly StringApiAttribute			gDnsServer                = new StringApiAttribute                         (     "DnsServer"                 , 20, !REQUIRED,1,-1,new Char[] {'<','>','&'},"DNS Server");
-			public static readonly StringApiAttribute			gDomainName               = new StringApiAttribute                         (     "DomainName"                , 20, !REQUIRED,0,-1,new Char[] {'<','>','&'},"Domain Name");
+			public static readonly StringApiAttribute			gDnsServer                = new StringApiAttribute                         (     "DnsServer"                 , 20, false,1,-1,new Char[] {'<','>','&'},"DNS Server");
+			public static readonly StringApiAttribute			gDomainName               = new StringApiAttribute                         (     "DomainName"                , 20, false,0,-1,new Char[] {'<','>','&'},"Domain Name");
 			/// <summary>
 			/// The second string is an alternate wire name. The IPv6 property accessors pass both
 			/// names when reading and writing, so a value is found under either the current or the
 			/// legacy key.
 			/// </summary>
-			public static readonly Ipv6AddressApiAttribute		gEth0Ipv6Address          = new Ipv6AddressApiAttribute                    (     "Eth0Ipv6Address"           , "IPv6Eth0IP", 45, !REQUIRED,"IPv6 Address");
+			public static readonly Ipv6AddressApiAttribute		gEth0Ipv6Address          = new Ipv6AddressApiAttribute                    (     "Eth0Ipv6Address"           , "IPv6Eth0IP", 45, false,"IPv6 Address");
 			/// <summary>
 			/// Prefix length is limited to 0 through 128, the full bit width of an IPv6 address;
 			/// for example 64 is valid and 129 is outside the range.
 			/// </summary>
-			public static readonly IntApiAttribute				gEth0Ipv6AddressPrefix    = new IntApiAttribute                            (     "Eth0Ipv6AddressPrefix"     , "IPg4Skp4IVRgolca", 21, !REQUIRED,0,128,"IPv6 Address Prefix");
-			public static readonly Ipv6AddressApiAttribute		gGatewayIpv6Address       = new Ipv6AddressApiAttribute                    (     "GatewayIpv6Address"        , "IPv6Gateway", 45, !REQUIRED,"IPv6 Gateway");
-			public static readonly BooleanApiAttribute			gIndicatorOn              = new BooleanApiAttribute                        (     "IndicatorOn"               , 20, !REQUIRED,"Indicator On");
-			public static readonly Ipv4AddressApiAttribute		gIpAddress                = new Ipv4AddressApiAttribute                    (     "IpAddress"                 , 15, !REQUIRED,"IPv4 Address");
-			public static readonly Ipv4AddressApiAttribute		gIpGateway                = new Ipv4AddressApiAttribute                    (     "IpGateway"                 , 15, !REQUIRED,"IPv4 Gateway");
-			public static readonly Ipv4AddressApiAttribute		gIpNetMask                = new Ipv4AddressApiAttribute                    (     "IpNetMask"                 , 15, !REQUIRED,"IPv4 Net Mask");
+			public static readonly IntApiAttribute				gEth0Ipv6AddressPrefix    = new IntApiAttribute                            (     "Eth0Ipv6AddressPrefix"     , "IPg4Skp4IVRgolca", 21, false,0,128,"IPv6 Address Prefix");
+			public static readonly Ipv6AddressApiAttribute		gGatewayIpv6Address       = new Ipv6AddressApiAttribute                    (     "GatewayIpv6Address"        , "IPv6Gateway", 45, false,"IPv6 Gateway");
+			public static readonly BooleanApiAttribute			gIndicatorOn              = new BooleanApiAttribute                        (     "IndicatorOn"               , 20, false,"Indicator On");
+			public static readonly Ipv4AddressApiAttribute		gIpAddress                = new Ipv4AddressApiAttribute                    (     "IpAddress"                 , 15, false,"IPv4 Address");
+			public static readonly Ipv4AddressApiAttribute		gIpGateway                = new Ipv4AddressApiAttribute                    (     "IpGateway"                 , 15, false,"IPv4 Gateway");
+			public static readonly Ipv4AddressApiAttribute		gIpNetMask                = new Ipv4AddressApiAttribute                    (     "IpNetMask"                 , 15, false,"IPv4 Net Mask");
 			/// <summary>
 			/// A name must be 1 to 64 characters long, and notes may be 0 to 768 characters; both
 			/// bounds come from the attribute constructor arguments.
 			/// </summary>
-			public static readonly StringApiAttribute			gName                     = new StringApiAttribute                         (     "Name"                      , 20, !REQUIRED,1,64,new Char[] {'<','>','&'},"Name");
-			public static readonly StringApiAttribute			gNotes                    = new StringApiAttribute                         (     "Notes"                     , 20, !REQUIRED,0,768,new Char[] {'<','>','&'},"Notes");
+			public static readonly StringApiAttribute			gName                     = new StringApiAttribute                         (     "Name"                      , 20, false,1,64,new Char[] {'<','>','&'},"Name");
+			public static readonly StringApiAttribute			gNotes                    = new StringApiAttribute                         (     "Notes"                     , 20, false,0,768,new Char[] {'<','>','&'},"Notes");
 			/// <summary>
 			/// The minimum length is int.MinValue, unlike DnsServer's minimum of 1. This lets the
 			/// secondary server be left empty while the primary one needs at least one character.
 			/// </summary>
-			public static readonly StringApiAttribute			gSecondaryDnsServer       = new StringApiAttribute                         (     "SecondaryDnsServer"        , 20, !REQUIRED,-2147483648,-1,new Char[] {'<','>','&'},"Secondary DNS Server");
+			public static readonly StringApiAttribute			gSecondaryDnsServer       = new StringApiAttribute                         (     "SecondaryDnsServer"        , 20, false,-2147483648,-1,new Char[] {'<','>','&'},"Secondary DNS Server");
 
 			/// <summary>
 			/// These are the alternate names of the three IPv6 attributes. They are reported as
@@ -590,11 +590,11 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		public class ScControllerPingIpAddressMethod : DraneVioApiMethod
 		{
 			public static readonly String methodName = "PingIpAddress";
-			public static readonly Ipv4AddressApiAttribute		gIpAddress                = new Ipv4AddressApiAttribute                    (     "IpAddress"                 , 15, !REQUIRED,"IPv4 Address");
+			public static readonly Ipv4AddressApiAttribute		gIpAddress                = new Ipv4AddressApiAttribute                    (     "IpAddress"                 , 15, false,"IPv4 Address");
 			/// <summary>
 			/// Ping size must be zero or more, and no upper limit is set here.
 			/// </summary>
-			public static readonly IntApiAttribute				gPingSize                 = new IntApiAttribute                            (     "PingSize"                  , 20, !REQUIRED,0,-1,"Ping Size");
+			public static readonly IntApiAttribute				gPingSize                 = new IntApiAttribute                            (     "PingSize"                  , 20, false,0,-1,"Ping Size");
 
 			public ScControllerPingIpAddressMethod(BaseDraneVioApiService s,String instanceId,String ipAddress,long pingSize) : base(s)
 			{
@@ -960,72 +960,72 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/******************************************************************
 		 * Attributes
 		 ******************************************************************/
-		public static readonly BooleanApiAttribute		gActiveFrontEndPortsPresent = new BooleanApiAttribute(                                                      "ActiveFrontEndPortsPresent"    , 26,!REQUIRED,                     "Active Front End Ports Present");
+		public static readonly BooleanApiAttribute		gActiveFrontEndPortsPresent = new BooleanApiAttribute(                                                      "ActiveFrontEndPortsPresent"    , 26,false,                     "Active Front End Ports Present");
 		/// <summary>
 		/// A minimum length of int.MinValue together with -1 sets no effective length bounds for
 		/// this read-only string.
 		/// </summary>
-		public static readonly StringApiAttribute		gAssetTag                   = new StringApiAttribute(                                                   "AssetTag"                      , 20,!REQUIRED,-2147483648,-1,"", "Asset Tag");
-		public static readonly SizeApiAttribute			gAvailableMemory            = new SizeApiAttribute(                                                     "AvailableMemory"               , 20,!REQUIRED,                     "Available Memory");
-		public static readonly Ipv4AddressApiAttribute	gBmcGateway                 = new Ipv4AddressApiAttribute(                                              "BmcGateway"                    , 15,!REQUIRED,                     "BMC Gateway IPv4 Address");
-		public static readonly Ipv4AddressApiAttribute	gBmcIpAddress               = new Ipv4AddressApiAttribute(                                              "BmcIpAddress"                  , 15,!REQUIRED,                     "BMC IPv4 Address");
-		public static readonly Ipv4AddressApiAttribute	gBmcNetmask                 = new Ipv4AddressApiAttribute(                                              "BmcNetmask"                    , 15,!REQUIRED,                     "BMC Netmask");
-		public static readonly IntApiAttribute			gCanisterId                 = new IntApiAttribute(                                                      "CanisterId"                    , 20,!REQUIRED,         0    , -1,        "Canister ID");
-		public static readonly EnumApiAttribute<StatusEnum>gChildStatus                = new EnumApiAttribute<StatusEnum>(                                         "ChildStatus"                   , 25,!REQUIRED,StatusEnum.GetList(),                               "Child Status");
-		public static readonly EnumApiAttribute<BmcIpAddressSourceEnum>gConfigureVia             = new EnumApiAttribute<BmcIpAddressSourceEnum>(                              "ConfigureVia"                  , 20,!REQUIRED,BmcIpAddressSourceEnum.GetList(),"Configure via");
+		public static readonly StringApiAttribute		gAssetTag                   = new StringApiAttribute(                                                   "AssetTag"                      , 20,false,-2147483648,-1,"", "Asset Tag");
+		public static readonly SizeApiAttribute			gAvailableMemory            = new SizeApiAttribute(                                                     "AvailableMemory"               , 20,false,                     "Available Memory");
+		public static readonly Ipv4AddressApiAttribute	gBmcGateway                 = new Ipv4AddressApiAttribute(                                              "BmcGateway"                    , 15,false,                     "BMC Gateway IPv4 Address");
+		public static readonly Ipv4AddressApiAttribute	gBmcIpAddress               = new Ipv4AddressApiAttribute(                                              "BmcIpAddress"                  , 15,false,                     "BMC IPv4 Address");
+		public static readonly Ipv4AddressApiAttribute	gBmcNetmask                 = new Ipv4AddressApiAttribute(                                              "BmcNetmask"                    , 15,false,                     "BMC Netmask");
+		public static readonly IntApiAttribute			gCanisterId                 = new IntApiAttribute(                                                      "CanisterId"                    , 20,false,         0    , -1,        "Canister ID");
+		public static readonly EnumApiAttribute<StatusEnum>gChildStatus                = new EnumApiAttribute<StatusEnum>(                                         "ChildStatus"                   , 25,false,StatusEnum.GetList(),                               "Child Status");
+		public static readonly EnumApiAttribute<BmcIpAddressSourceEnum>gConfigureVia             = new EnumApiAttribute<BmcIpAddressSourceEnum>(                              "ConfigureVia"                  , 20,false,BmcIpAddressSourceEnum.GetList(),"Configure via");
 		/// <summary>
 		/// Sequence number and hardware serial number have a minimum of 1, while Index and
 		/// CanisterId allow 0.
 		/// </summary>
-		public static readonly IntApiAttribute			gControllerSequenceNumber   = new IntApiAttribute(                                                      "ControllerSequenceNumber"      , 24,!REQUIRED,         1    , -1,        "Controller Sequence Number");
-		public static readonly StringApiAttribute		gCreatedBy                  = new StringApiAttribute(                                                   "CreatedBy"                     , 20,!REQUIRED,-2147483648,-1,"", "Created By");
-		public static readonly DateTimeApiAttribute		gCreatedOn                  = new DateTimeApiAttribute(                                                 "CreatedOn"                     , 20,!REQUIRED,                     "Created On");
+		public static readonly IntApiAttribute			gControllerSequenceNumber   = new IntApiAttribute(                                                      "ControllerSequenceNumber"      , 24,false,         1    , -1,        "Controller Sequence Number");
+		public static readonly StringApiAttribute		gCreatedBy                  = new StringApiAttribute(                                                   "CreatedBy"                     , 20,false,-2147483648,-1,"", "Created By");
+		public static readonly DateTimeApiAttribute		gCreatedOn                  = new DateTimeApiAttribute(                                                 "CreatedOn"                     , 20,false,                     "Created On");
 		/// <summary>
-		/// These two legacy attributes are marked REQUIRED, unlike the others, and are still listed
+		/// These two legacy attributes are marked deprecated, unlike the others, and are still listed
 		/// in the columns array, so they stay filterable.
 		/// </summary>
 		[Obsolete]
-		public static readonly StringApiAttribute		gDateCreated                = new StringApiAttribute(                                                   "DateCreated"                   , 20, REQUIRED,-2147483648,-1,"", "Date Installed");
+		public static readonly StringApiAttribute		gDateCreated                = new StringApiAttribute(                                                   "DateCreated"                   , 20, true,-2147483648,-1,"", "Date Installed");
 		[Obsolete]
-		public static readonly StringApiAttribute		gDateUpdated                = new StringApiAttribute(                                                   "DateUpdated"                   , 20, REQUIRED,-2147483648,-1,"", "Date Updated");
-		public static readonly BooleanApiAttribute		gTorritixHardware               = new BooleanApiAttribute(                                                  "TorritixHardware"                  , 20,!REQUIRED,                     "Torritix Hardware");
-		public static readonly StringApiAttribute		gDnsServer                  = new StringApiAttribute(                                                   "DnsServer"                     , 20,!REQUIRED,     1    ,-1,new Char[] {'<','>','&'},"DNS Server");
-		public static readonly StringApiAttribute		gDomainName                 = new StringApiAttribute(                                                   "DomainName"                    , 20,!REQUIRED,     0    ,-1,new Char[] {'<','>','&'},"Domain Name");
-		public static readonly Ipv6AddressApiAttribute	gEth0Ipv6Address            = new Ipv6AddressApiAttribute(                                              "Eth0Ipv6Address"               ,"IPv6Eth0IP", 45,!REQUIRED,                     "IPv6 Address");
-		public static readonly IntApiAttribute			gEth0Ipv6AddressPrefix      = new IntApiAttribute(                                                      "Eth0Ipv6AddressPrefix"         ,"IPg4Skp4IVRgolca", 21,!REQUIRED,      0        ,128,        "IPv6 Address Prefix");
-		public static readonly StringApiAttribute		gExpressServiceCode         = new StringApiAttribute(                                                   "ExpressServiceCode"            , 20,!REQUIRED,-2147483648,-1,"", "Express Service Code");
-		public static readonly Ipv6AddressApiAttribute	gGatewayIpv6Address         = new Ipv6AddressApiAttribute(                                              "GatewayIpv6Address"            ,"IPv6Gateway", 45,!REQUIRED,                     "IPv6 Gateway");
-		public static readonly IntApiAttribute			gHardwareSerialNumber       = new IntApiAttribute(                                                      "HardwareSerialNumber"          , 20,!REQUIRED,         1    , -1,        "Hardware Serial Number");
-		public static readonly IntApiAttribute			gIndex                      = new IntApiAttribute(                                                      "Index"                         ,  8,!REQUIRED,         0    , -1,        "Index");
-		public static readonly BooleanApiAttribute		gIndicatorOn                = new BooleanApiAttribute(                                                  "IndicatorOn"                   , 20,!REQUIRED,                     "Indicator On");
-		public static readonly BooleanApiAttribute		gIoCardChangeDetected       = new BooleanApiAttribute(                                                  "IoCardChangeDetected"          , 20,!REQUIRED,                     "IO Card Change Detected");
-		public static readonly Ipv4AddressApiAttribute	gIpAddress                  = new Ipv4AddressApiAttribute(                                              "IpAddress"                     , 15,!REQUIRED,                     "IPv4 Address");
-		public static readonly Ipv4AddressApiAttribute	gIpGateway                  = new Ipv4AddressApiAttribute(                                              "IpGateway"                     , 15,!REQUIRED,                     "IPv4 Gateway");
-		public static readonly Ipv4AddressApiAttribute	gIpNetMask                  = new Ipv4AddressApiAttribute(                                              "IpNetMask"                     , 15,!REQUIRED,                     "IPv4 Net Mask");
-		public static readonly DateTimeApiAttribute		gLastBootTime               = new DateTimeApiAttribute(                                                 "LastBootTime"                  , 23,!REQUIRED,                     "Last Boot Time");
-		public static readonly BooleanApiAttribute		gLeader                     = new BooleanApiAttribute(                                                  "Leader"                        ,  8,!REQUIRED,                     "Leader");
+		public static readonly StringApiAttribute		gDateUpdated                = new StringApiAttribute(                                                   "DateUpdated"                   , 20, true,-2147483648,-1,"", "Date Updated");
+		public static readonly BooleanApiAttribute		gTorritixHardware               = new BooleanApiAttribute(                                                  "TorritixHardware"                  , 20,false,                     "Torritix Hardware");
+		public static readonly StringApiAttribute		gDnsServer                  = new StringApiAttribute(                                                   "DnsServer"                     , 20,false,     1    ,-1,new Char[] {'<','>','&'},"DNS Server");
+		public static readonly StringApiAttribute		gDomainName                 = new StringApiAttribute(                                                   "DomainName"                    , 20,false,     0    ,-1,new Char[] {'<','>','&'},"Domain Name");
+		public static readonly Ipv6AddressApiAttribute	gEth0Ipv6Address            = new Ipv6AddressApiAttribute(                                              "Eth0Ipv6Address"               ,"IPv6Eth0IP", 45,false,                     "IPv6 Address");
+		public static readonly IntApiAttribute			gEth0Ipv6AddressPrefix      = new IntApiAttribute(                                                      "Eth0Ipv6AddressPrefix"         ,"IPg4Skp4IVRgolca", 21,false,      0        ,128,        "IPv6 Address Prefix");
+		public static readonly StringApiAttribute		gExpressServiceCode         = new StringApiAttribute(                                                   "ExpressServiceCode"            , 20,false,-2147483648,-1,"", "Express Service Code");
+		public static readonly Ipv6AddressApiAttribute	gGatewayIpv6Address         = new Ipv6AddressApiAttribute(                                              "GatewayIpv6Address"            ,"IPv6Gateway", 45,false,                     "IPv6 Gateway");
+		public static readonly IntApiAttribute			gHardwareSerialNumber       = new IntApiAttribute(                                                      "HardwareSerialNumber"          , 20,false,         1    , -1,        "Hardware Serial Number");
+		public static readonly IntApiAttribute			gIndex                      = new IntApiAttribute(                                                      "Index"                         ,  8,false,         0    , -1,        "Index");
+		public static readonly BooleanApiAttribute		gIndicatorOn                = new BooleanApiAttribute(                                                  "IndicatorOn"                   , 20,false,                     "Indicator On");
+		public static readonly BooleanApiAttribute		gIoCardChangeDetected       = new BooleanApiAttribute(                                                  "IoCardChangeDetected"          , 20,false,                     "IO Card Change Detected");
+		public static readonly Ipv4AddressApiAttribute	gIpAddress                  = new Ipv4AddressApiAttribute(                                              "IpAddress"                     , 15,false,                     "IPv4 Address");
+		public static readonly Ipv4AddressApiAttribute	gIpGateway                  = new Ipv4AddressApiAttribute(                                              "IpGateway"                     , 15,false,                     "IPv4 Gateway");
+		public static readonly Ipv4AddressApiAttribute	gIpNetMask                  = new Ipv4AddressApiAttribute(                                              "IpNetMask"                     , 15,false,                     "IPv4 Net Mask");
+		public static readonly DateTimeApiAttribute		gLastBootTime               = new DateTimeApiAttribute(                                                 "LastBootTime"                  , 23,false,                     "Last Boot Time");
+		public static readonly BooleanApiAttribute		gLeader                     = new BooleanApiAttribute(                                                  "Leader"                        ,  8,false,                     "Leader");
 		/// <summary>
 		/// The management MAC address must be 11 to 18 characters long.
 		/// </summary>
-		public static readonly StringApiAttribute		gLink0MacAddress            = new StringApiAttribute(                                                   "Link0MacAddress"               , 20,!REQUIRED,      11   ,  18   ,"", "Management link MAC Address");
-		public static readonly EnumApiAttribute<LinkStatusEnum>gLink0Status             = new EnumApiAttribute<LinkStatusEnum>(                                     "Link0Status"                   , 20,!REQUIRED,LinkStatusEnum.GetList(),                           "Management Link Status");
-		public static readonly EnumApiAttribute<LocalPortConditionEnum>gLocalPortCondition      = new EnumApiAttribute<LocalPortConditionEnum>(                              "LocalPortCondition"            , 20,!REQUIRED,LocalPortConditionEnum.GetList(),"Local Port Condition");
-		public static readonly EnumApiAttribute<StorageCenterControllerModelEnum>gModel                    = new EnumApiAttribute<StorageCenterControllerModelEnum>(                                    "Model"                         , 20,!REQUIRED,StorageCenterControllerModelEnum.GetList(),"Model");
-		public static readonly DateTimeApiAttribute		gModifiedOn                 = new DateTimeApiAttribute(                                                 "ModifiedOn"                    , 20,!REQUIRED,                     "Modified On");
-		public static readonly StringApiAttribute		gName                       = new StringApiAttribute(                                                   "Name"                          , 20,!REQUIRED,     1    , 64,        new Char[] {'<','>','&'},"Name");
-		public static readonly StringApiAttribute		gNotes                      = new StringApiAttribute(                                                   "Notes"                         , 20,!REQUIRED,     0    ,768,        new Char[] {'<','>','&'},"Notes");
-		public static readonly EnumApiAttribute<ControllerPresenceStatusEnum>gPeerPresenceStatus        = new EnumApiAttribute<ControllerPresenceStatusEnum>(                       "PeerPresenceStatus"            , 20,!REQUIRED,ControllerPresenceStatusEnum.GetList(),"Peer Presence Status");
-		public static readonly StringApiAttribute		gSecondaryDnsServer         = new StringApiAttribute(                                                   "SecondaryDnsServer"            , 20,!REQUIRED,-2147483648,-1,new Char[] {'<','>','&'},"Secondary DNS Server");
-		public static readonly StringApiAttribute		gServiceTag                 = new StringApiAttribute(                                                   "ServiceTag"                    , 20,!REQUIRED,-2147483648,-1,"", "Service Tag");
-		public static readonly BooleanApiAttribute		gShutdownAvailable          = new BooleanApiAttribute(                                                  "ShutdownAvailable"             , 20,!REQUIRED,                     "Shutdown Available");
-		public static readonly EnumApiAttribute<StatusEnum>gStatus                     = new EnumApiAttribute<StatusEnum>(                                         "Status"                        ,  6,!REQUIRED,StatusEnum.GetList(),                               "Status");
+		public static readonly StringApiAttribute		gLink0MacAddress            = new StringApiAttribute(                                                   "Link0MacAddress"               , 20,false,      11   ,  18   ,"", "Management link MAC Address");
+		public static readonly EnumApiAttribute<LinkStatusEnum>gLink0Status             = new EnumApiAttribute<LinkStatusEnum>(                                     "Link0Status"                   , 20,false,LinkStatusEnum.GetList(),                           "Management Link Status");
+		public static readonly EnumApiAttribute<LocalPortConditionEnum>gLocalPortCondition      = new EnumApiAttribute<LocalPortConditionEnum>(                              "LocalPortCondition"            , 20,false,LocalPortConditionEnum.GetList(),"Local Port Condition");
+		public static readonly EnumApiAttribute<StorageCenterControllerModelEnum>gModel                    = new EnumApiAttribute<StorageCenterControllerModelEnum>(                                    "Model"                         , 20,false,StorageCenterControllerModelEnum.GetList(),"Model");
+		public static readonly DateTimeApiAttribute		gModifiedOn                 = new DateTimeApiAttribute(                                                 "ModifiedOn"                    , 20,false,                     "Modified On");
+		public static readonly StringApiAttribute		gName                       = new StringApiAttribute(                                                   "Name"                          , 20,false,     1    , 64,        new Char[] {'<','>','&'},"Name");
+		public static readonly StringApiAttribute		gNotes                      = new StringApiAttribute(                                                   "Notes"                         , 20,false,     0    ,768,        new Char[] {'<','>','&'},"Notes");
+		public static readonly EnumApiAttribute<ControllerPresenceStatusEnum>gPeerPresenceStatus        = new EnumApiAttribute<ControllerPresenceStatusEnum>(                       "PeerPresenceStatus"            , 20,false,ControllerPresenceStatusEnum.GetList(),"Peer Presence Status");
+		public static readonly StringApiAttribute		gSecondaryDnsServer         = new StringApiAttribute(                                                   "SecondaryDnsServer"            , 20,false,-2147483648,-1,new Char[] {'<','>','&'},"Secondary DNS Server");
+		public static readonly StringApiAttribute		gServiceTag                 = new StringApiAttribute(                                                   "ServiceTag"                    , 20,false,-2147483648,-1,"", "Service Tag");
+		public static readonly BooleanApiAttribute		gShutdownAvailable          = new BooleanApiAttribute(                                                  "ShutdownAvailable"             , 20,false,                     "Shutdown Available");
+		public static readonly EnumApiAttribute<StatusEnum>gStatus                     = new EnumApiAttribute<StatusEnum>(                                         "Status"                        ,  6,false,StatusEnum.GetList(),                               "Status");
 		/// <summary>
 		/// The bounds -1 and -1 on the status message place no length limit on it.
 		/// </summary>
-		public static readonly StringApiAttribute		gStatusMessage              = new StringApiAttribute(                                                   "StatusMessage"                 , 25,!REQUIRED,-1,-1,"", "Status Message");
-		public static readonly SizeApiAttribute			gTotalMemory                = new SizeApiAttribute(                                                     "TotalMemory"                   , 20,!REQUIRED,                     "Total Memory");
-		public static readonly StringApiAttribute		gUpdatedBy                  = new StringApiAttribute(                                                   "UpdatedBy"                     , 20,!REQUIRED,-2147483648,-1,"", "Updated By");
-		public static readonly VersionApiAttribute		gVersion                    = new VersionApiAttribute(                                                  "Version"                       , 16,!REQUIRED,                     "Version");
+		public static readonly StringApiAttribute		gStatusMessage              = new StringApiAttribute(                                                   "StatusMessage"                 , 25,false,-1,-1,"", "Status Message");
+		public static readonly SizeApiAttribute			gTotalMemory                = new SizeApiAttribute(                                                     "TotalMemory"                   , 20,false,                     "Total Memory");
+		public static readonly StringApiAttribute		gUpdatedBy                  = new StringApiAttribute(                                                   "UpdatedBy"                     , 20,false,-2147483648,-1,"", "Updated By");
+		public static readonly VersionApiAttribute		gVersion                    = new VersionApiAttribute(                                                  "Version"                       , 16,false,                     "Version");
 
 		/******************************************************************
 		 * Methods and Associations

@@ -157,7 +157,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// <summary>
         /// Storage Center controller port iSCSI name.
         /// </summary>
-        public static readonly StringApiAttribute gIscsiName = new StringApiAttribute("IscsiName", 50, false, 0, -1, null, "iSCSI Name");
+        public static readonly StringApiAttribute gIscsiName = new StringApiAttribute("IscsiName", 50, false, 0, -1, (string)null, "iSCSI Name");
         /// <summary>
         /// Get the Storage Center controller port iSCSI name.
         /// </summary>

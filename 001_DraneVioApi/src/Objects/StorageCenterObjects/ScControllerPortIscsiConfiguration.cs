@@ -44,128 +44,117 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// </summary>
         public static readonly string[] associationNameList = {ScControllerPortIscsiConfigurationIscsiNetworkInformationAssociation.methodName, "ControllerPort", "PreferredController", "StorageCenter"};
 
-        /// <summary>
-        /// The flag set on each attribute decides which requests it takes part in. Most attributes
-        /// share this same combination; the ones that differ are noted where they appear.
-        /// </summary>
-        public static readonly BooleanApiAttribute gChapEnabled = new BooleanApiAttribute("ChapEnabled", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "CHAP Enabled");
+        public static readonly BooleanApiAttribute gChapEnabled = new BooleanApiAttribute("ChapEnabled", 20, false, "CHAP Enabled");
         /// <summary>
         /// Every property below is read-only and parses the raw string stored under the attribute's
         /// name each time it is read. Nothing is cached, so after Update the next read returns the
         /// refreshed value.
         /// </summary>
         public bool ChapEnabled => gChapEnabled.ParseString(GetStringDirect(gChapEnabled.GetName()));
-        public static readonly StringApiAttribute gChapName = new StringApiAttribute("ChapName", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, -1, "", "CHAP Name");
+        public static readonly StringApiAttribute gChapName = new StringApiAttribute("ChapName", 20, false, 0, -1, "", "CHAP Name");
         public string ChapName => gChapName.ParseString(GetStringDirect(gChapName.GetName()));
-        public static readonly StringApiAttribute gChapSecret = new StringApiAttribute("ChapSecret", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, -1, "", "CHAP Secret");
+        public static readonly StringApiAttribute gChapSecret = new StringApiAttribute("ChapSecret", 20, false, 0, -1, "", "CHAP Secret");
         public string ChapSecret => gChapSecret.ParseString(GetStringDirect(gChapSecret.GetName()));
-        public static readonly BooleanApiAttribute gDataDigest = new BooleanApiAttribute("DataDigest", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Data Digest");
+        public static readonly BooleanApiAttribute gDataDigest = new BooleanApiAttribute("DataDigest", 20, false, "Data Digest");
         public bool DataDigest => gDataDigest.ParseString(GetStringDirect(gDataDigest.GetName()));
         /// <summary>
-        /// This attribute, like LldpInformationAvailable, lacks SAFEWHENMODIFY; the Modify method
-        /// below does not declare it either, so it is read-only from this client.
+        /// This attribute, like LldpInformationAvailable, is not declared by the Modify method
+        /// below, so it is read-only from this client.
         /// </summary>
-        public static readonly BooleanApiAttribute gDcbInformationAvailable = new BooleanApiAttribute("DcbInformationAvailable", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "DCB Information Available");
+        public static readonly BooleanApiAttribute gDcbInformationAvailable = new BooleanApiAttribute("DcbInformationAvailable", 20, false, "DCB Information Available");
         public bool DcbInformationAvailable => gDcbInformationAvailable.ParseString(GetStringDirect(gDcbInformationAvailable.GetName()));
-        /// <summary>
-        /// DcbSupported carries SAFEWHENPOST but not SAFEWHENMODIFY or SAFEWHENCREATE, so its flag
-        /// set differs from its neighbours; check the flags before moving it into Modify.
-        /// </summary>
-        public static readonly BooleanApiAttribute gDcbSupported = new BooleanApiAttribute("DcbSupported", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENPOST | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "DCB Supported");
+        public static readonly BooleanApiAttribute gDcbSupported = new BooleanApiAttribute("DcbSupported", 20, false, "DCB Supported");
         public bool DcbSupported => gDcbSupported.ParseString(GetStringDirect(gDcbSupported.GetName()));
         /// <summary>
         /// Each timeout and size attribute passes its lower and upper bound to IntApiAttribute: 1
         /// and 600 here, 5 and 64800 for the two command and keep-alive timeouts, and 16 and 2048
         /// for WindowSize. Where -1 appears as the upper bound, it is passed on unchanged.
         /// </summary>
-        public static readonly IntApiAttribute gDefaultTimeToRetain = new IntApiAttribute("DefaultTimeToRetain", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 1, 600, "Default Time To Retain");
+        public static readonly IntApiAttribute gDefaultTimeToRetain = new IntApiAttribute("DefaultTimeToRetain", 20, false, 1, 600, "Default Time To Retain");
         public long DefaultTimeToRetain => gDefaultTimeToRetain.ParseString(GetStringDirect(gDefaultTimeToRetain.GetName()));
-        public static readonly IntApiAttribute gDefaultTimeToWait = new IntApiAttribute("DefaultTimeToWait", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 1, 600, "Default Time To Wait");
+        public static readonly IntApiAttribute gDefaultTimeToWait = new IntApiAttribute("DefaultTimeToWait", 20, false, 1, 600, "Default Time To Wait");
         public long DefaultTimeToWait => gDefaultTimeToWait.ParseString(GetStringDirect(gDefaultTimeToWait.GetName()));
-        public static readonly BooleanApiAttribute gDigestSupported = new BooleanApiAttribute("DigestSupported", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Digest Supported");
+        public static readonly BooleanApiAttribute gDigestSupported = new BooleanApiAttribute("DigestSupported", 20, false, "Digest Supported");
         public bool DigestSupported => gDigestSupported.ParseString(GetStringDirect(gDigestSupported.GetName()));
-        public static readonly IntApiAttribute gFirstBurstSize = new IntApiAttribute("FirstBurstSize", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 1, -1, "First Burst Size");
+        public static readonly IntApiAttribute gFirstBurstSize = new IntApiAttribute("FirstBurstSize", 20, false, 1, -1, "First Burst Size");
         public long FirstBurstSize => gFirstBurstSize.ParseString(GetStringDirect(gFirstBurstSize.GetName()));
-        public static readonly Ipv4AddressApiAttribute gGatewayIpAddress = new Ipv4AddressApiAttribute("GatewayIpAddress", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Gateway IPv4 Address");
+        public static readonly Ipv4AddressApiAttribute gGatewayIpAddress = new Ipv4AddressApiAttribute("GatewayIpAddress", 20, false, "Gateway IPv4 Address");
         public string GatewayIpAddress => gGatewayIpAddress.ParseString(GetStringDirect(gGatewayIpAddress.GetName()));
-        public static readonly BooleanApiAttribute gHeaderDigest = new BooleanApiAttribute("HeaderDigest", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Header Digest");
+        public static readonly BooleanApiAttribute gHeaderDigest = new BooleanApiAttribute("HeaderDigest", 20, false, "Header Digest");
         public bool HeaderDigest => gHeaderDigest.ParseString(GetStringDirect(gHeaderDigest.GetName()));
-        public static readonly IntApiAttribute gHomeControllerIndex = new IntApiAttribute("HomeControllerIndex", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, -1, "Home Controller Index");
+        public static readonly IntApiAttribute gHomeControllerIndex = new IntApiAttribute("HomeControllerIndex", 20, false, 0, -1, "Home Controller Index");
         public long HomeControllerIndex => gHomeControllerIndex.ParseString(GetStringDirect(gHomeControllerIndex.GetName()));
-        public static readonly BooleanApiAttribute gImmediateDataWrite = new BooleanApiAttribute("ImmediateDataWrite", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Immediate Data Write");
+        public static readonly BooleanApiAttribute gImmediateDataWrite = new BooleanApiAttribute("ImmediateDataWrite", 20, false, "Immediate Data Write");
         public bool ImmediateDataWrite => gImmediateDataWrite.ParseString(GetStringDirect(gImmediateDataWrite.GetName()));
         /// <summary>
-        /// InitialReadyToTransfer has only the get flags, so no method in this file sends it to the
-        /// service.
+        /// No method in this file sends InitialReadyToTransfer to the service.
         /// </summary>
-        public static readonly BooleanApiAttribute gInitialReadyToTransfer = new BooleanApiAttribute("InitialReadyToTransfer", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Initial Ready To Transfer");
+        public static readonly BooleanApiAttribute gInitialReadyToTransfer = new BooleanApiAttribute("InitialReadyToTransfer", 20, false, "Initial Ready To Transfer");
         public bool InitialReadyToTransfer => gInitialReadyToTransfer.ParseString(GetStringDirect(gInitialReadyToTransfer.GetName()));
-        public static readonly Ipv4AddressApiAttribute gIpAddress = new Ipv4AddressApiAttribute("IpAddress", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "IPv4 Address");
+        public static readonly Ipv4AddressApiAttribute gIpAddress = new Ipv4AddressApiAttribute("IpAddress", 20, false, "IPv4 Address");
         public string IpAddress => gIpAddress.ParseString(GetStringDirect(gIpAddress.GetName()));
         /// <summary>
-        /// Ipv6Addresses is the only array attribute here and the only one flagged WEBPOST. It has
-        /// no SAFEWHENMODIFY, so Modify cannot change it.
+        /// Ipv6Addresses is the only array attribute here. Modify has no property for it, so Modify
+        /// cannot change it.
         /// </summary>
-        public static readonly Ipv6AddressArrayApiAttribute gIpv6Addresses = new Ipv6AddressArrayApiAttribute("Ipv6Addresses", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST | ApiAttributeFlags.WEBPOST), false, "IPv6 Addresses");
+        public static readonly Ipv6AddressArrayApiAttribute gIpv6Addresses = new Ipv6AddressArrayApiAttribute("Ipv6Addresses", 20, false, "IPv6 Addresses");
         public string[] Ipv6Addresses => gIpv6Addresses.ParseString(GetStringDirect(gIpv6Addresses.GetName()));
-        public static readonly BooleanApiAttribute gIscsiIpv6Supported = new BooleanApiAttribute("IscsiIpv6Supported", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "iSCSI IPv6 Supported");
+        public static readonly BooleanApiAttribute gIscsiIpv6Supported = new BooleanApiAttribute("IscsiIpv6Supported", 20, false, "iSCSI IPv6 Supported");
         public bool IscsiIpv6Supported => gIscsiIpv6Supported.ParseString(GetStringDirect(gIscsiIpv6Supported.GetName()));
-        public static readonly IntApiAttribute gKeepAliveTimeout = new IntApiAttribute("KeepAliveTimeout", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 5, 64800, "Keep Alive Timeout");
+        public static readonly IntApiAttribute gKeepAliveTimeout = new IntApiAttribute("KeepAliveTimeout", 20, false, 5, 64800, "Keep Alive Timeout");
         public long KeepAliveTimeout => gKeepAliveTimeout.ParseString(GetStringDirect(gKeepAliveTimeout.GetName()));
-        public static readonly BooleanApiAttribute gLldpInformationAvailable = new BooleanApiAttribute("LldpInformationAvailable", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "LLDP Information Available");
+        public static readonly BooleanApiAttribute gLldpInformationAvailable = new BooleanApiAttribute("LldpInformationAvailable", 20, false, "LLDP Information Available");
         public bool LldpInformationAvailable => gLldpInformationAvailable.ParseString(GetStringDirect(gLldpInformationAvailable.GetName()));
-        public static readonly BooleanApiAttribute gLldpSupported = new BooleanApiAttribute("LldpSupported", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENPOST | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "LLDP Supported");
+        public static readonly BooleanApiAttribute gLldpSupported = new BooleanApiAttribute("LldpSupported", 20, false, "LLDP Supported");
         public bool LldpSupported => gLldpSupported.ParseString(GetStringDirect(gLldpSupported.GetName()));
-        public static readonly StringApiAttribute gMacAddress = new StringApiAttribute("MacAddress", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, -1, "", "Mac Address");
+        public static readonly StringApiAttribute gMacAddress = new StringApiAttribute("MacAddress", 20, false, 0, -1, "", "Mac Address");
         public string MacAddress => gMacAddress.ParseString(GetStringDirect(gMacAddress.GetName()));
-        public static readonly IntApiAttribute gMaxBurstSize = new IntApiAttribute("MaxBurstSize", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 1, -1, "Max Burst Size");
+        public static readonly IntApiAttribute gMaxBurstSize = new IntApiAttribute("MaxBurstSize", 20, false, 1, -1, "Max Burst Size");
         public long MaxBurstSize => gMaxBurstSize.ParseString(GetStringDirect(gMaxBurstSize.GetName()));
         /// <summary>
-        /// MaximumTransmissionUnit is given the bounds 256 and 9000, and it is the only attribute
-        /// carrying both SAFEWHENMODIFY and SAFEWHENPOST. The Modify copy below repeats the same
-        /// flags and bounds.
+        /// MaximumTransmissionUnit is given the bounds 256 and 9000. The Modify copy below repeats
+        /// the same bounds.
         /// </summary>
-        public static readonly IntApiAttribute gMaximumTransmissionUnit = new IntApiAttribute("MaximumTransmissionUnit", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.SAFEWHENPOST | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 256, 9000, "Maximum Transmission Unit");
+        public static readonly IntApiAttribute gMaximumTransmissionUnit = new IntApiAttribute("MaximumTransmissionUnit", 20, false, 256, 9000, "Maximum Transmission Unit");
         public long MaximumTransmissionUnit => gMaximumTransmissionUnit.ParseString(GetStringDirect(gMaximumTransmissionUnit.GetName()));
-        public static readonly IntApiAttribute gMaximumVlanCount = new IntApiAttribute("MaximumVlanCount", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, -1, "Maximum VLAN Count");
+        public static readonly IntApiAttribute gMaximumVlanCount = new IntApiAttribute("MaximumVlanCount", 20, false, 0, -1, "Maximum VLAN Count");
         public long MaximumVlanCount => gMaximumVlanCount.ParseString(GetStringDirect(gMaximumVlanCount.GetName()));
-        public static readonly BooleanApiAttribute gPingSizeSupported = new BooleanApiAttribute("PingSizeSupported", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Ping Size Supported");
+        public static readonly BooleanApiAttribute gPingSizeSupported = new BooleanApiAttribute("PingSizeSupported", 20, false, "Ping Size Supported");
         public bool PingSizeSupported => gPingSizeSupported.ParseString(GetStringDirect(gPingSizeSupported.GetName()));
-        public static readonly IntApiAttribute gPortNumber = new IntApiAttribute("PortNumber", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, -1, "Port");
+        public static readonly IntApiAttribute gPortNumber = new IntApiAttribute("PortNumber", 20, false, 0, -1, "Port");
         public long PortNumber => gPortNumber.ParseString(GetStringDirect(gPortNumber.GetName()));
         /// <summary>
-        /// PrefixLength is read and posted but has no SAFEWHENMODIFY, so Modify has no property for
-        /// it.
+        /// Modify has no property for PrefixLength.
         /// </summary>
-        public static readonly IntApiAttribute gPrefixLength = new IntApiAttribute("PrefixLength", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENPOST | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 1, -1, "Prefix Length");
+        public static readonly IntApiAttribute gPrefixLength = new IntApiAttribute("PrefixLength", 20, false, 1, -1, "Prefix Length");
         public long PrefixLength => gPrefixLength.ParseString(GetStringDirect(gPrefixLength.GetName()));
-        public static readonly IntApiAttribute gScsiCommandTimeout = new IntApiAttribute("ScsiCommandTimeout", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 5, 64800, "SCSI Command Timeout");
+        public static readonly IntApiAttribute gScsiCommandTimeout = new IntApiAttribute("ScsiCommandTimeout", 20, false, 5, 64800, "SCSI Command Timeout");
         public long ScsiCommandTimeout => gScsiCommandTimeout.ParseString(GetStringDirect(gScsiCommandTimeout.GetName()));
-        public static readonly StringApiAttribute gSfpData = new StringApiAttribute("SfpData", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, -1, "", "SFP Data");
+        public static readonly StringApiAttribute gSfpData = new StringApiAttribute("SfpData", 20, false, 0, -1, "", "SFP Data");
         public string SfpData => gSfpData.ParseString(GetStringDirect(gSfpData.GetName()));
-        public static readonly StringApiAttribute gSpeed = new StringApiAttribute("Speed", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, -1, "", "Speed");
+        public static readonly StringApiAttribute gSpeed = new StringApiAttribute("Speed", 20, false, 0, -1, "", "Speed");
         public string Speed => gSpeed.ParseString(GetStringDirect(gSpeed.GetName()));
-        public static readonly Ipv4AddressApiAttribute gSubnetMask = new Ipv4AddressApiAttribute("SubnetMask", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Subnet Mask");
+        public static readonly Ipv4AddressApiAttribute gSubnetMask = new Ipv4AddressApiAttribute("SubnetMask", 20, false, "Subnet Mask");
         public string SubnetMask => gSubnetMask.ParseString(GetStringDirect(gSubnetMask.GetName()));
         /// <summary>
         /// The lower bound is written as the literal -2147483648 and the upper as -1. These are
         /// handed to the attribute exactly as written.
         /// </summary>
-        public static readonly IntApiAttribute gVlanCount = new IntApiAttribute("VlanCount", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, -2147483648, -1, "VLAN Count");
+        public static readonly IntApiAttribute gVlanCount = new IntApiAttribute("VlanCount", 20, false, -2147483648, -1, "VLAN Count");
         public long VlanCount => gVlanCount.ParseString(GetStringDirect(gVlanCount.GetName()));
         /// <summary>
         /// VlanId is given the bounds 0 and 4095, and VlanUserPriority below is given 0 and 7. The
         /// Modify copies repeat these values, so change both places together.
         /// </summary>
-        public static readonly IntApiAttribute gVlanId = new IntApiAttribute("VlanId", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, 4095, "VLAN ID");
+        public static readonly IntApiAttribute gVlanId = new IntApiAttribute("VlanId", 20, false, 0, 4095, "VLAN ID");
         public long VlanId => gVlanId.ParseString(GetStringDirect(gVlanId.GetName()));
-        public static readonly BooleanApiAttribute gVlanSupported = new BooleanApiAttribute("VlanSupported", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "VLAN Supported");
+        public static readonly BooleanApiAttribute gVlanSupported = new BooleanApiAttribute("VlanSupported", 20, false, "VLAN Supported");
         public bool VlanSupported => gVlanSupported.ParseString(GetStringDirect(gVlanSupported.GetName()));
-        public static readonly BooleanApiAttribute gVlanTagging = new BooleanApiAttribute("VlanTagging", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "VLAN Tagging");
+        public static readonly BooleanApiAttribute gVlanTagging = new BooleanApiAttribute("VlanTagging", 20, false, "VLAN Tagging");
         public bool VlanTagging => gVlanTagging.ParseString(GetStringDirect(gVlanTagging.GetName()));
-        public static readonly IntApiAttribute gVlanUserPriority = new IntApiAttribute("VlanUserPriority", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, 7, "VLAN Class of Service Priority");
+        public static readonly IntApiAttribute gVlanUserPriority = new IntApiAttribute("VlanUserPriority", 20, false, 0, 7, "VLAN Class of Service Priority");
         public long VlanUserPriority => gVlanUserPriority.ParseString(GetStringDirect(gVlanUserPriority.GetName()));
-        public static readonly IntApiAttribute gWindowSize = new IntApiAttribute("WindowSize", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 16, 2048, "Window Size");
+        public static readonly IntApiAttribute gWindowSize = new IntApiAttribute("WindowSize", 20, false, 16, 2048, "Window Size");
         public long WindowSize => gWindowSize.ParseString(GetStringDirect(gWindowSize.GetName()));
 
         /// <summary>
@@ -264,11 +253,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             {
                 return RunObjectMethod<ScControllerPortIscsiConfiguration>();
             }
-            /// <summary>
-            /// This attribute carries only the WEBGET and WEBGETLIST flags, unlike the object
-            /// attributes above.
-            /// </summary>
-            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", (ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Instance ID");
+            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 20, false, "Instance ID");
             public string InstanceId
             {
                 get
@@ -289,9 +274,9 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         public class ScControllerPortIscsiConfigurationGetListMethod : GetListDraneVioApiMethod
         {
             public static readonly string methodName = "GetList";
-            public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", (ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Filter");
-            public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", (ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Pagination");
-            public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", (ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Sort");
+            public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 20, false, "Filter");
+            public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 20, false, "Pagination");
+            public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 20, false, "Sort");
             /// <summary>
             /// The filter goes to the base constructor; whether that constructor calls SetFilter,
             /// and so the column check, is decided by the base class.
@@ -434,10 +419,10 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                 }
             }
             /// <summary>
-            /// These attributes duplicate the outer class's definitions, with the same name, flags
-            /// and bounds. A change to one copy is not picked up by the other.
+            /// These attributes duplicate the outer class's definitions, with the same name and
+            /// bounds. A change to one copy is not picked up by the other.
             /// </summary>
-            public static readonly BooleanApiAttribute gChapEnabled = new BooleanApiAttribute("ChapEnabled", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "CHAP Enabled");
+            public static readonly BooleanApiAttribute gChapEnabled = new BooleanApiAttribute("ChapEnabled", 20, false, "CHAP Enabled");
             public bool ChapEnabled
             {
                 get
@@ -453,7 +438,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// Setting this property writes the value into this method's string store under the
             /// "ChapSecret" name.
             /// </summary>
-            public static readonly StringApiAttribute gChapSecret = new StringApiAttribute("ChapSecret", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, -1, "", "CHAP Secret");
+            public static readonly StringApiAttribute gChapSecret = new StringApiAttribute("ChapSecret", 20, false, 0, -1, "", "CHAP Secret");
             public string ChapSecret
             {
                 get
@@ -465,7 +450,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gChapSecret.GetName(), gChapSecret.ToString(value));
                 }
             }
-            public static readonly BooleanApiAttribute gDataDigest = new BooleanApiAttribute("DataDigest", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Data Digest");
+            public static readonly BooleanApiAttribute gDataDigest = new BooleanApiAttribute("DataDigest", 20, false, "Data Digest");
             public bool DataDigest
             {
                 get
@@ -477,7 +462,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gDataDigest.GetName(), gDataDigest.ToString(value));
                 }
             }
-            public static readonly IntApiAttribute gDefaultTimeToRetain = new IntApiAttribute("DefaultTimeToRetain", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 1, 600, "Default Time To Retain");
+            public static readonly IntApiAttribute gDefaultTimeToRetain = new IntApiAttribute("DefaultTimeToRetain", 20, false, 1, 600, "Default Time To Retain");
             public long DefaultTimeToRetain
             {
                 get
@@ -489,7 +474,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gDefaultTimeToRetain.GetName(), gDefaultTimeToRetain.ToString(value));
                 }
             }
-            public static readonly IntApiAttribute gDefaultTimeToWait = new IntApiAttribute("DefaultTimeToWait", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 1, 600, "Default Time To Wait");
+            public static readonly IntApiAttribute gDefaultTimeToWait = new IntApiAttribute("DefaultTimeToWait", 20, false, 1, 600, "Default Time To Wait");
             public long DefaultTimeToWait
             {
                 get
@@ -501,7 +486,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gDefaultTimeToWait.GetName(), gDefaultTimeToWait.ToString(value));
                 }
             }
-            public static readonly Ipv4AddressApiAttribute gGatewayIpAddress = new Ipv4AddressApiAttribute("GatewayIpAddress", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Gateway IPv4 Address");
+            public static readonly Ipv4AddressApiAttribute gGatewayIpAddress = new Ipv4AddressApiAttribute("GatewayIpAddress", 20, false, "Gateway IPv4 Address");
             public string GatewayIpAddress
             {
                 get
@@ -513,7 +498,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gGatewayIpAddress.GetName(), gGatewayIpAddress.ToString(value));
                 }
             }
-            public static readonly BooleanApiAttribute gHeaderDigest = new BooleanApiAttribute("HeaderDigest", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Header Digest");
+            public static readonly BooleanApiAttribute gHeaderDigest = new BooleanApiAttribute("HeaderDigest", 20, false, "Header Digest");
             public bool HeaderDigest
             {
                 get
@@ -525,7 +510,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gHeaderDigest.GetName(), gHeaderDigest.ToString(value));
                 }
             }
-            public static readonly BooleanApiAttribute gImmediateDataWrite = new BooleanApiAttribute("ImmediateDataWrite", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Immediate Data Write");
+            public static readonly BooleanApiAttribute gImmediateDataWrite = new BooleanApiAttribute("ImmediateDataWrite", 20, false, "Immediate Data Write");
             public bool ImmediateDataWrite
             {
                 get
@@ -537,7 +522,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gImmediateDataWrite.GetName(), gImmediateDataWrite.ToString(value));
                 }
             }
-            public static readonly Ipv4AddressApiAttribute gIpAddress = new Ipv4AddressApiAttribute("IpAddress", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "IPv4 Address");
+            public static readonly Ipv4AddressApiAttribute gIpAddress = new Ipv4AddressApiAttribute("IpAddress", 20, false, "IPv4 Address");
             public string IpAddress
             {
                 get
@@ -549,7 +534,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gIpAddress.GetName(), gIpAddress.ToString(value));
                 }
             }
-            public static readonly IntApiAttribute gKeepAliveTimeout = new IntApiAttribute("KeepAliveTimeout", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 5, 64800, "Keep Alive Timeout");
+            public static readonly IntApiAttribute gKeepAliveTimeout = new IntApiAttribute("KeepAliveTimeout", 20, false, 5, 64800, "Keep Alive Timeout");
             public long KeepAliveTimeout
             {
                 get
@@ -561,7 +546,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gKeepAliveTimeout.GetName(), gKeepAliveTimeout.ToString(value));
                 }
             }
-            public static readonly IntApiAttribute gMaximumTransmissionUnit = new IntApiAttribute("MaximumTransmissionUnit", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.SAFEWHENPOST | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 256, 9000, "Maximum Transmission Unit");
+            public static readonly IntApiAttribute gMaximumTransmissionUnit = new IntApiAttribute("MaximumTransmissionUnit", 20, false, 256, 9000, "Maximum Transmission Unit");
             public long MaximumTransmissionUnit
             {
                 get
@@ -573,7 +558,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gMaximumTransmissionUnit.GetName(), gMaximumTransmissionUnit.ToString(value));
                 }
             }
-            public static readonly IntApiAttribute gPortNumber = new IntApiAttribute("PortNumber", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, -1, "Port");
+            public static readonly IntApiAttribute gPortNumber = new IntApiAttribute("PortNumber", 20, false, 0, -1, "Port");
             public long PortNumber
             {
                 get
@@ -585,7 +570,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gPortNumber.GetName(), gPortNumber.ToString(value));
                 }
             }
-            public static readonly IntApiAttribute gScsiCommandTimeout = new IntApiAttribute("ScsiCommandTimeout", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 5, 64800, "SCSI Command Timeout");
+            public static readonly IntApiAttribute gScsiCommandTimeout = new IntApiAttribute("ScsiCommandTimeout", 20, false, 5, 64800, "SCSI Command Timeout");
             public long ScsiCommandTimeout
             {
                 get
@@ -597,7 +582,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gScsiCommandTimeout.GetName(), gScsiCommandTimeout.ToString(value));
                 }
             }
-            public static readonly Ipv4AddressApiAttribute gSubnetMask = new Ipv4AddressApiAttribute("SubnetMask", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "Subnet Mask");
+            public static readonly Ipv4AddressApiAttribute gSubnetMask = new Ipv4AddressApiAttribute("SubnetMask", 20, false, "Subnet Mask");
             public string SubnetMask
             {
                 get
@@ -609,7 +594,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gSubnetMask.GetName(), gSubnetMask.ToString(value));
                 }
             }
-            public static readonly IntApiAttribute gVlanId = new IntApiAttribute("VlanId", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, 4095, "VLAN ID");
+            public static readonly IntApiAttribute gVlanId = new IntApiAttribute("VlanId", 20, false, 0, 4095, "VLAN ID");
             public long VlanId
             {
                 get
@@ -621,7 +606,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gVlanId.GetName(), gVlanId.ToString(value));
                 }
             }
-            public static readonly BooleanApiAttribute gVlanTagging = new BooleanApiAttribute("VlanTagging", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, "VLAN Tagging");
+            public static readonly BooleanApiAttribute gVlanTagging = new BooleanApiAttribute("VlanTagging", 20, false, "VLAN Tagging");
             public bool VlanTagging
             {
                 get
@@ -633,7 +618,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gVlanTagging.GetName(), gVlanTagging.ToString(value));
                 }
             }
-            public static readonly IntApiAttribute gVlanUserPriority = new IntApiAttribute("VlanUserPriority", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 0, 7, "VLAN Class of Service Priority");
+            public static readonly IntApiAttribute gVlanUserPriority = new IntApiAttribute("VlanUserPriority", 20, false, 0, 7, "VLAN Class of Service Priority");
             public long VlanUserPriority
             {
                 get
@@ -645,7 +630,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                     PutStringDirect(gVlanUserPriority.GetName(), gVlanUserPriority.ToString(value));
                 }
             }
-            public static readonly IntApiAttribute gWindowSize = new IntApiAttribute("WindowSize", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, 16, 2048, "Window Size");
+            public static readonly IntApiAttribute gWindowSize = new IntApiAttribute("WindowSize", 20, false, 16, 2048, "Window Size");
             public long WindowSize
             {
                 get
@@ -717,7 +702,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// before the label, so it goes through a different Ipv4AddressApiAttribute
             /// constructor; keep that argument if the attribute is copied or edited.
             /// </summary>
-            public static readonly Ipv4AddressApiAttribute gIpv4Address = new Ipv4AddressApiAttribute("Ipv4Address", (ApiAttributeFlags.SAFEWHENTIGHTGET | ApiAttributeFlags.SAFEWHENLOOSEGET |  ApiAttributeFlags.SAFEWHENMODIFY | ApiAttributeFlags.SAFEWHENCREATE | ApiAttributeFlags.WEBGET | ApiAttributeFlags.WEBGETLIST), false, false, "IPv4 Address");
+            public static readonly Ipv4AddressApiAttribute gIpv4Address = new Ipv4AddressApiAttribute("Ipv4Address", 20, false, false, "IPv4 Address");
             public string Ipv4Address
             {
                 get

@@ -77,7 +77,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         }
         // Location
         public static readonly StringApiAttribute gLocation = new StringApiAttribute(
-            "Location", 20, false, 0, -1, null,
+            "Location", 20, false, 0, -1, (string)null,
             "Location");
 
 
@@ -146,7 +146,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         }
         // StatusMessage
         public static readonly StringApiAttribute gStatusMessage = new StringApiAttribute(
-            "StatusMessage", 25, false, -1, -1, null,
+            "StatusMessage", 25, false, -1, -1, (string)null,
             "Status Message");
 
 

@@ -45,7 +45,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// <summary>  Integer attribute     </summary>
 		public static readonly IntApiAttribute gIndex
 		 = new IntApiAttribute("Index",
-			SECURITY_VS, false,
+			20, false,
 			1, -1,
 			"Index");
 
@@ -63,7 +63,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// <summary>  Integer attribute     </summary>
 		public static readonly IntApiAttribute gLatencyAlertThresholdMilliseconds
 		 = new IntApiAttribute("LatencyAlertThresholdMilliseconds",
-			G_37_5_5_0_VS, false,
+			20, false,
 			0, 500,
 			"Latency Alert Threshold (ms)");
 
@@ -81,7 +81,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// <summary>  Integer attribute     </summary>
 		public static readonly IntApiAttribute gMaxIopsAllowed
 		 = new IntApiAttribute("MaxIopsAllowed",
-			SECURITY_VS, false,
+			20, false,
 			0, 1000000,
 			"Max IO/Sec Allowed");
 
@@ -99,7 +99,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// <summary>  Double attribute     </summary>
 		public static readonly DoubleApiAttribute gMaxMbPerSecondAllowed
 		 = new DoubleApiAttribute("MaxMbPerSecondAllowed",
-			G_37_5_2_0_VS, false,
+			20, false,
 			0, 100000,
 			"Max MB/Sec Allowed");
 
@@ -117,7 +117,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// <summary>  String attribute  </summary>
 		public static readonly StringApiAttribute gName
 		 = new StringApiAttribute("Name",
-			SECURITY_VS, false,
+			20, false,
 			1, 80,
 			"", "Name");
 
@@ -135,7 +135,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// <summary>  Enumerated attribute, w/ <see cref="DraneVio.Api.Enums.ScQosTypeEnum"/>     </summary>
 		public static readonly EnumApiAttribute<ScQosTypeEnum> gProfileType
 		 = new EnumApiAttribute<ScQosTypeEnum>("ProfileType",
-			SECURITY_VS, false,
+			20, false,
 			DraneVio.Api.Enums.ScQosTypeEnum.GetList(),
 			"Profile Type");
 
@@ -153,7 +153,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// <summary>  Integer attribute     </summary>
 		public static readonly IntApiAttribute gRelativePriority
 		 = new IntApiAttribute("RelativePriority",
-			SECURITY_VS, false,
+			20, false,
 			1, 1000,
 			"Relative Priority");
 
@@ -171,7 +171,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// <summary>  Boolean attribute     </summary>
 		public static readonly BooleanApiAttribute gUserCreated
 		 = new BooleanApiAttribute("UserCreated",
-			SECURITY_VS, false,
+			20, false,
 			"User Created");
 
 		/// <summary>  Accessor of the <b>UserCreated</b> attribute.  </summary>
@@ -188,7 +188,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// <summary>  Integer attribute     </summary>
 		public static readonly IntApiAttribute gVolumeCount
 		 = new IntApiAttribute("VolumeCount",
-			SECURITY_VS, false,
+			20, false,
 			0, -1,
 			"Volume Count");
 
@@ -254,7 +254,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
 			public static readonly InstanceIdApiAttribute gInstanceId
 			 = new InstanceIdApiAttribute("InstanceId",
-				SECURITY_VSU, false,
+				20, false,
 				"Instance Id");
 
 		}
@@ -342,17 +342,17 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
 			public static readonly GetListFilterApiAttribute gFilter
 			 = new GetListFilterApiAttribute("Filter",
-				SECURITY_VSU, false,
+				20, false,
 				"Filter");
 
 			public static readonly MethodObjectApiAttribute<GetListPagination> gPagination
 			 = new MethodObjectApiAttribute<GetListPagination>("Pagination",
-				SECURITY_VSU, false,
+				20, false,
 				"Pagination");
 
 			public static readonly MethodObjectApiAttribute<GetListSort> gSort
 			 = new MethodObjectApiAttribute<GetListSort>("Sort",
-				SECURITY_VSU, false,
+				20, false,
 				"Sort");
 
 		}
@@ -458,19 +458,19 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
 			public static readonly IntApiAttribute gLatencyAlertThresholdMilliseconds
 			 = new IntApiAttribute("LatencyAlertThresholdMilliseconds",
-				G_37_5_5_0_VS, false,
+				20, false,
 				0, 500,
 				"Latency Alert Threshold (ms)");
 
 			public static readonly IntApiAttribute gMaxIopsAllowed
 			 = new IntApiAttribute("MaxIopsAllowed",
-				SECURITY_VS, false,
+				20, false,
 				0, 1000000,
 				"Max IO/Sec Allowed");
 
 			public static readonly DoubleApiAttribute gMaxMbPerSecondAllowed
 			 = new DoubleApiAttribute("MaxMbPerSecondAllowed",
-				G_37_5_2_0_VS, false,
+				20, false,
 				0, 100000,
 				"Max MB/Sec Allowed");
 
@@ -480,7 +480,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			/// </summary>
 			public static readonly StringApiAttribute gName
 			 = new StringApiAttribute("Name",
-				SECURITY_VS, false,
+				20, false,
 				1, 80,
 				"", false, "Name");
 
@@ -490,13 +490,13 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			/// </summary>
 			public static readonly EnumApiAttribute<ScQosTypeEnum> gProfileType
 			 = new EnumApiAttribute<ScQosTypeEnum>("ProfileType",
-				SECURITY_VS, false,
+				20, false,
 				DraneVio.Api.Enums.ScQosTypeEnum.GetList(),
 				false, "Profile Type");
 
 			public static readonly IntApiAttribute gRelativePriority
 			 = new IntApiAttribute("RelativePriority",
-				SECURITY_VS, false,
+				20, false,
 				1, 1000,
 				"Relative Priority");
 
@@ -507,7 +507,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			public static readonly ObjectApiAttribute<StorageCenter>
 				gStorageCenter
 			 = new ObjectApiAttribute<StorageCenter>("StorageCenter",
-				SECURITY_VS, false, false, "Storage Center");
+				20, false, false, "Storage Center");
 
 		}
 
@@ -595,31 +595,31 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
 			public static readonly IntApiAttribute gLatencyAlertThresholdMilliseconds
 			 = new IntApiAttribute("LatencyAlertThresholdMilliseconds",
-				G_37_5_5_0_VS, false,
+				20, false,
 				0, 500,
 				"Latency Alert Threshold (ms)");
 
 			public static readonly IntApiAttribute gMaxIopsAllowed
 			 = new IntApiAttribute("MaxIopsAllowed",
-				SECURITY_VS, false,
+				20, false,
 				0, 1000000,
 				"Max IO/Sec Allowed");
 
 			public static readonly DoubleApiAttribute gMaxMbPerSecondAllowed
 			 = new DoubleApiAttribute("MaxMbPerSecondAllowed",
-				G_37_5_2_0_VS, false,
+				20, false,
 				0, 100000,
 				"Max MB/Sec Allowed");
 
 			public static readonly StringApiAttribute gName
 			 = new StringApiAttribute("Name",
-				SECURITY_VS, false,
+				20, false,
 				1, 80,
 				"", false, "Name");
 
 			public static readonly IntApiAttribute gRelativePriority
 			 = new IntApiAttribute("RelativePriority",
-				SECURITY_VS, false,
+				20, false,
 				1, 1000,
 				"Relative Priority");
 
@@ -747,7 +747,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
 			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter
 			 = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter",
-				SECURITY_VSU, false,
+				20, false,
 				"Historical Filter");
 
 		}

@@ -25,26 +25,26 @@ namespace DraneVio.Api.Objects.StorageCenterObjects {
         /// is defined there. Most columns here pass 0 where QosLatency passes Int32.MinValue, so
         /// the ranges are not uniform and should not be copied between attributes.
         /// </summary>
-        public static readonly IntApiAttribute gAverageKbPerIo = new IntApiAttribute("AverageKbPerIo", 25, ApiIsKeyValue.No, 0, -1, "Average IO Size");
-        public static readonly IntApiAttribute gIndex = new IntApiAttribute("Index", 20, ApiIsKeyValue.No, 1, -1, "Index");
-        public static readonly IntApiAttribute gLatencyThresholdAlert = new IntApiAttribute("LatencyThresholdAlert", 21, ApiIsKeyValue.No, 0, -1, "QoS Latency Threshold Alert");
-        public static readonly IntApiAttribute gMaxIopsAllowed = new IntApiAttribute("MaxIopsAllowed", 20, ApiIsKeyValue.No, 0, -1, "Max IOPS Allowed");
-        public static readonly IntApiAttribute gMaxKbPerSecondAllowed = new IntApiAttribute("MaxKbPerSecondAllowed", 21, ApiIsKeyValue.No, 0, -1, "Max KB/Second Allowed");
+        public static readonly IntApiAttribute gAverageKbPerIo = new IntApiAttribute("AverageKbPerIo", 25, false, 0, -1, "Average IO Size");
+        public static readonly IntApiAttribute gIndex = new IntApiAttribute("Index", 20, false, 1, -1, "Index");
+        public static readonly IntApiAttribute gLatencyThresholdAlert = new IntApiAttribute("LatencyThresholdAlert", 21, false, 0, -1, "QoS Latency Threshold Alert");
+        public static readonly IntApiAttribute gMaxIopsAllowed = new IntApiAttribute("MaxIopsAllowed", 20, false, 0, -1, "Max IOPS Allowed");
+        public static readonly IntApiAttribute gMaxKbPerSecondAllowed = new IntApiAttribute("MaxKbPerSecondAllowed", 21, false, 0, -1, "Max KB/Second Allowed");
         /// <summary>
         /// This is the only attribute in this class built with Int32.MinValue instead of 0. Keep it
         /// that way, since the raw-values class passes 0 for its attribute of the same name.
         /// </summary>
-        public static readonly IntApiAttribute gQosLatency = new IntApiAttribute("QosLatency", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "QoS Latency");
-        public static readonly IntApiAttribute gReadIops = new IntApiAttribute("ReadIops", 25, ApiIsKeyValue.No, 0, -1, "Read IO/Sec");
-        public static readonly IntApiAttribute gReadKbPerSecond = new IntApiAttribute("ReadKbPerSecond", 25, ApiIsKeyValue.No, 0, -1, "Read KB/Sec");
-        public static readonly IntApiAttribute gReadLatency = new IntApiAttribute("ReadLatency", 25, ApiIsKeyValue.No, 0, -1, "Read Latency");
-        public static readonly DateTimeApiAttribute gTime = new DateTimeApiAttribute("Time", 25, ApiIsKeyValue.No, "Time");
-        public static readonly IntApiAttribute gTotalIops = new IntApiAttribute("TotalIops", 25, ApiIsKeyValue.No, 0, -1, "Total IO/Sec");
-        public static readonly IntApiAttribute gTotalKbPerSecond = new IntApiAttribute("TotalKbPerSecond", 25, ApiIsKeyValue.No, 0, -1, "Total KB/Sec");
-        public static readonly IntApiAttribute gWriteIops = new IntApiAttribute("WriteIops", 25, ApiIsKeyValue.No, 0, -1, "Write IO/Sec");
-        public static readonly IntApiAttribute gWriteKbPerSecond = new IntApiAttribute("WriteKbPerSecond", 25, ApiIsKeyValue.No, 0, -1, "Write KB/Sec");
-        public static readonly IntApiAttribute gWriteLatency = new IntApiAttribute("WriteLatency", 25, ApiIsKeyValue.No, 0, -1, "Write Latency");
-        public static readonly IntApiAttribute gXferLatency = new IntApiAttribute("XferLatency", 20, ApiIsKeyValue.No, 0, -1, "Xfer Latency");
+        public static readonly IntApiAttribute gQosLatency = new IntApiAttribute("QosLatency", 20, false, Int32.MinValue, -1, "QoS Latency");
+        public static readonly IntApiAttribute gReadIops = new IntApiAttribute("ReadIops", 25, false, 0, -1, "Read IO/Sec");
+        public static readonly IntApiAttribute gReadKbPerSecond = new IntApiAttribute("ReadKbPerSecond", 25, false, 0, -1, "Read KB/Sec");
+        public static readonly IntApiAttribute gReadLatency = new IntApiAttribute("ReadLatency", 25, false, 0, -1, "Read Latency");
+        public static readonly DateTimeApiAttribute gTime = new DateTimeApiAttribute("Time", 25, false, "Time");
+        public static readonly IntApiAttribute gTotalIops = new IntApiAttribute("TotalIops", 25, false, 0, -1, "Total IO/Sec");
+        public static readonly IntApiAttribute gTotalKbPerSecond = new IntApiAttribute("TotalKbPerSecond", 25, false, 0, -1, "Total KB/Sec");
+        public static readonly IntApiAttribute gWriteIops = new IntApiAttribute("WriteIops", 25, false, 0, -1, "Write IO/Sec");
+        public static readonly IntApiAttribute gWriteKbPerSecond = new IntApiAttribute("WriteKbPerSecond", 25, false, 0, -1, "Write KB/Sec");
+        public static readonly IntApiAttribute gWriteLatency = new IntApiAttribute("WriteLatency", 25, false, 0, -1, "Write Latency");
+        public static readonly IntApiAttribute gXferLatency = new IntApiAttribute("XferLatency", 20, false, 0, -1, "Xfer Latency");
         #endregion
 
         #region Public Properties
@@ -82,8 +82,8 @@ namespace DraneVio.Api.Objects.StorageCenterObjects {
             /// The request field names are the strings given to these attributes. Renaming a C#
             /// property leaves the wire name alone, but renaming the string changes the request.
             /// </summary>
-            public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 25, ApiIsKeyValue.No, "Historical Filter");
-            public static readonly InstanceIdApiAttribute gObjectInstanceId = new InstanceIdApiAttribute("ObjectInstanceId", 25, ApiIsKeyValue.No, "Object Instance Id");
+            public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 25, false, "Historical Filter");
+            public static readonly InstanceIdApiAttribute gObjectInstanceId = new InstanceIdApiAttribute("ObjectInstanceId", 25, false, "Object Instance Id");
             /// <summary>
             /// Both values are written into the request store through the property setters, so the
             /// constructor itself adds no validation.

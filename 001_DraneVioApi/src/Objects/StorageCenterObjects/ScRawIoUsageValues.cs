@@ -20,31 +20,31 @@ namespace DraneVio.Api.Objects.StorageCenterObjects {
 
         public const string objectName = "ScRawIoUsageValues";
 
-        public static readonly IntApiAttribute gCpu = new IntApiAttribute("Cpu", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "CPU");
-        public static readonly IntApiAttribute gIoPending = new IntApiAttribute("IoPending", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "IO Pending");
-        public static readonly IntApiAttribute gMaxIopsLimit = new IntApiAttribute("MaxIopsLimit", 20, ApiIsKeyValue.No, 0, -1, "Maximum IOPS Limit");
-        public static readonly IntApiAttribute gMaxKbPerSecondLimit = new IntApiAttribute("MaxKbPerSecondLimit", 20, ApiIsKeyValue.No, 0, -1, "Maximum KB/s Limit");
-        public static readonly IntApiAttribute gMemory = new IntApiAttribute("Memory", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "Memory");
-        public static readonly IntApiAttribute gObjectIndex = new IntApiAttribute("ObjectIndex", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "Object Index");
-        public static readonly IntApiAttribute gPlatformTime = new IntApiAttribute("PlatformTime", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "Platform Time");
+        public static readonly IntApiAttribute gCpu = new IntApiAttribute("Cpu", 20, false, Int32.MinValue, -1, "CPU");
+        public static readonly IntApiAttribute gIoPending = new IntApiAttribute("IoPending", 20, false, Int32.MinValue, -1, "IO Pending");
+        public static readonly IntApiAttribute gMaxIopsLimit = new IntApiAttribute("MaxIopsLimit", 20, false, 0, -1, "Maximum IOPS Limit");
+        public static readonly IntApiAttribute gMaxKbPerSecondLimit = new IntApiAttribute("MaxKbPerSecondLimit", 20, false, 0, -1, "Maximum KB/s Limit");
+        public static readonly IntApiAttribute gMemory = new IntApiAttribute("Memory", 20, false, Int32.MinValue, -1, "Memory");
+        public static readonly IntApiAttribute gObjectIndex = new IntApiAttribute("ObjectIndex", 20, false, Int32.MinValue, -1, "Object Index");
+        public static readonly IntApiAttribute gPlatformTime = new IntApiAttribute("PlatformTime", 20, false, Int32.MinValue, -1, "Platform Time");
         /// <summary>
         /// QosLatency passes 0 here, while ScQosProfileIoUsage.gQosLatency passes Int32.MinValue.
         /// The two attributes with this name are declared separately and are not interchangeable.
         /// </summary>
-        public static readonly IntApiAttribute gQosLatency = new IntApiAttribute("QosLatency", 20, ApiIsKeyValue.No, 0, -1, "QoS Latency");
-        public static readonly IntApiAttribute gReadIos = new IntApiAttribute("ReadIos", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "Read IOs");
-        public static readonly IntApiAttribute gReadKBs = new IntApiAttribute("ReadKBs", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "Read KBs");
-        public static readonly IntApiAttribute gReadLatency = new IntApiAttribute("ReadLatency", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "Read Latency");
+        public static readonly IntApiAttribute gQosLatency = new IntApiAttribute("QosLatency", 20, false, 0, -1, "QoS Latency");
+        public static readonly IntApiAttribute gReadIos = new IntApiAttribute("ReadIos", 20, false, Int32.MinValue, -1, "Read IOs");
+        public static readonly IntApiAttribute gReadKBs = new IntApiAttribute("ReadKBs", 20, false, Int32.MinValue, -1, "Read KBs");
+        public static readonly IntApiAttribute gReadLatency = new IntApiAttribute("ReadLatency", 20, false, Int32.MinValue, -1, "Read Latency");
         /// <summary>
         /// The allowed values come from ScObjectTypeEnum.GetList(), so parsing depends on that
         /// list.
         /// </summary>
-        public static readonly EnumApiAttribute<ScObjectTypeEnum> gScObjectType = new EnumApiAttribute<ScObjectTypeEnum>("ScObjectType", 20, ApiIsKeyValue.No, ScObjectTypeEnum.GetList(), "SC Object Type");
-        public static readonly IntApiAttribute gServerIndex = new IntApiAttribute("ServerIndex", 20, ApiIsKeyValue.No, 0, -1, "Server Index");
-        public static readonly IntApiAttribute gWriteIos = new IntApiAttribute("WriteIos", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "Write IOs");
-        public static readonly IntApiAttribute gWriteKBs = new IntApiAttribute("WriteKBs", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "Write KBs");
-        public static readonly IntApiAttribute gWriteLatency = new IntApiAttribute("WriteLatency", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "Write Latency");
-        public static readonly IntApiAttribute gXferLatency = new IntApiAttribute("XferLatency", 20, ApiIsKeyValue.No, Int32.MinValue, -1, "Xfer Latency");
+        public static readonly EnumApiAttribute<ScObjectTypeEnum> gScObjectType = new EnumApiAttribute<ScObjectTypeEnum>("ScObjectType", 20, false, ScObjectTypeEnum.GetList(), "SC Object Type");
+        public static readonly IntApiAttribute gServerIndex = new IntApiAttribute("ServerIndex", 20, false, 0, -1, "Server Index");
+        public static readonly IntApiAttribute gWriteIos = new IntApiAttribute("WriteIos", 20, false, Int32.MinValue, -1, "Write IOs");
+        public static readonly IntApiAttribute gWriteKBs = new IntApiAttribute("WriteKBs", 20, false, Int32.MinValue, -1, "Write KBs");
+        public static readonly IntApiAttribute gWriteLatency = new IntApiAttribute("WriteLatency", 20, false, Int32.MinValue, -1, "Write Latency");
+        public static readonly IntApiAttribute gXferLatency = new IntApiAttribute("XferLatency", 20, false, Int32.MinValue, -1, "Xfer Latency");
         #endregion
 
         #region Public Properties
@@ -75,12 +75,12 @@ namespace DraneVio.Api.Objects.StorageCenterObjects {
             /// This declaration repeats the outer gScObjectType rather than referring to it. If one
             /// changes, the other must be changed to match.
             /// </summary>
-            public static readonly EnumApiAttribute<ScObjectTypeEnum> gScObjectType = new EnumApiAttribute<ScObjectTypeEnum>("ScObjectType", 20, ApiIsKeyValue.No, ScObjectTypeEnum.GetList(), "SC Object Type");
+            public static readonly EnumApiAttribute<ScObjectTypeEnum> gScObjectType = new EnumApiAttribute<ScObjectTypeEnum>("ScObjectType", 20, false, ScObjectTypeEnum.GetList(), "SC Object Type");
             /// <summary>
             /// The request's serial number is a separate attribute from the gScSerialNumber used as
             /// a column. Its second argument is 14, not 20.
             /// </summary>
-            public static readonly IntApiAttribute gScSerialNumber = new IntApiAttribute("ScSerialNumber", 14, ApiIsKeyValue.No, 0, -1, "SC Serial Number");
+            public static readonly IntApiAttribute gScSerialNumber = new IntApiAttribute("ScSerialNumber", 14, false, 0, -1, "SC Serial Number");
             /// <summary>
             /// The object type and serial number together select which storage system and which
             /// kind of object the raw values are read for.

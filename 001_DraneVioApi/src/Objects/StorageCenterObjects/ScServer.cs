@@ -30,42 +30,42 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// Attribute descriptors are shared by every ScServer instance. Each one holds the wire
 		/// name used to store and read the value, and the matching property below goes through it.
 		/// </summary>
-		public static readonly BooleanApiAttribute gAlertOnConnectivity = new BooleanApiAttribute("AlertOnConnectivity", ATTRIBUTE_TYPE.PUBLIC, false, "Alert On Lost Connectivity");
-		public static readonly BooleanApiAttribute gAlertOnPartialConnectivity = new BooleanApiAttribute("AlertOnPartialConnectivity", ATTRIBUTE_TYPE.READ_WRITE_PERSIST, false, "Alert On Partial Connectivity");
-		public static readonly EnumApiAttribute<StatusEnum> gChildStatus = new EnumApiAttribute<StatusEnum>("ChildStatus", ATTRIBUTE_TYPE.STORAGE_USE_AND_READ_ONLY, false, StatusEnum.GetList(), "Child Status");
-		public static readonly BooleanApiAttribute gConnectedToAllControllers = new BooleanApiAttribute("ConnectedToAllControllers", ATTRIBUTE_TYPE.STORAGE_USE_AND_READ_ONLY, false, "Connected to All Controllers");
-		public static readonly EnumApiAttribute<ConnectivityEnum> gConnectivity = new EnumApiAttribute<ConnectivityEnum>("Connectivity", ATTRIBUTE_TYPE.READ_ONLY, false, ConnectivityEnum.GetList(), "Connectivity");
-		public static readonly BooleanApiAttribute gDeleteAllowed = new BooleanApiAttribute("DeleteAllowed", ATTRIBUTE_TYPE.PUBLIC, false, "Delete Allowed");
-		public static readonly BooleanApiAttribute gFluidFs = new BooleanApiAttribute("FluidFs", ATTRIBUTE_TYPE.PUBLIC, false, "FluidFS");
-		public static readonly IntApiAttribute gHbaCount = new IntApiAttribute("HbaCount", ATTRIBUTE_TYPE.READ_ONLY_COUNT, false, 0, -1, "HBA Count");
-		public static readonly BooleanApiAttribute gHbaPresent = new BooleanApiAttribute("HbaPresent", ATTRIBUTE_TYPE.PUBLIC, false, "HBA Present");
-		public static readonly ObjectApiAttribute<ScHostCache> gHostCache = new ObjectApiAttribute<ScHostCache>("HostCache", ATTRIBUTE_TYPE.PUBLIC, false, "Host Cache");
-		public static readonly IntApiAttribute gHostCacheIndex = new IntApiAttribute("HostCacheIndex", ATTRIBUTE_TYPE.PUBLIC, false, 0, -1, "Host Cache Index");
-		public static readonly IntApiAttribute gIndex = new IntApiAttribute("Index", ATTRIBUTE_TYPE.READ_ONLY_KEY, false, 0, -1, "Index");
-		public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", ATTRIBUTE_TYPE.PUBLIC_WRITE, false, 0, 128, "", "Management Application");
-		public static readonly BooleanApiAttribute gMapped = new BooleanApiAttribute("Mapped", ATTRIBUTE_TYPE.PUBLIC, false, "Mapped");
-		public static readonly IntApiAttribute gMaximumPathCount = new IntApiAttribute("MaximumPathCount", ATTRIBUTE_TYPE.PUBLIC, false, int.MinValue, -1, "Maximum Path Count");
+		public static readonly BooleanApiAttribute gAlertOnConnectivity = new BooleanApiAttribute("AlertOnConnectivity", 20, false, "Alert On Lost Connectivity");
+		public static readonly BooleanApiAttribute gAlertOnPartialConnectivity = new BooleanApiAttribute("AlertOnPartialConnectivity", 20, false, "Alert On Partial Connectivity");
+		public static readonly EnumApiAttribute<StatusEnum> gChildStatus = new EnumApiAttribute<StatusEnum>("ChildStatus", 20, false, StatusEnum.GetList(), "Child Status");
+		public static readonly BooleanApiAttribute gConnectedToAllControllers = new BooleanApiAttribute("ConnectedToAllControllers", 20, false, "Connected to All Controllers");
+		public static readonly EnumApiAttribute<ConnectivityEnum> gConnectivity = new EnumApiAttribute<ConnectivityEnum>("Connectivity", 20, false, ConnectivityEnum.GetList(), "Connectivity");
+		public static readonly BooleanApiAttribute gDeleteAllowed = new BooleanApiAttribute("DeleteAllowed", 20, false, "Delete Allowed");
+		public static readonly BooleanApiAttribute gFluidFs = new BooleanApiAttribute("FluidFs", 20, false, "FluidFS");
+		public static readonly IntApiAttribute gHbaCount = new IntApiAttribute("HbaCount", 20, false, 0, -1, "HBA Count");
+		public static readonly BooleanApiAttribute gHbaPresent = new BooleanApiAttribute("HbaPresent", 20, false, "HBA Present");
+		public static readonly ObjectApiAttribute<ScHostCache> gHostCache = new ObjectApiAttribute<ScHostCache>("HostCache", 20, false, "Host Cache");
+		public static readonly IntApiAttribute gHostCacheIndex = new IntApiAttribute("HostCacheIndex", 20, false, 0, -1, "Host Cache Index");
+		public static readonly IntApiAttribute gIndex = new IntApiAttribute("Index", 20, false, 0, -1, "Index");
+		public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", 20, false, 0, 128, "", "Management Application");
+		public static readonly BooleanApiAttribute gMapped = new BooleanApiAttribute("Mapped", 20, false, "Mapped");
+		public static readonly IntApiAttribute gMaximumPathCount = new IntApiAttribute("MaximumPathCount", 20, false, int.MinValue, -1, "Maximum Path Count");
 		/// <summary>
 		/// Passes 1 and 96 and the characters &lt;, &gt; and &amp; to the attribute. Notes passes 0
 		/// and 768 with the same three characters, so keep the two sets in step if either changes.
 		/// </summary>
-		public static readonly StringApiAttribute gName = new StringApiAttribute("Name", ATTRIBUTE_TYPE.PUBLIC, false, 1, 96, new char[] { '<', '>', '&' }, "Name");
-		public static readonly IntApiAttribute gNextAvailableLun = new IntApiAttribute("NextAvailableLun", ATTRIBUTE_TYPE.PUBLIC, false, int.MinValue, -1, "Next Available LUN");
-		public static readonly StringApiAttribute gNotes = new StringApiAttribute("Notes", ATTRIBUTE_TYPE.PUBLIC, false, 0, 768, new char[] { '<', '>', '&' }, "Notes");
-		public static readonly ObjectApiAttribute<ScServerOperatingSystem> gOperatingSystem = new ObjectApiAttribute<ScServerOperatingSystem>("OperatingSystem", ATTRIBUTE_TYPE.PUBLIC, false, "Operating System");
-		public static readonly IntApiAttribute gOperatingSystemIndex = new IntApiAttribute("OperatingSystemIndex", ATTRIBUTE_TYPE.PUBLIC, false, int.MinValue, -1, "Operating System Index");
-		public static readonly ObjectApiAttribute<ScServer> gParent = new ObjectApiAttribute<ScServer>("Parent", ATTRIBUTE_TYPE.PUBLIC, false, "Parent");
-		public static readonly IntApiAttribute gParentIndex = new IntApiAttribute("ParentIndex", ATTRIBUTE_TYPE.PUBLIC, false, int.MinValue, -1, "Parent Index");
-		public static readonly IntApiAttribute gPathCount = new IntApiAttribute("PathCount", ATTRIBUTE_TYPE.PUBLIC, false, 0, -1, "Path Count");
-		public static readonly EnumMaskApiAttribute<FrontEndTransportTypeEnum> gPortType = new EnumMaskApiAttribute<FrontEndTransportTypeEnum>("PortType", ATTRIBUTE_TYPE.PUBLIC, false, FrontEndTransportTypeEnum.GetList(), "Port Type");
-		public static readonly BooleanApiAttribute gRemoveHbasAllowed = new BooleanApiAttribute("RemoveHbasAllowed", ATTRIBUTE_TYPE.PUBLIC, false, "RemoveHbasAllowed");
-		public static readonly ObjectApiAttribute<ScServerFolder> gServerFolder = new ObjectApiAttribute<ScServerFolder>("ServerFolder", ATTRIBUTE_TYPE.PUBLIC, false, "Server Folder");
-		public static readonly IntApiAttribute gServerFolderIndex = new IntApiAttribute("ServerFolderIndex", ATTRIBUTE_TYPE.READ_WRITE_INDEX, false, 0, -1, "Server Folder Index");
-		public static readonly StringApiAttribute gServerFolderPath = new StringApiAttribute("ServerFolderPath", ATTRIBUTE_TYPE.PUBLIC, false, int.MinValue, -1, "", "Server Folder Path");
-		public static readonly EnumApiAttribute<StatusEnum> gStatus = new EnumApiAttribute<StatusEnum>("Status", ATTRIBUTE_TYPE.STORAGE_USE_AND_READ_ONLY, false, StatusEnum.GetList(), "Status");
-		public static readonly StringApiAttribute gStatusMessage = new StringApiAttribute("StatusMessage", ATTRIBUTE_TYPE.STORAGE_USE_AND_READ_ONLY, false, -1, -1, "", "Status Message");
-		public static readonly EnumApiAttribute<ServerTypeEnum> gType = new EnumApiAttribute<ServerTypeEnum>("Type", ATTRIBUTE_TYPE.STORAGE_USE_AND_READ_ONLY, false, ServerTypeEnum.GetList(), "Type");
-		public static readonly IntApiAttribute gVolumeCount = new IntApiAttribute("VolumeCount", ATTRIBUTE_TYPE.PUBLIC, false, int.MinValue, -1, "Volume Count");
+		public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, 1, 96, new char[] { '<', '>', '&' }, "Name");
+		public static readonly IntApiAttribute gNextAvailableLun = new IntApiAttribute("NextAvailableLun", 20, false, int.MinValue, -1, "Next Available LUN");
+		public static readonly StringApiAttribute gNotes = new StringApiAttribute("Notes", 20, false, 0, 768, new char[] { '<', '>', '&' }, "Notes");
+		public static readonly ObjectApiAttribute<ScServerOperatingSystem> gOperatingSystem = new ObjectApiAttribute<ScServerOperatingSystem>("OperatingSystem", 20, false, "Operating System");
+		public static readonly IntApiAttribute gOperatingSystemIndex = new IntApiAttribute("OperatingSystemIndex", 20, false, int.MinValue, -1, "Operating System Index");
+		public static readonly ObjectApiAttribute<ScServer> gParent = new ObjectApiAttribute<ScServer>("Parent", 20, false, "Parent");
+		public static readonly IntApiAttribute gParentIndex = new IntApiAttribute("ParentIndex", 20, false, int.MinValue, -1, "Parent Index");
+		public static readonly IntApiAttribute gPathCount = new IntApiAttribute("PathCount", 20, false, 0, -1, "Path Count");
+		public static readonly EnumMaskApiAttribute<FrontEndTransportTypeEnum> gPortType = new EnumMaskApiAttribute<FrontEndTransportTypeEnum>("PortType", 20, false, FrontEndTransportTypeEnum.GetList(), "Port Type");
+		public static readonly BooleanApiAttribute gRemoveHbasAllowed = new BooleanApiAttribute("RemoveHbasAllowed", 20, false, "RemoveHbasAllowed");
+		public static readonly ObjectApiAttribute<ScServerFolder> gServerFolder = new ObjectApiAttribute<ScServerFolder>("ServerFolder", 20, false, "Server Folder");
+		public static readonly IntApiAttribute gServerFolderIndex = new IntApiAttribute("ServerFolderIndex", 20, false, 0, -1, "Server Folder Index");
+		public static readonly StringApiAttribute gServerFolderPath = new StringApiAttribute("ServerFolderPath", 20, false, int.MinValue, -1, "", "Server Folder Path");
+		public static readonly EnumApiAttribute<StatusEnum> gStatus = new EnumApiAttribute<StatusEnum>("Status", 20, false, StatusEnum.GetList(), "Status");
+		public static readonly StringApiAttribute gStatusMessage = new StringApiAttribute("StatusMessage", 20, false, -1, -1, "", "Status Message");
+		public static readonly EnumApiAttribute<ServerTypeEnum> gType = new EnumApiAttribute<ServerTypeEnum>("Type", 20, false, ServerTypeEnum.GetList(), "Type");
+		public static readonly IntApiAttribute gVolumeCount = new IntApiAttribute("VolumeCount", 20, false, int.MinValue, -1, "Volume Count");
 
 		/// <summary>
 		/// Full attribute set for this type, including the inherited gInstanceId, gInstanceName,
@@ -180,7 +180,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			/// Optional value that is sent with the call only when it is set through the property
 			/// before running.
 			/// </summary>
-			public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", ATTRIBUTE_TYPE.PUBLIC_WRITE, false, 0, 128, "", "Management Application");
+			public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", 20, false, 0, 128, "", "Management Application");
 			public string ManagementApplication
 			{
 				get
@@ -248,7 +248,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			/// Declared here instead of using the inherited one. InstanceId reads and writes
 			/// through this descriptor.
 			/// </summary>
-			public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", ATTRIBUTE_TYPE.STORAGE_USE_AND_READ_ONLY, false, "Instance ID");
+			public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 20, false, "Instance ID");
 
 			public string InstanceId
 			{
@@ -343,7 +343,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				}
 			}
 
-			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", ATTRIBUTE_TYPE.STORAGE_USE_AND_READ_ONLY, false, "Historical Filter");
+			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 20, false, "Historical Filter");
 			public HistoricalFilter HistoricalFilter
 			{
 				get
@@ -409,7 +409,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				}
 			}
 
-			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", ATTRIBUTE_TYPE.STORAGE_USE_AND_READ_ONLY, false, "Historical Filter");
+			public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 20, false, "Historical Filter");
 			public HistoricalFilter HistoricalFilter
 			{
 				get
@@ -490,8 +490,8 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
 
 			public static readonly string methodName = "GetList";
-			public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", ATTRIBUTE_TYPE.STORAGE_USE_AND_READ_ONLY, false, "Filter");
-			public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", ATTRIBUTE_TYPE.STORAGE_USE_AND_READ_ONLY, false, "Pagination");
+			public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 20, false, "Filter");
+			public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 20, false, "Pagination");
 			public GetListPagination Pagination
 			{
 				get
@@ -504,7 +504,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				}
 			}
 
-			public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", ATTRIBUTE_TYPE.STORAGE_USE_AND_READ_ONLY, false, "Sort");
+			public static readonly MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>("Sort", 20, false, "Sort");
 			public GetListSort Sort
 			{
 				get
@@ -592,7 +592,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			/// <summary>
 			/// Optional mapping settings. They are sent only if assigned before the call runs.
 			/// </summary>
-			public static readonly MethodObjectApiAttribute<ScAdvancedMapping> gAdvanced = new MethodObjectApiAttribute<ScAdvancedMapping>("Advanced", ATTRIBUTE_TYPE.PUBLIC, false, "Advanced");
+			public static readonly MethodObjectApiAttribute<ScAdvancedMapping> gAdvanced = new MethodObjectApiAttribute<ScAdvancedMapping>("Advanced", 20, false, "Advanced");
 			public ScAdvancedMapping Advanced
 			{
 				get
@@ -605,7 +605,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				}
 			}
 
-			public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", ATTRIBUTE_TYPE.PUBLIC_WRITE, false, 0, 128, "", "Management Application");
+			public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", 20, false, 0, 128, "", "Management Application");
 			public string ManagementApplication
 			{
 				get
@@ -618,7 +618,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				}
 			}
 
-			public static readonly ObjectApiAttribute<ScVolume> gVolume = new ObjectApiAttribute<ScVolume>("Volume", ATTRIBUTE_TYPE.PUBLIC, false, "Volume");
+			public static readonly ObjectApiAttribute<ScVolume> gVolume = new ObjectApiAttribute<ScVolume>("Volume", 20, false, "Volume");
 			public DraneVioApiObjectInstance<ScVolume> Volume
 			{
 				get
@@ -708,7 +708,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				}
 			}
 			public static readonly string methodName = "AddManagementLock";
-			public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", ATTRIBUTE_TYPE.PUBLIC_WRITE, false, 0, 128, "", "Management Application");
+			public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", 20, false, 0, 128, "", "Management Application");
 			public string ManagementApplication
 			{
 				get
@@ -790,7 +790,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				}
 			}
 			public static readonly string methodName = "RemoveManagementLock";
-			public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", ATTRIBUTE_TYPE.PUBLIC_WRITE, false, 0, 128, "", "Management Application");
+			public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", 20, false, 0, 128, "", "Management Application");
 			public string ManagementApplication
 			{
 				get
@@ -875,7 +875,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				}
 			}
 			public static readonly string methodName = "MapToVolumeWithProtocolEndpoint";
-			public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", ATTRIBUTE_TYPE.PUBLIC_WRITE, false, 0, 128, "", "Management Application");
+			public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute("ManagementApplication", 20, false, 0, 128, "", "Management Application");
 			public string ManagementApplication
 			{
 				get
@@ -888,7 +888,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				}
 			}
 
-			public static readonly ObjectArrayApiAttribute<ScProtocolEndpoint> gProtocolEndpoints= new ObjectArrayApiAttribute<ScProtocolEndpoint>("ProtocolEndpoints", ATTRIBUTE_TYPE.PUBLIC, false, "Protocol Endpoints ");
+			public static readonly ObjectArrayApiAttribute<ScProtocolEndpoint> gProtocolEndpoints= new ObjectArrayApiAttribute<ScProtocolEndpoint>("ProtocolEndpoints", 20, false, "Protocol Endpoints ");
 			public DraneVioApiObjectInstance<ScProtocolEndpoint>[] ProtocolEndpoints
 			{
 				get
@@ -984,7 +984,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				this.ProtocolEndpoints = list2;
 			}
 
-			public static readonly ObjectApiAttribute<ScVolume> gVolume = new ObjectApiAttribute<ScVolume>("Volume", ATTRIBUTE_TYPE.PUBLIC, false, "Volume");
+			public static readonly ObjectApiAttribute<ScVolume> gVolume = new ObjectApiAttribute<ScVolume>("Volume", 20, false, "Volume");
 			public DraneVioApiObjectInstance<ScVolume> Volume
 			{
 				get

@@ -24,54 +24,54 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// The attribute name passed here is also the key into the stored strings, so renaming it
 		/// breaks the matching property.
 		/// </summary>
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gAverageKbPerIo = new DraneVio.Api.Attributes.IntApiAttribute(name: "AverageKbPerIo", consoleWidth: 25, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Average IO Size");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gAverageKbPerIo = new DraneVio.Api.Attributes.IntApiAttribute("AverageKbPerIo", 25, false, 0, -1, "Average IO Size");
 		public long AverageKbPerIo { get { return gAverageKbPerIo.ParseString(GetStringDirect(gAverageKbPerIo.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gIndex = new DraneVio.Api.Attributes.IntApiAttribute(name: "Index", consoleWidth: 20, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Index");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gIndex = new DraneVio.Api.Attributes.IntApiAttribute("Index", 20, false, 0, -1, "Index");
 		public long Index { get { return gIndex.ParseString(GetStringDirect(gIndex.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gIoPending = new DraneVio.Api.Attributes.IntApiAttribute(name: "IoPending", consoleWidth: 20, useName: false, minValue: 0, maxValue: -1, userAssignedName: "IO Pending");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gIoPending = new DraneVio.Api.Attributes.IntApiAttribute("IoPending", 20, false, 0, -1, "IO Pending");
 		public long IoPending { get { return gIoPending.ParseString(GetStringDirect(gIoPending.GetName())); } }
 
 		/// <summary>
 		/// Unlike the other counters, this one accepts negative values down to Int32.MinValue, so
 		/// code reading QosLatency must not assume it is zero or more.
 		/// </summary>
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gQosLatency = new DraneVio.Api.Attributes.IntApiAttribute(name: "QosLatency", consoleWidth: 20, useName: false, minValue: -2147483648, maxValue: -1, userAssignedName: "QoS Latency");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gQosLatency = new DraneVio.Api.Attributes.IntApiAttribute("QosLatency", 20, false, -2147483648, -1, "QoS Latency");
 		public long QosLatency { get { return gQosLatency.ParseString(GetStringDirect(gQosLatency.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gReadIops = new DraneVio.Api.Attributes.IntApiAttribute(name: "ReadIops", consoleWidth: 25, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Read IO/Sec");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gReadIops = new DraneVio.Api.Attributes.IntApiAttribute("ReadIops", 25, false, 0, -1, "Read IO/Sec");
 		public long ReadIops { get { return gReadIops.ParseString(GetStringDirect(gReadIops.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gReadKbPerSecond = new DraneVio.Api.Attributes.IntApiAttribute(name: "ReadKbPerSecond", consoleWidth: 25, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Read KB/Sec");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gReadKbPerSecond = new DraneVio.Api.Attributes.IntApiAttribute("ReadKbPerSecond", 25, false, 0, -1, "Read KB/Sec");
 		public long ReadKbPerSecond { get { return gReadKbPerSecond.ParseString(GetStringDirect(gReadKbPerSecond.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gReadLatency = new DraneVio.Api.Attributes.IntApiAttribute(name: "ReadLatency", consoleWidth: 25, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Read Latency");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gReadLatency = new DraneVio.Api.Attributes.IntApiAttribute("ReadLatency", 25, false, 0, -1, "Read Latency");
 		public long ReadLatency { get { return gReadLatency.ParseString(GetStringDirect(gReadLatency.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gTime = new DraneVio.Api.Attributes.DateTimeApiAttribute(name: "Time", consoleWidth: 25, useName: false, userAssignedName: "Time");
+		public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gTime = new DraneVio.Api.Attributes.DateTimeApiAttribute("Time", 25, false, "Time");
 		/// <summary>
 		/// A DateTime is a value type, so a missing or unparsable time cannot come back as null;
 		/// what it returns then depends on DateTimeApiAttribute.
 		/// </summary>
 		public DateTime Time { get { return gTime.ParseString(GetStringDirect(gTime.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gTotalIops = new DraneVio.Api.Attributes.IntApiAttribute(name: "TotalIops", consoleWidth: 25, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Total IO/Sec");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gTotalIops = new DraneVio.Api.Attributes.IntApiAttribute("TotalIops", 25, false, 0, -1, "Total IO/Sec");
 		public long TotalIops { get { return gTotalIops.ParseString(GetStringDirect(gTotalIops.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gTotalKbPerSecond = new DraneVio.Api.Attributes.IntApiAttribute(name: "TotalKbPerSecond", consoleWidth: 25, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Total KB/Sec");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gTotalKbPerSecond = new DraneVio.Api.Attributes.IntApiAttribute("TotalKbPerSecond", 25, false, 0, -1, "Total KB/Sec");
 		public long TotalKbPerSecond { get { return gTotalKbPerSecond.ParseString(GetStringDirect(gTotalKbPerSecond.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gWriteIops = new DraneVio.Api.Attributes.IntApiAttribute(name: "WriteIops", consoleWidth: 25, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Write IO/Sec");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gWriteIops = new DraneVio.Api.Attributes.IntApiAttribute("WriteIops", 25, false, 0, -1, "Write IO/Sec");
 		public long WriteIops { get { return gWriteIops.ParseString(GetStringDirect(gWriteIops.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gWriteKbPerSecond = new DraneVio.Api.Attributes.IntApiAttribute(name: "WriteKbPerSecond", consoleWidth: 25, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Write KB/Sec");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gWriteKbPerSecond = new DraneVio.Api.Attributes.IntApiAttribute("WriteKbPerSecond", 25, false, 0, -1, "Write KB/Sec");
 		public long WriteKbPerSecond { get { return gWriteKbPerSecond.ParseString(GetStringDirect(gWriteKbPerSecond.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gWriteLatency = new DraneVio.Api.Attributes.IntApiAttribute(name: "WriteLatency", consoleWidth: 25, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Write Latency");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gWriteLatency = new DraneVio.Api.Attributes.IntApiAttribute("WriteLatency", 25, false, 0, -1, "Write Latency");
 		public long WriteLatency { get { return gWriteLatency.ParseString(GetStringDirect(gWriteLatency.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gXferLatency = new DraneVio.Api.Attributes.IntApiAttribute(name: "XferLatency", consoleWidth: 20, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Xfer Latency");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gXferLatency = new DraneVio.Api.Attributes.IntApiAttribute("XferLatency", 20, false, 0, -1, "Xfer Latency");
 		public long XferLatency { get { return gXferLatency.ParseString(GetStringDirect(gXferLatency.GetName())); } }
 
 		/// <summary>
@@ -125,14 +125,14 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// </summary>
 		public class ScStorageContainerIoUsageGetFilterMethod : DraneVio.Api.Config.DraneVioApiMethod
 		{
-			public static readonly DraneVio.Api.Attributes.MethodObjectApiAttribute<DraneVio.Api.MethodObjects.HistoricalFilter> gHistoricalFilter = new DraneVio.Api.Attributes.MethodObjectApiAttribute<DraneVio.Api.MethodObjects.HistoricalFilter>(name: "HistoricalFilter", consoleWidth: 25, useName: false, userAssignedName: "Historical Filter");
+			public static readonly DraneVio.Api.Attributes.MethodObjectApiAttribute<DraneVio.Api.MethodObjects.HistoricalFilter> gHistoricalFilter = new DraneVio.Api.Attributes.MethodObjectApiAttribute<DraneVio.Api.MethodObjects.HistoricalFilter>("HistoricalFilter", 25, false, "Historical Filter");
 			/// <summary>
 			/// The setter serializes the filter into the method's string store, and the getter
 			/// parses it again, so a read returns a new object rather than the one assigned.
 			/// </summary>
 			public DraneVio.Api.MethodObjects.HistoricalFilter HistoricalFilter { get { return gHistoricalFilter.ParseString(GetStringDirect(gHistoricalFilter.GetName())); } set { PutStringDirect(gHistoricalFilter.GetName(), gHistoricalFilter.ToString(value)); } }
 
-			public static readonly DraneVio.Api.Attributes.InstanceIdApiAttribute gObjectInstanceId = new DraneVio.Api.Attributes.InstanceIdApiAttribute(name: "ObjectInstanceId", consoleWidth: 25, useName: false, userAssignedName: "Object Instance Id");
+			public static readonly DraneVio.Api.Attributes.InstanceIdApiAttribute gObjectInstanceId = new DraneVio.Api.Attributes.InstanceIdApiAttribute("ObjectInstanceId", 25, false, "Object Instance Id");
 			public string ObjectInstanceId { get { return gObjectInstanceId.ParseString(GetStringDirect(gObjectInstanceId.GetName())); } set { PutStringDirect(gObjectInstanceId.GetName(), gObjectInstanceId.ToString(value)); } }
 
 			public static readonly string methodName = "GetFilter";

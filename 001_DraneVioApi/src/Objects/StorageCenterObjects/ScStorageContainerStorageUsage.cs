@@ -23,48 +23,48 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// <summary>
 		/// Sizes are parsed into StorageSize on each read, with no caching.
 		/// </summary>
-		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gActiveSpace = new DraneVio.Api.Attributes.SizeApiAttribute(name: "ActiveSpace", consoleWidth: 20, useName: false, userAssignedName: "Active Space");
+		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gActiveSpace = new DraneVio.Api.Attributes.SizeApiAttribute("ActiveSpace", 20, false, "Active Space");
 		public DraneVio.Api.Types.StorageSize ActiveSpace { get { return gActiveSpace.ParseString(GetStringDirect(gActiveSpace.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gActualSpace = new DraneVio.Api.Attributes.SizeApiAttribute(name: "ActualSpace", consoleWidth: 20, useName: false, userAssignedName: "Actual Space");
+		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gActualSpace = new DraneVio.Api.Attributes.SizeApiAttribute("ActualSpace", 20, false, "Actual Space");
 		public DraneVio.Api.Types.StorageSize ActualSpace { get { return gActualSpace.ParseString(GetStringDirect(gActualSpace.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gConfiguredSpace = new DraneVio.Api.Attributes.SizeApiAttribute(name: "ConfiguredSpace", consoleWidth: 20, useName: false, userAssignedName: "Configured Space");
+		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gConfiguredSpace = new DraneVio.Api.Attributes.SizeApiAttribute("ConfiguredSpace", 20, false, "Configured Space");
 		public DraneVio.Api.Types.StorageSize ConfiguredSpace { get { return gConfiguredSpace.ParseString(GetStringDirect(gConfiguredSpace.GetName())); } }
 
 		/// <summary>
 		/// Gets a wider console column, 34, to fit its longer display name.
 		/// </summary>
-		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gEstimatedDataReductionSpaceSavings = new DraneVio.Api.Attributes.SizeApiAttribute(name: "EstimatedDataReductionSpaceSavings", consoleWidth: 34, useName: false, userAssignedName: "Est. Data Reduction Space Savings");
+		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gEstimatedDataReductionSpaceSavings = new DraneVio.Api.Attributes.SizeApiAttribute("EstimatedDataReductionSpaceSavings", 34, false, "Est. Data Reduction Space Savings");
 		public DraneVio.Api.Types.StorageSize EstimatedDataReductionSpaceSavings { get { return gEstimatedDataReductionSpaceSavings.ParseString(GetStringDirect(gEstimatedDataReductionSpaceSavings.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gIndex = new DraneVio.Api.Attributes.IntApiAttribute(name: "Index", consoleWidth: 20, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Index");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gIndex = new DraneVio.Api.Attributes.IntApiAttribute("Index", 20, false, 0, -1, "Index");
 		public long Index { get { return gIndex.ParseString(GetStringDirect(gIndex.GetName())); } }
 
 		/// <summary>
 		/// A minimum length of 0, a maximum of -1 and an empty pattern are the settings given here;
 		/// this attribute applies no further rule to the text.
 		/// </summary>
-		public static readonly DraneVio.Api.Attributes.StringApiAttribute gName = new DraneVio.Api.Attributes.StringApiAttribute(name: "Name", consoleWidth: 20, useName: false, minLength: 0, maxLength: -1, regexMatch: "", userAssignedName: "Name");
+		public static readonly DraneVio.Api.Attributes.StringApiAttribute gName = new DraneVio.Api.Attributes.StringApiAttribute("Name", 20, false, 0, -1, "", "Name");
 		public string Name { get { return gName.ParseString(GetStringDirect(gName.GetName())); } }
 
 		/// <summary>
 		/// Stored under "ReplaySpace" but shown as "Snapshot Space"; the stored name is the one the
 		/// server uses.
 		/// </summary>
-		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gReplaySpace = new DraneVio.Api.Attributes.SizeApiAttribute(name: "ReplaySpace", consoleWidth: 20, useName: false, userAssignedName: "Snapshot Space");
+		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gReplaySpace = new DraneVio.Api.Attributes.SizeApiAttribute("ReplaySpace", 20, false, "Snapshot Space");
 		public DraneVio.Api.Types.StorageSize ReplaySpace { get { return gReplaySpace.ParseString(GetStringDirect(gReplaySpace.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gTime = new DraneVio.Api.Attributes.DateTimeApiAttribute(name: "Time", consoleWidth: 25, useName: false, userAssignedName: "Time");
+		public static readonly DraneVio.Api.Attributes.DateTimeApiAttribute gTime = new DraneVio.Api.Attributes.DateTimeApiAttribute("Time", 25, false, "Time");
 		public DateTime Time { get { return gTime.ParseString(GetStringDirect(gTime.GetName())); } }
 
-		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gTotalDiskSpace = new DraneVio.Api.Attributes.SizeApiAttribute(name: "TotalDiskSpace", consoleWidth: 20, useName: false, userAssignedName: "Total Disk Space");
+		public static readonly DraneVio.Api.Attributes.SizeApiAttribute gTotalDiskSpace = new DraneVio.Api.Attributes.SizeApiAttribute("TotalDiskSpace", 20, false, "Total Disk Space");
 		public DraneVio.Api.Types.StorageSize TotalDiskSpace { get { return gTotalDiskSpace.ParseString(GetStringDirect(gTotalDiskSpace.GetName())); } }
 
 		/// <summary>
 		/// A count that may not be negative.
 		/// </summary>
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gVolumeCount = new DraneVio.Api.Attributes.IntApiAttribute(name: "VolumeCount", consoleWidth: 20, useName: false, minValue: 0, maxValue: -1, userAssignedName: "Volume Count");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gVolumeCount = new DraneVio.Api.Attributes.IntApiAttribute("VolumeCount", 20, false, 0, -1, "Volume Count");
 		public long VolumeCount { get { return gVolumeCount.ParseString(GetStringDirect(gVolumeCount.GetName())); } }
 
 		/// <summary>
@@ -112,7 +112,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// </summary>
 		public class ScStorageContainerStorageUsageGetMethod : DraneVio.Api.Config.DraneVioApiMethod
 		{
-			public static readonly DraneVio.Api.Attributes.InstanceIdApiAttribute gInstanceId = new DraneVio.Api.Attributes.InstanceIdApiAttribute(name: "InstanceId", consoleWidth: 25, useName: false, userAssignedName: "Instance Id");
+			public static readonly DraneVio.Api.Attributes.InstanceIdApiAttribute gInstanceId = new DraneVio.Api.Attributes.InstanceIdApiAttribute("InstanceId", 25, false, "Instance Id");
 			public string InstanceId { get { return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); } set { PutStringDirect(gInstanceId.GetName(), gInstanceId.ToString(value)); } }
 
 			/// <summary>
@@ -182,14 +182,14 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		/// </summary>
 		public class ScStorageContainerStorageUsageGetFilterMethod : DraneVio.Api.Config.DraneVioApiMethod
 		{
-			public static readonly DraneVio.Api.Attributes.MethodObjectApiAttribute<DraneVio.Api.MethodObjects.HistoricalFilter> gHistoricalFilter = new DraneVio.Api.Attributes.MethodObjectApiAttribute<DraneVio.Api.MethodObjects.HistoricalFilter>(name: "HistoricalFilter", consoleWidth: 25, useName: false, userAssignedName: "Historical Filter");
+			public static readonly DraneVio.Api.Attributes.MethodObjectApiAttribute<DraneVio.Api.MethodObjects.HistoricalFilter> gHistoricalFilter = new DraneVio.Api.Attributes.MethodObjectApiAttribute<DraneVio.Api.MethodObjects.HistoricalFilter>("HistoricalFilter", 25, false, "Historical Filter");
 			/// <summary>
 			/// The getter parses the stored string again each time, so it returns a new filter
 			/// object rather than the one assigned.
 			/// </summary>
 			public DraneVio.Api.MethodObjects.HistoricalFilter HistoricalFilter { get { return gHistoricalFilter.ParseString(GetStringDirect(gHistoricalFilter.GetName())); } set { PutStringDirect(gHistoricalFilter.GetName(), gHistoricalFilter.ToString(value)); } }
 
-			public static readonly DraneVio.Api.Attributes.InstanceIdApiAttribute gObjectInstanceId = new DraneVio.Api.Attributes.InstanceIdApiAttribute(name: "ObjectInstanceId", consoleWidth: 25, useName: false, userAssignedName: "Object Instance Id");
+			public static readonly DraneVio.Api.Attributes.InstanceIdApiAttribute gObjectInstanceId = new DraneVio.Api.Attributes.InstanceIdApiAttribute("ObjectInstanceId", 25, false, "Object Instance Id");
 			public string ObjectInstanceId { get { return gObjectInstanceId.ParseString(GetStringDirect(gObjectInstanceId.GetName())); } set { PutStringDirect(gObjectInstanceId.GetName(), gObjectInstanceId.ToString(value)); } }
 
 			public static readonly string methodName = "GetFilter";

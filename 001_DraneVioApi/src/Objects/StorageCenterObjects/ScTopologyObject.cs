@@ -30,7 +30,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
         #region Attributes
 
-        public static readonly EnumApiAttribute<StatusEnum> gChildStatus = new EnumApiAttribute<StatusEnum>("ChildStatus", maxLen: 25, allowEmpty: false, validValues: StatusEnum.GetList(), attributeDescription: "Child Status");
+        public static readonly EnumApiAttribute<StatusEnum> gChildStatus = new EnumApiAttribute<StatusEnum>("ChildStatus", 25, false, StatusEnum.GetList(), "Child Status");
         public StatusEnum ChildStatus
         {
             // Each read parses the stored string again, so values change only after Update or a
@@ -38,13 +38,13 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             get { return gChildStatus.ParseString(GetStringDirect(gChildStatus.GetName())); }
         }
 
-        public static readonly EnumApiAttribute<StatusEnum> gStatus = new EnumApiAttribute<StatusEnum>("Status", maxLen: 25, allowEmpty: false, validValues: StatusEnum.GetList(), attributeDescription: "Status");
+        public static readonly EnumApiAttribute<StatusEnum> gStatus = new EnumApiAttribute<StatusEnum>("Status", 25, false, StatusEnum.GetList(), "Status");
         public StatusEnum Status
         {
             get { return gStatus.ParseString(GetStringDirect(gStatus.GetName())); }
         }
 
-        public static readonly StringApiAttribute gStatusMessage = new StringApiAttribute("StatusMessage", maxLen: 25, minLen: -1, maxBytes: -1, allowEmpty: false, attributeDescription: "Status Message");
+        public static readonly StringApiAttribute gStatusMessage = new StringApiAttribute("StatusMessage", 25, false, -1, -1, "Status Message");
         public string StatusMessage
         {
             get { return gStatusMessage.ParseString(GetStringDirect(gStatusMessage.GetName())); }
@@ -97,7 +97,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
             #region Attributes
 
-            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", maxLen: 25, allowEmpty: false, attributeDescription: "Instance ID");
+            public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false, "Instance ID");
             public string InstanceId
             {
                 get { return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
