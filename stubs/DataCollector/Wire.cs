@@ -63,7 +63,7 @@ namespace DataCollector
         }
     }
 
-    /// <summary>What a call answers: one object, a list, a bool, a string, or nothing (void).</summary>
+    /// <summary>What a call answers: one object, a list, a bool, or nothing (void).</summary>
     public class Reply
     {
         public bool Successful = true;
@@ -72,7 +72,6 @@ namespace DataCollector
         public ApiObject Object;
         public List<ApiObject> List;
         public string Bool;
-        public string Text;
 
         public static Reply Of(ApiObject o) => new Reply { Object = o };
         public static Reply Of(IEnumerable<ApiObject> list) => new Reply { List = list.ToList() };
@@ -158,10 +157,6 @@ namespace DataCollector
             {
                 sb.Append("<ReturnBool>").Append(reply.Bool).Append("</ReturnBool>");
             }
-            if (reply.Text != null)
-            {
-                sb.Append("<ReturnString>").Append(X(reply.Text)).Append("</ReturnString>");
-            }
             return sb.Append("</compapi>").ToString();
         }
 
@@ -172,11 +167,11 @@ namespace DataCollector
         /// </summary>
         static string Objects(List<ApiObject> objects, string encoding)
         {
-            var sb = new StringBuilder();
             if (objects.Count == 0)
             {
                 return "";
             }
+            var sb = new StringBuilder();
             if (encoding == "Xml")
             {
                 foreach (ApiObject o in objects)
