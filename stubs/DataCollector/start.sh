@@ -13,11 +13,8 @@ if [ ! -f run/cert.pem ] || [ ! -f run/key.pem ] || ! openssl x509 -checkend 864
     openssl req -x509 -newkey rsa:2048 -nodes -keyout run/key.pem -out run/cert.pem -days 30 -subj "/CN=localhost" \
         -addext "subjectAltName=DNS:localhost,IP:127.0.0.1,DNS:127.0.0.1" -addext "basicConstraints=critical,CA:TRUE" \
         -addext "extendedKeyUsage=serverAuth" 2>/dev/null
-    rm -f run/trusted
 fi
-if [ ! -f run/trusted ]; then
-    cert-sync --user run/cert.pem >/dev/null
-    touch run/trusted
-fi
+# Trusted on every start: cert-sync --user keeps only the list it is given.
+cert-sync --user run/cert.pem >/dev/null
 dotnet build -c Release -nologo -v quiet >&2
 exec dotnet bin/Release/net10.0/DataCollector.dll
