@@ -83,7 +83,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             try
             {
                 // Closing the session is best effort; a failure is logged and not rethrown.
-                DraneVio.Api.Objects.APIConnectionObjects.ApiConnection.ApiConnectionGetMethod method = new DraneVio.Api.Objects.APIConnectionObjects.ApiConnection.ApiConnectionGetMethod(_apiConnection);
+                DraneVio.Api.Objects.APIConnectionObjects.ApiConnection.ApiConnectionLogoutMethod method = new DraneVio.Api.Objects.APIConnectionObjects.ApiConnection.ApiConnectionLogoutMethod(_apiConnection);
                 LogApiMethodRequest(method);
                 method.RunMethod();
             }

@@ -125,13 +125,13 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 _description = snapshot.InstanceId;
             }
 
-            // FreezeTime is converted to UTC here, so callers always get UTC whatever the array's
-            // clock reports.
+            // FreezeTime is the array's wall clock; it is converted to UTC with the array's time
+            // zone, so callers always get UTC whatever zone the array or the host is in.
             return new CCmlSnapshot(
                 _description,
                 snapshot.InstanceId,
                 snapshot.AppIdStr,
-                snapshot.FreezeTime.ToUniversalTime(),
+                TimeZoneInfo.ConvertTimeToUtc(DateTime.SpecifyKind(snapshot.FreezeTime, DateTimeKind.Unspecified), scTimeZone),
                 _volumeId);
         }
 
