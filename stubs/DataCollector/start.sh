@@ -14,7 +14,10 @@ if [ ! -f run/cert.pem ] || [ ! -f run/key.pem ] || ! openssl x509 -checkend 864
         -addext "subjectAltName=DNS:localhost,IP:127.0.0.1,DNS:127.0.0.1" -addext "basicConstraints=critical,CA:TRUE" \
         -addext "extendedKeyUsage=serverAuth" 2>/dev/null
 fi
-# Trusted on every start: cert-sync --user keeps only the list it is given.
+# Trusted on every start: cert-sync --user keeps only the list it is given. Run twice: when it
+# replaces an older certificate of the same subject, its BTLS store adds the new file and then
+# removes the old one under the same name, leaving nothing trusted; the second run adds it back.
+cert-sync --user run/cert.pem >/dev/null
 cert-sync --user run/cert.pem >/dev/null
 dotnet build -c Release -nologo -v quiet >&2
 exec dotnet bin/Release/net10.0/DataCollector.dll
