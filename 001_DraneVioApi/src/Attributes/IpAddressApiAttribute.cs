@@ -2,7 +2,6 @@ using DraneVio.Api.Config;
 using DraneVio.Api.Communication;
 using DraneVio.Api.Types;
 using System;
-using System.Text.RegularExpressions;
 
 namespace DraneVio.Api.Attributes
 {
@@ -94,9 +93,7 @@ namespace DraneVio.Api.Attributes
         #region Filtering
 
         /// <summary>
-        /// The filter types of Ipv4AddressApiAttribute, equal, not equal, included-in (the filter
-        /// text contains the value), includes (the value contains the filter text) and regex, plus
-        /// starts-with; all ignore case except regex.
+        /// The filter types of Ipv6AddressApiAttribute, on the address as this attribute parses it.
         /// </summary>
         public override bool InFilter(GetAttributeFilter filter, string attr)
         {
@@ -104,7 +101,6 @@ namespace DraneVio.Api.Attributes
             {
                 return false;
             }
-            string filterVal = filter.AttributeValue;
 
             string attrVal;
             try
@@ -115,26 +111,7 @@ namespace DraneVio.Api.Attributes
             {
                 return false;
             }
-
-            switch (filter.FilterType)
-            {
-                case GetAttributeFilter.FilterType_Equals:
-                    return filterVal.Equals(attrVal, StringComparison.CurrentCultureIgnoreCase);
-                case GetAttributeFilter.FilterType_NotEquals:
-                    return !filterVal.Equals(attrVal, StringComparison.CurrentCultureIgnoreCase);
-                case GetAttributeFilter.FilterType_IncludedInStr:
-                    return (filterVal.ToLowerInvariant().IndexOf(attrVal.ToLowerInvariant())) >= 0;
-                case GetAttributeFilter.FilterType_IncludesStr:
-                    return (attrVal.ToLowerInvariant().IndexOf(filterVal.ToLowerInvariant())) >= 0;
-                case GetAttributeFilter.FilterType_StartsWith:
-                    return attrVal.StartsWith(filterVal, StringComparison.OrdinalIgnoreCase);
-                case GetAttributeFilter.FilterType_Regex:
-                    Regex r = new Regex(filterVal);
-                    return r.IsMatch(attrVal);
-                default:
-                    throw new DraneVioApiException("Filter type not supported for attribute [AttrName: " + GetName() + "] [FilterType: " + filter.FilterTypeStr + "]");
-            }
-
+            return Ipv6AddressApiAttribute.InAddressFilter(this, filter, attrVal);
         }
 
         #endregion

@@ -83,7 +83,6 @@ namespace DraneVio.Api.Attributes
             {
                 return false;
             }
-            string filterVal = filter.AttributeValue;
 
             string attrVal;
             try
@@ -94,7 +93,16 @@ namespace DraneVio.Api.Attributes
             {
                 return false;
             }
+            return InAddressFilter(this, filter, attrVal);
+        }
 
+        /// <summary>
+        /// The filter test on an address already parsed by the attribute; IpAddressApiAttribute
+        /// shares it.
+        /// </summary>
+        internal static bool InAddressFilter(IDraneVioApiAttribute attribute, GetAttributeFilter filter, string attrVal)
+        {
+            string filterVal = filter.AttributeValue;
             switch (filter.FilterType)
             {
                 case GetAttributeFilter.FilterType_Equals:
@@ -111,7 +119,7 @@ namespace DraneVio.Api.Attributes
                     Regex r = new Regex(filterVal);
                     return r.IsMatch(attrVal);
                 default:
-                    throw new DraneVioApiException("Filter type not supported for attribute [AttrName: " + GetName() + "] [FilterType: " + filter.FilterTypeStr + "]");
+                    throw new DraneVioApiException("Filter type not supported for attribute [AttrName: " + attribute.GetName() + "] [FilterType: " + filter.FilterTypeStr + "]");
             }
 
         }
