@@ -79,9 +79,8 @@ namespace DraneVio.Api.Attributes
                 return false;
             }
 
-            // This cannot be reached when attr is null, because ParseString has already mapped
-            // null to false; the switch below still only allows EQ and NE.
-            if (attr == null)
+            // A null attr counts as false; a not-equal filter on it goes to the switch below.
+            if (attr == null && filter.FilterType == GetAttributeFilter.FilterType_Equals)
             {
                return (!filterValue);
             }
