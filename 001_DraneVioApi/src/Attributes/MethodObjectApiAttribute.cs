@@ -163,6 +163,19 @@ namespace DraneVio.Api.Attributes
                 return false;
             }
 
+            if (filterObj == null || attrObj == null)
+            {
+                bool bothNull = filterObj == null && attrObj == null;
+                if (filter.FilterType == Types.GetAttributeFilter.FilterType_Equals)
+                {
+                    return bothNull;
+                }
+                if (filter.FilterType == Types.GetAttributeFilter.FilterType_NotEquals)
+                {
+                    return !bothNull;
+                }
+            }
+
             switch (filter.FilterType)
             {
                 // Only keys present in the filter object are compared, so the attribute object may
@@ -173,7 +186,8 @@ namespace DraneVio.Api.Attributes
 
                     foreach (string key in filterDict.Keys)
                     {
-                        if (!filterDict[key].Equals(attrDict[key]))
+                        string attrValue;
+                        if (!attrDict.TryGetValue(key, out attrValue) || !filterDict[key].Equals(attrValue))
                         {
                             return false;
                         }
@@ -185,7 +199,8 @@ namespace DraneVio.Api.Attributes
                     Dictionary<string, string> attrDict2 = attrObj.CloneAttributes();
                     foreach (string key in filterDict2.Keys)
                     {
-                        if (!filterDict2[key].Equals(attrDict2[key]))
+                        string attrValue2;
+                        if (!attrDict2.TryGetValue(key, out attrValue2) || !filterDict2[key].Equals(attrValue2))
                         {
                             return true;
                         }

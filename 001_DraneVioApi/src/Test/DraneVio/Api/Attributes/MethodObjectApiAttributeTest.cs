@@ -169,6 +169,11 @@ namespace Test.DraneVio.Api.Attributes
             filter = new GetAttributeFilter(this.moaa, "TestInput", GetAttributeFilter.FilterType_Equals);
 
             Assert.IsFalse(this.moaa.InFilter(filter, null));
+
+            // An empty filter value and an empty attribute both parse to no object, and no object
+            // equals no object.
+            filter = new GetAttributeFilter(this.moaa, "", GetAttributeFilter.FilterType_Equals);
+            Assert.IsTrue(this.moaa.InFilter(filter, ""));
         }
     }
 }
