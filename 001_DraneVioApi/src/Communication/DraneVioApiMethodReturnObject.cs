@@ -578,7 +578,10 @@ namespace DraneVio.Api.Communication
 					returnObject.BoolReturnObj = bool.Parse(returnBool);
 				}
 				
-				returnObject.StringReturnObj = GetXmlNodeString(compApiNode, "ReturnString", false); // Get String
+				if(compApiNode["ReturnString"] != null)
+				{
+					returnObject.StringReturnObj = GetXmlNodeString(compApiNode, "ReturnString", false); // Get String
+				}
 				
 				string returnIntStr = GetXmlNodeString(compApiNode, "ReturnInt", false); // Get Int
 				if(returnIntStr != null && returnIntStr.Length > 0) 
