@@ -66,8 +66,8 @@ namespace DraneVio.Api.Communication.XmlSoap
         private struct SecHandle
         {
             //These hold CredHandle and CtxtHandle
-            public int dwLower; 
-            public int dwUpper; 
+            public IntPtr dwLower; 
+            public IntPtr dwUpper; 
         }
 
         [StructLayout(LayoutKind.Sequential)]
