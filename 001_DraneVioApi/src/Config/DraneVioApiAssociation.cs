@@ -39,6 +39,8 @@ namespace DraneVio.Api.Config
         {
             if (assocation != null)
             {
+                this.service = assocation.service;
+                this.apiObjectInstanceId = assocation.apiObjectInstanceId;
                 this.CloneAttributes(assocation);
             }
         }
