@@ -20,7 +20,11 @@ namespace  DraneVio.Api.Objects.StorageCenterObjects
         /// any attribute left out of it cannot be filtered on, even if the object exposes a
         /// property for it.
         /// </summary>
-        private static readonly IDraneVioApiAttribute[] columns = new IDraneVioApiAttribute[] {
+        private static readonly IDraneVioApiAttribute[] columns;
+
+        static ScStorageTypeTier()
+        {
+            columns = new IDraneVioApiAttribute[] {
             gAvailableDiskClasses,
             gDiskFolderIndex,
             gDiskTier,
@@ -36,6 +40,7 @@ namespace  DraneVio.Api.Objects.StorageCenterObjects
             gStorageTypeIndex,
             gTierNumber
         };
+        }
 
         public override IDraneVioApiAttribute[] GetAttributeList()
         {
