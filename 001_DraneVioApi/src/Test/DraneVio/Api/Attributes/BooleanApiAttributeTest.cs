@@ -122,16 +122,16 @@ namespace Test.DraneVio.Api.Attributes
             Assert.IsTrue(this.baa.InFilter(clause, "true"));
             Assert.IsFalse(this.baa.InFilter(clause, "0"));
             Assert.IsTrue(this.baa.InFilter(clause, "1"));
-            // A null value counts as false here too, so it fails to equal "False" in the negated
-            // sense and the result is true.
-            Assert.IsTrue(this.baa.InFilter(clause, null));
+            // A null value counts as false here too, so it equals "False" and the negated
+            // result is false.
+            Assert.IsFalse(this.baa.InFilter(clause, null));
 
             clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_NotEquals);
             Assert.IsFalse(this.baa.InFilter(clause, "true"));
             Assert.IsTrue(this.baa.InFilter(clause, "false"));
             Assert.IsFalse(this.baa.InFilter(clause, "1"));
             Assert.IsTrue(this.baa.InFilter(clause, "0"));
-            Assert.IsFalse(this.baa.InFilter(clause, null));
+            Assert.IsTrue(this.baa.InFilter(clause, null));
 
             clause = new GetAttributeFilter(this.baa, "True", GetAttributeFilter.FilterType_StartsWith);
             Assert.Throws<DraneVioApiException>(() => this.baa.InFilter(clause, "false"));
