@@ -210,6 +210,7 @@ namespace Test.DraneVio.Api.Types
 			StringAssert.IsMatch("thisAttr = &hy&thisVal", attrFilter.ToString());
 		}
 
+		[Test]
 		public void TestParseStringLessAttributes()
 		{
 			// Text with no operator word between name and value is expected to raise
@@ -403,6 +404,7 @@ namespace Test.DraneVio.Api.Types
 			StringAssert.IsMatch("thisAttr regex thisVal", attrFilter.ToString());
 		}
 
+		[Test]
 		public void TestStringHashUnknown()
 		{
 			// An operator word that is not one of the known symbols or aliases is expected to
