@@ -1,5 +1,8 @@
 using Cyleno.Backup.PublicStoragePlugin.DraneVioCenter;
 using Cyleno.Backup.PublicStoragePlugin.Interaction;
+using DraneVio.Api;
+using DraneVio.Api.Objects.StorageCenterObjects;
+using DraneVio.Api.Types;
 using NUnit.Framework;
 using System;
 using System.Collections.Generic;
@@ -257,6 +260,17 @@ namespace Test.Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             IStorageiSCSISnapshotExport after = client.ExportLUNSnapshot(snapshot.Id, volumeId, iscsi);
             Assert.AreNotEqual(first.SCSIUniqueId, after.SCSIUniqueId);
             AssertIscsiExports(after.Exports, 1);
+            client.UnexportLUNSnapshot(snapshot.Id, volumeId, iscsi);
+            // Once the host's server also has an FC HBA, the view is mapped to the FC ports too;
+            // those mappings give no iSCSI path and do not fail the export.
+            DraneVioApiService sdk = DraneVioApiService.MakeConnection("", host, port, user, password, "PluginJobsTest", "1.0", 0, DraneVio.Api.BaseEnums.ObjectReturnEncodeEnum.Csv);
+            GetListFilter byName = new GetListFilter();
+            byName.AddAttributeFilter(ScPhysicalServer.gName, iscsi.Name);
+            ScPhysicalServer.ScPhysicalServerAddHbaMethod addFcHba = ScPhysicalServer.GetList(sdk, byName).Single()
+                .GetAddHbaMethod(sdk, DraneVio.Api.Enums.FrontEndTransportTypeEnum.FibreChannel, "2100" + Guid.NewGuid().ToString("N").Substring(0, 12));
+            addFcHba.AllowManual = true;
+            addFcHba.RunMethod();
+            AssertIscsiExports(client.ExportLUNSnapshot(snapshot.Id, volumeId, iscsi).Exports, 1);
             client.UnexportLUNSnapshot(snapshot.Id, volumeId, iscsi);
             client.DeleteProductionSnapshot(volumeId, snapshot.Id);
         }

@@ -21,6 +21,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         private const string TRUSTEDKEY = "TRUSTED_KEY_PLACEHOLDER";
         private const string APPNAME = "VEAMMPLUGIN";
         private BaseDraneVioApiService _apiConnection;
+        private readonly object _apiLock = new object();
         private TimeZoneInfo scTimeZone;
         private static readonly string PRODUCTION_SNAPSHOT_PREFIX = "Cyleno.Production";
         private static readonly string BACKUPLUN_SNAPSHOT_PREFIX = "Cyleno.Backup";
@@ -102,9 +103,9 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             try
             {
                 StorageCenter[] storageCenters;
-                // Calls on the shared connection are serialized by locking on the connection
-                // object.
-                lock (_apiConnection)
+                // Calls on the shared connection are serialized by locking _apiLock, which stays
+                // the same object when a reconnect replaces the connection.
+                lock (_apiLock)
                 {
                     LogApiGetListRequest("StorageCenter", null);
                     storageCenters = StorageCenter.GetList(getApiService(), null);
@@ -134,7 +135,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
 
                 LogApiGetListRequest("StorageCenter", null);
                 StorageCenter[] storageCenters;
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiGetListRequest("StorageCenter", null);
                     storageCenters = StorageCenter.GetList(getApiService(), null);
@@ -163,7 +164,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             {
                 LogApiGetListRequest("StorageCenter", null);
                 StorageCenter[] storageCenters;
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiGetListRequest("StorageCenter", null);
                     storageCenters = StorageCenter.GetList(getApiService(), null);
@@ -173,7 +174,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
 
                 LogApiRequest(storageCenters[0], "GetFibreChannelFaultDomainList");
                 ScFibreChannelFaultDomain[] scFibreChannelFaultDomains;
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiRequest(storageCenters[0], "GetFibreChannelFaultDomainList");
                     scFibreChannelFaultDomains = storageCenters[0].GetFibreChannelFaultDomainList(getApiService());
@@ -196,7 +197,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                     protocols = protocols | (EStorageProtocols.Fc);
 
                 ScIscsiFaultDomain[] scIscsiFaultDomains;
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiRequest(storageCenters[0], "GetIscsiFaultDomainList");
                     scIscsiFaultDomains = storageCenters[0].GetIscsiFaultDomainList(getApiService());
@@ -233,8 +234,8 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             _logger.Message(TorritixCylenoPluginMessageCatalog.Instance.GetMessage(TorritixCylenoPluginMessageCatalog.CONNECTING), hostName, port);
             try
             {
-                // Always opens a new connection, which then becomes the shared object that every
-                // other method locks on.
+                // Always opens a new connection, which then becomes the shared connection that
+                // every other method uses under _apiLock.
                 ApiConnection apiConnection = ApiConnection.Get(getApiService(reconnect: true));
                 if (apiConnection.Provider != DraneVio.Api.Enums.ProviderEnum.StorageCenter)
                     throw new CStorageException(TorritixCylenoPluginMessageCatalog.Instance.GetMessage(TorritixCylenoPluginMessageCatalog.DIRECT_CONNECT_ONLY), apiConnection.Provider);
@@ -270,7 +271,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
 
                 ScNtpSettings scNtpSettings;
                 LogApiGetListRequest("StorageCenter", null);
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     StorageCenter[] scs = StorageCenter.GetList(getApiService(), null);
                     LogApiResult(scs);
@@ -324,7 +325,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 if (servers.Length > 0)
                 {
                     HashSet<long> serialnumbers = new HashSet<long>();
-                    lock (_apiConnection)
+                    lock (_apiLock)
                     {
                         foreach (ScServer server in servers)
                         {
@@ -366,7 +367,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             try
             {
                 ScServerHba[] hbas;
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiGetListRequest("ScServerHba", null);
                     hbas = ScServerHba.GetList(getApiService(), null);
@@ -399,7 +400,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                         }
                 }
 
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     foreach (string serverid in serverids)
                     {
@@ -425,7 +426,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
 
         private ScServer[] GetScServerListByHost(IISCSIHost iscsiHost, bool createIfNotFound = false)
         {
-            lock (_apiConnection)
+            lock (_apiLock)
             {
                 _logger.Message("GetScServerListByHost: iscsiHost= {0} createflag= {1}", hostToString(iscsiHost), createIfNotFound);
                 LogApiGetListRequest("ScServerHba", null);
@@ -637,7 +638,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         {
             ScVolume ret = null;
 
-            lock (_apiConnection)
+            lock (_apiLock)
             {
                 // An id with exactly two dots (three parts, e.g. "a.b.c") is taken as a snapshot
                 // (replay) id and its view volume is searched for by tag; any other shape is taken
@@ -697,7 +698,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             if (name == null) usevolumename = "CylenoView-" + snapshot.Description;
             if (usevolumename.Length < 1) usevolumename = "CylenoView-" + snapshot.InstanceId;
 
-            lock (_apiConnection)
+            lock (_apiLock)
             {
                 ScReplay.ScReplayCreateViewMethod createViewMethod = snapshot.GetCreateViewMethod(getApiService(), usevolumename);
                 LogApiMethodRequest(createViewMethod);
@@ -772,7 +773,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                     created = true;
                     LogApiGetRequest("ScReplay", lunId);
                     ScReplay snapshot;
-                    lock (_apiConnection)
+                    lock (_apiLock)
                     {
                         snapshot = ScReplay.Get(getApiService(), lunId);
                     }
@@ -784,7 +785,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 foreach (ScMappingProfile profile in mappings)
                 {
                     ScMapping[] scMappings;
-                    lock (_apiConnection)
+                    lock (_apiLock)
                     {
                         LogApiRequest(profile, "GetMappingList");
                         scMappings = profile.GetMappingList(getApiService());
@@ -841,7 +842,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 created = true;
                 LogApiGetRequest("ScReplay", lunId);
                 ScReplay snapshot;
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     snapshot = ScReplay.Get(getApiService(), lunId);
                 }
@@ -871,7 +872,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
 
                 ScMappingProfile[] mappings = CreateMapVolumeToServer(volume, servers, type, preferredLun);
 
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     foreach (ScMappingProfile mapping in mappings)
                     {
@@ -925,7 +926,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         {
             List<CCmliSCSIExport> ret = new List<CCmliSCSIExport>();
             List<String> added = new List<string>();
-            lock (_apiConnection)
+            lock (_apiLock)
             {
                 foreach (ScMapping mapping in mappings)
                 {
@@ -934,9 +935,11 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                     ScFaultDomain[] faultDomains = port.GetFaultDomainList(_apiConnection);
                     foreach (ScFaultDomain faultDomain in faultDomains)
                     {
-                        // Every fault domain of a port mapped here is cast to the iSCSI type; only
+                        // Only iSCSI fault domains of a port mapped here are used; only
                         // Up or Degraded domains give a target address.
-                        ScIscsiFaultDomain iscsiFaultDomain = (ScIscsiFaultDomain)faultDomain;
+                        ScIscsiFaultDomain iscsiFaultDomain = faultDomain as ScIscsiFaultDomain;
+                        if (iscsiFaultDomain == null)
+                            continue;
                         if (iscsiFaultDomain.Status == DraneVio.Api.Enums.StatusEnum.Up || iscsiFaultDomain.Status == DraneVio.Api.Enums.StatusEnum.Degraded)
                         {
                             // Key is fault domain, target IQN and LUN, so the same path reached
@@ -990,7 +993,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         private ScReplay GetSourceReplayForVolume(ScVolume volume)
         {
             ScReplay sourceReplay = null;
-            lock (_apiConnection)
+            lock (_apiLock)
             {
                 // Expects the tag written by getScribbleText: five dot-separated parts, of which
                 // parts 2 to 4 rebuild the snapshot id ("Cyleno.Clone.a.b.c" gives "a.b.c"). Any
@@ -1023,7 +1026,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             foreach (ScServer server in servers)
             {
                 ScMappingProfile[] profiles2;
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiRequest(server, "MappingProfileList");
                     profiles2 = server.GetMappingProfileList(getApiService());
@@ -1049,7 +1052,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 else
                 {
                     ScMappingProfile createdMappingProfile = null;
-                    lock (_apiConnection)
+                    lock (_apiLock)
                     {
                         // At most three rounds. Only the first round tries the preferred LUN on
                         // the current connection. Every round whose earlier attempt failed then
@@ -1126,7 +1129,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             {
                 foreach (ScServer server in servers)
                 {
-                    lock (_apiConnection)
+                    lock (_apiLock)
                     {
                         ScMappingProfile[] profiles = server.GetMappingProfileList(getApiService());
                         foreach (ScMappingProfile profile in profiles)
@@ -1143,7 +1146,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 // belong to a restore.
                 if (type == SnapshotType.Lun)
                 {
-                    lock (_apiConnection)
+                    lock (_apiLock)
                     {
                         LogApiRequest(volume, "Delete");
                         volume.RunDeleteAsync(getApiService());
@@ -1182,7 +1185,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 filter.AddAttributeFilter(attr);
 
                 ScVolume[] scVolumes;
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiGetListRequest("ScVolume", filter);
                     scVolumes = ScVolume.GetList(getApiService(), filter);
@@ -1271,7 +1274,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
 
                 ScVolume[] scVolumes;
 
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiGetListRequest("ScVolume", filter);
                     scVolumes = ScVolume.GetList(getApiService(), filter);
@@ -1326,7 +1329,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             {
                 _logger.Message("[External] Invoking get LUN for the lun id {0} on SC {1} ", lunId, _hostName);
                 ScVolume scVolume;
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     scVolume = ScVolume.Get(getApiService(), lunId);
                 }
@@ -1391,7 +1394,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
 
             ScVolume scVolume;
             ScReplay[] replays;
-            lock (_apiConnection)
+            lock (_apiLock)
             {
                 LogApiGetRequest("ScVolume", volumeId);
                 scVolume = ScVolume.Get(getApiService(), volumeId);
@@ -1441,7 +1444,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         {
             _logger.Message("[External] Getting the snapshot with id {0}", snapshotId);
             ScReplay srcObj;
-            lock (_apiConnection)
+            lock (_apiLock)
             {
                 LogApiGetRequest("ScReplay", snapshotId);
                 srcObj = ScReplay.Get(getApiService(), snapshotId);
@@ -1472,7 +1475,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                     {
                         try
                         {
-                            lock (_apiConnection)
+                            lock (_apiLock)
                             {
                                 ScVolume.ScVolumeDeleteMethod method = vol.GetDeleteMethod(getApiService());
                                 LogApiMethodRequest(method);
@@ -1488,7 +1491,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 GetListFilter softFilter = new GetListFilter();
                 GetAttributeFilter softAttr = new GetAttributeFilter(ScServer.gNotes, "" + DELETE_KEY, GetAttributeFilter.FilterType_IncludesStr);
                 softFilter.AddAttributeFilter(softAttr);
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiGetListRequest("ScServer", softFilter);
                     ScServer[] softs = ScServer.GetList(getApiService(), softFilter);
@@ -1531,7 +1534,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             List<CCmliSCSITargetLUNsInfo> ret = new List<CCmliSCSITargetLUNsInfo>();
             try
             {
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiGetListRequest("StorageCenter", null);
                     StorageCenter[] scs = StorageCenter.GetList(getApiService(), null);
@@ -1950,7 +1953,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             try
             {
                 ScReplay snapshot;
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiGetRequest("ScReplay", snapshotId);
                     snapshot = ScReplay.Get(getApiService(), snapshotId);
@@ -1981,7 +1984,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
 
                 if (volume == null)
                 {
-                    lock (_apiConnection)
+                    lock (_apiLock)
                     {
                         // If no view is tagged for this id, the id is taken as the clone volume's
                         // own id.
@@ -2188,7 +2191,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             ScReplay replay = null;
             try
             {
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     LogApiGetRequest("ScReplay", snapshotId);
                     replay = ScReplay.Get(getApiService(), snapshotId);
@@ -2226,7 +2229,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             cleanName = cleanName.Replace("<", "-");
 
             ScReplay repl;
-            lock (_apiConnection)
+            lock (_apiLock)
             {
                 // The 0 passed here is the snapshot's expiry setting; DeleteSnapshot expires the
                 // snapshot explicitly.
@@ -2244,7 +2247,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         {
             if (snapshot != null)
             {
-                lock (_apiConnection)
+                lock (_apiLock)
                 {
                     ScReplay.ScReplayExpireMethod method = snapshot.GetExpireMethod(getApiService());
                     LogApiMethodRequest(method);
