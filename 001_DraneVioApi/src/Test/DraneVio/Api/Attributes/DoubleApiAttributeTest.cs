@@ -103,15 +103,14 @@ namespace Test.DraneVio.Api.Attributes
             Assert.AreEqual(554189000.0, newDaa.ParseString("5.54189e+08"), 0.000001);
         }
 
-        /// <summary>
-        /// Without a [Test] attribute, NUnit does not run this method or the two after it.
-        /// </summary>
+        [Test]
         public void TestParseStringInvalid()
         {
             // "1OO" uses the letter O, so the text is not a number.
             Assert.Throws<DraneVioApiException>(() => daa.ParseString("1OO"));
         }
 
+        [Test]
         public void TestParseStringTooSmall()
         {
             // With min at 0 this is -1, one below the range.
@@ -119,6 +118,7 @@ namespace Test.DraneVio.Api.Attributes
             Assert.Throws<DraneVioApiException>(() => daa.ParseString(tempMin.ToString()));
         }
 
+        [Test]
         public void TestParseStringTooLarge()
         {
             // With max at 1024 this is 1025, one above the range.

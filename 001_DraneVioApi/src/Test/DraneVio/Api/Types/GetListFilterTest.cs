@@ -261,6 +261,7 @@ namespace Test.DraneVio.Api.Types
             StringAssert.IsMatch(StatusEnum.GetEnum(1).Description, listFilter.GetAttrList()[0].AttributeValue);
             StringAssert.IsMatch(">", listFilter.GetAttrList()[0].FilterTypeStr);
         }
+        [Test]
         public void TestAddAttrFilterEnumAttrNull()
         {
             EnumApiAttribute<StatusEnum> attr = null;
