@@ -21,7 +21,12 @@ namespace DraneVio.Api.Objects.DisasterRecoveryObjects
         /// array, and the GetList filter checks are run against it. An attribute left out cannot be
         /// used in a filter.
         /// </summary>
-        private static readonly IDraneVioApiAttribute[] columns = new IDraneVioApiAttribute[] {gActivateSettings, gCmmIndex, gControl, gDestinationAvailable, gDestinationScSerialNumber, gDestinationStorageCenter, gDestinationVolume, gDestinationVolumeAvailable, gDestinationVolumeIndex, gDrActivateVolumeIndex, gDrActivated, gIndex, DrScReplicationRestorePoint.gInstanceId, DrScReplicationRestorePoint.gInstanceName, gLastSaveTime, gLastSyncTime, gLastValidateTime, gLiveVolume, gLiveVolumePrimaryIndex, gLiveVolumeSecondaryIndex, DrScReplicationRestorePoint.gObjectType, gRecommendSyncDataCurrent, gSourceScSerialNumber, gSourceStorageCenter, gSourceVolume, gSourceVolumeIndex, gState, gStatus, gSyncDataStatus, gSyncMode, gVmWareSraPrepared, gVmWareSraViewVolume};
+        private static readonly IDraneVioApiAttribute[] columns;
+
+        static DrScReplicationRestorePoint()
+        {
+            columns = new IDraneVioApiAttribute[] {gActivateSettings, gCmmIndex, gControl, gDestinationAvailable, gDestinationScSerialNumber, gDestinationStorageCenter, gDestinationVolume, gDestinationVolumeAvailable, gDestinationVolumeIndex, gDrActivateVolumeIndex, gDrActivated, gIndex, DrScReplicationRestorePoint.gInstanceId, DrScReplicationRestorePoint.gInstanceName, gLastSaveTime, gLastSyncTime, gLastValidateTime, gLiveVolume, gLiveVolumePrimaryIndex, gLiveVolumeSecondaryIndex, DrScReplicationRestorePoint.gObjectType, gRecommendSyncDataCurrent, gSourceScSerialNumber, gSourceStorageCenter, gSourceVolume, gSourceVolumeIndex, gState, gStatus, gSyncDataStatus, gSyncMode, gVmWareSraPrepared, gVmWareSraViewVolume};
+        }
         public static readonly MethodObjectApiAttribute<DrActivateSettings> gActivateSettings = new MethodObjectApiAttribute<DrActivateSettings>("ActivateSettings", 20, false, "Activate Settings");
         public static readonly IntApiAttribute gCmmIndex = new IntApiAttribute("CmmIndex", 8, false, -2147483648, -1, "Cmm Index");
         public static readonly ObjectApiAttribute<DrScReplicationControl> gControl = new ObjectApiAttribute<DrScReplicationControl>("Control", 20, false, "Control");

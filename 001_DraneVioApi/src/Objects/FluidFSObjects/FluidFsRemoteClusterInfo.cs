@@ -15,8 +15,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
     /// The list of attributes this object exposes. GetListFilter checks filter fields against it,
     /// so a field missing from here cannot be filtered on.
     /// </summary>
-    private static readonly IDraneVioApiAttribute[] columns = new IDraneVioApiAttribute[]
+    private static readonly IDraneVioApiAttribute[] columns;
+
+    static FluidFsRemoteClusterInfo()
     {
+        columns = new IDraneVioApiAttribute[] {
            gCertificate,
            gClusterId,
            gClusterIpAddress,
@@ -27,6 +30,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
            gRemoteClusterId,
            gUserName,
     };
+    }
 
     
 

@@ -16,8 +16,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
     /// Filterable attributes for GetList. Filters are checked against this array, so every
     /// attribute that can be queried must be listed.
     /// </summary>
-    private static readonly IDraneVioApiAttribute[] columns = new IDraneVioApiAttribute[]
+    private static readonly IDraneVioApiAttribute[] columns;
+
+    static FluidFsRemoteClusterStatus()
     {
+        columns = new IDraneVioApiAttribute[] {
            gClusterId,
            gDistributorPort,
            gInstanceId,
@@ -32,6 +35,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
            gStatus,
            gTenantRelationsStatus,
     };
+    }
 
     
 

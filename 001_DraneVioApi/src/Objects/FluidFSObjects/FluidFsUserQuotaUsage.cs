@@ -20,8 +20,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         public const string objectName = "FluidFsUserQuotaUsage";
 
         // attribute list
-        private static readonly IDraneVioApiAttribute[] columns =
+        private static readonly IDraneVioApiAttribute[] columns;
+
+        static FluidFsUserQuotaUsage()
         {
+            columns = new IDraneVioApiAttribute[] {
             gActualQuotaLimit,
             gClusterId,
             gInstanceId,
@@ -37,6 +40,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             gUserSource,
             gUserType,
         };
+        }
 
         public override IDraneVioApiAttribute[] GetAttributeList()
         {

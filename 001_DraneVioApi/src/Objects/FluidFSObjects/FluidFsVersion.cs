@@ -18,8 +18,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         public const string objectName = "FluidFsVersion";
 
         // attribute list
-        private static readonly IDraneVioApiAttribute[] columns =
+        private static readonly IDraneVioApiAttribute[] columns;
+
+        static FluidFsVersion()
         {
+            columns = new IDraneVioApiAttribute[] {
             gClusterId,
             gInstallationDate,
             gInstanceId,
@@ -27,6 +30,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             gObjectType,
             gVersion,
         };
+        }
 
         public override IDraneVioApiAttribute[] GetAttributeList()
         {

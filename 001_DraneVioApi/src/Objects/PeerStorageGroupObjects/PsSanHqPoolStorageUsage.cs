@@ -29,7 +29,11 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 		/// InstanceId, ObjectType and the other entries not declared below are referenced by these
 		/// names without a declaration in this file.
 		/// </summary>
-		private static readonly IDraneVioApiAttribute[] columns = {
+		private static readonly IDraneVioApiAttribute[] columns;
+
+		static PsSanHqPoolStorageUsage()
+		{
+			columns = new IDraneVioApiAttribute[] {
 			gDelegatedSpace,
 			gFreeDelegatedSpace,
 			gFreeReplicationReserveSpace,
@@ -64,6 +68,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 			gVolumeCount,
 			gVolumeReserveSpace 
 		};
+		}
 
 		public override string GetObjectName()
 		{

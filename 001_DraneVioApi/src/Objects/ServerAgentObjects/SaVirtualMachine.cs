@@ -13,7 +13,11 @@ namespace DraneVio.Api.Objects.ServerAgentObjects {
     public class SaVirtualMachine : DraneVioApiObject {
         public const string objectName = "SaVirtualMachine";
         ///<summary> Column List for queries </summary>
-        private static readonly IDraneVioApiAttribute[] columns = {
+        private static readonly IDraneVioApiAttribute[] columns;
+
+        static SaVirtualMachine()
+        {
+            columns = new IDraneVioApiAttribute[] {
         gGuestOsName,
         gGuestServerIndex,
         gIndex,
@@ -29,6 +33,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects {
         gType,
         gUuid
     };
+        }
 
         /// <summary>
         /// The columns array is the one list of attributes this object exposes, and GetList filters

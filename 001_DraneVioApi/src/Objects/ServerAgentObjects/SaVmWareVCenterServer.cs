@@ -87,7 +87,11 @@ namespace DraneVio.Api.Objects.ServerAgentObjects {
 		/// The list that GetList checks a filter against. A filter column that is not in this list
 		/// fails the check, so a new attribute must be added here as well as declared below.
 		/// </summary>
-		private static readonly IDraneVioApiAttribute[] columns = {
+		private static readonly IDraneVioApiAttribute[] columns;
+
+		static SaVmWareVCenterServer()
+		{
+			columns = new IDraneVioApiAttribute[] {
 				// Inherited columns
 				gBestPracticesSupported,
 				gChildStatus,
@@ -119,6 +123,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects {
 				gVasaProviderUrl,
 				gVasaProviderUsername,
 			};
+		}
 		
 		// ---
 		

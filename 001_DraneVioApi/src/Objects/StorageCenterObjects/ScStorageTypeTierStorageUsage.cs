@@ -16,7 +16,11 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// Attribute set for usage records. It includes the timestamp, so each record describes one
         /// point in time.
         /// </summary>
-        private static readonly IDraneVioApiAttribute[] columns = new IDraneVioApiAttribute[] {
+        private static readonly IDraneVioApiAttribute[] columns;
+
+        static ScStorageTypeTierStorageUsage()
+        {
+            columns = new IDraneVioApiAttribute[] {
             gAllocatedSpace,
             gFreeSpace,
             gInstanceId,
@@ -29,6 +33,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             gTime,
             gUsedSpace
         };
+        }
 
         public override IDraneVioApiAttribute[] GetAttributeList()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using DraneVio.Api.Attributes;
 using NUnit.Framework;
 using DraneVio.Api.BaseEnums;
@@ -61,6 +62,23 @@ namespace Test.DraneVio.Api.Config
             _useProtected = null;
         }
         #region Test methods
+
+        [Test]
+        public void testAttributeListsHoldEveryAttribute()
+        {
+            // Wherever a class declares its attributes, its attribute list must hold them all: a
+            // null entry breaks CSV parsing and GetList filters for that object.
+            foreach (Type type in typeof(DraneVioApiObject).Assembly.GetTypes())
+            {
+                if (type.IsAbstract || type.IsGenericTypeDefinition || !typeof(IDraneVioApiObject).IsAssignableFrom(type)
+                    || type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) == null)
+                {
+                    continue;
+                }
+                IDraneVioApiAttribute[] attributes = ((IDraneVioApiObject)Activator.CreateInstance(type, true)).GetAttributeList();
+                CollectionAssert.AllItemsAreNotNull(attributes ?? new IDraneVioApiAttribute[0], type.FullName);
+            }
+        }
 
         [Test]
         public void testGetStringDirect()
