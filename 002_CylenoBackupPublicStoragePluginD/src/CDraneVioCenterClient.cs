@@ -487,7 +487,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                         LogApiMethodRequest(scPhysicalServerAddHbaMethod);
                         scPhysicalServerAddHbaMethod.RunMethodAsync();
 
-                        ret.Add((ScServer)scServer);
+                        ret.Add(scServer);
                     }
                 }
 

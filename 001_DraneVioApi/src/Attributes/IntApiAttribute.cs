@@ -33,7 +33,7 @@ namespace DraneVio.Api.Attributes
         }
 
         public IntApiAttribute(String name, int show, bool deprcated, long minValue, long maxValue)
-            : base(name, show, deprcated, false, (string)null)
+            : base(name, show, deprcated, false, null)
         {
             this.min = minValue;
             this.max = maxValue;

@@ -180,7 +180,7 @@ namespace DraneVio.Api.Attributes
 		                          bool deprcated,
 		                          long minValue,
 		                          long maxValue)
-            : base(name, show, deprcated, false, (String)null, true)
+            : base(name, show, deprcated, false, null, true)
         {
             this.min = minValue;
             this.max = maxValue;
@@ -206,7 +206,7 @@ namespace DraneVio.Api.Attributes
 		                          bool index,
 		                          long minValue,
 		                          long maxValue)
-            : base(name, show, deprcated, index, (String)null, true)
+            : base(name, show, deprcated, index, null, true)
         {
             this.min = minValue;
             this.max = maxValue;

@@ -95,7 +95,7 @@ namespace DraneVio.Api.Communication
 		public string InstanceId 
 		{
 			// This throws KeyNotFoundException when no "InstanceId" attribute was given.
-			get { return (string) attributeHash["InstanceId"]; }
+			get { return attributeHash["InstanceId"]; }
 		}
 	    
 		public BaseApiConnection Connection 

@@ -172,7 +172,7 @@ namespace DraneVio.Api.Config
             List<DraneVioApiBaseMethodObject> objList = new List<DraneVioApiBaseMethodObject>(objArray.Length);
             foreach (T tempObj in objArray)
             {
-                DraneVioApiBaseMethodObject newObj = (DraneVioApiBaseMethodObject)tempObj;
+                DraneVioApiBaseMethodObject newObj = tempObj;
 
                 objList.Add(newObj);
             }
@@ -203,7 +203,7 @@ namespace DraneVio.Api.Config
             {
                 foreach (T tempObj in objList)
                 {
-                    DraneVioApiBaseMethodObject newObj = (DraneVioApiBaseMethodObject)tempObj;
+                    DraneVioApiBaseMethodObject newObj = tempObj;
                     attrShowList = newObj.GetAttributeList();
                     break;
                 }
@@ -223,7 +223,7 @@ namespace DraneVio.Api.Config
             
             foreach (T tempObj in objList)
             {
-                DraneVioApiBaseMethodObject newObj = (DraneVioApiBaseMethodObject)tempObj;
+                DraneVioApiBaseMethodObject newObj = tempObj;
                 StringBuilder temp = new StringBuilder();
 
                 foreach (IDraneVioApiAttribute apiAttr in attrShowList)

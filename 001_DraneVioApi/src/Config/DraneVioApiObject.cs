@@ -343,7 +343,7 @@ public static String CreateCsvHeader<T>(List<T> objList, List<IDraneVioApiAttrib
 }
 
 public String CreateCsvData() {
-    return CreateCsvData((List<IDraneVioApiAttribute>)null);
+    return CreateCsvData(null);
 }
 
 public String CreateCsvData(List<IDraneVioApiAttribute> csvAttrList) {
@@ -391,7 +391,7 @@ public static String ToShowList<T>(T[] objArray) where T : DraneVioApiObject{
 public static String ToShowList<T>(T[] objArray, params IDraneVioApiAttribute[] attrShowList) where T : DraneVioApiObject{
     List<DraneVioApiObject> list = new List<DraneVioApiObject>(objArray.Length);
     foreach (T t in objArray) {
-        DraneVioApiObject obj = t as DraneVioApiObject;
+        DraneVioApiObject obj = t;
         list.Add(obj);
     }
     return ToShowList<DraneVioApiObject>(list, attrShowList);
@@ -446,7 +446,7 @@ public static String ToShowList<T>(List<T> objList, params IDraneVioApiAttribute
         sbFinal.Append(sbColumnUnderscore.ToString()).Append("\r\n");
 
         foreach (T t in objList) {
-            DraneVioApiObject obj = t as DraneVioApiObject;
+            DraneVioApiObject obj = t;
             StringBuilder line = new StringBuilder();
 
             line.Append(SetStringToLength(obj.GetAttributeValue(gInstanceId), gInstanceId.ShowLength)).Append(' ');

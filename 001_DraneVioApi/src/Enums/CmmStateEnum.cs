@@ -87,16 +87,16 @@ namespace DraneVio.Api.Enums
         /// constructor calls enumList.Add, which would hit null if this line moved down.
         /// </summary>
         private static ICollection<CmmStateEnum> enumList = new List<CmmStateEnum>();
-        public static readonly CmmStateEnum Running = new CmmStateEnum( (int)1, "Running","Running" );
-        public static readonly CmmStateEnum Paused = new CmmStateEnum( (int)2, "Paused","Paused" );
-        public static readonly CmmStateEnum Finished = new CmmStateEnum( (int)3, "Finished","Finished" );
+        public static readonly CmmStateEnum Running = new CmmStateEnum(1, "Running","Running" );
+        public static readonly CmmStateEnum Paused = new CmmStateEnum(2, "Paused","Paused" );
+        public static readonly CmmStateEnum Finished = new CmmStateEnum(3, "Finished","Finished" );
         /// <summary>
         /// The extra "Errored" argument is the alternate description. The display text stays
         /// "Erred".
         /// </summary>
-        public static readonly CmmStateEnum Erred = new CmmStateEnum( (int)4, "Erred", "Errored", "Erred" );
-        public static readonly CmmStateEnum Synced = new CmmStateEnum( (int)5, "Synced","Synced" );
-        public static readonly CmmStateEnum Scheduled = new CmmStateEnum( (int)6, "Scheduled","Scheduled" );
+        public static readonly CmmStateEnum Erred = new CmmStateEnum(4, "Erred", "Errored", "Erred" );
+        public static readonly CmmStateEnum Synced = new CmmStateEnum(5, "Synced","Synced" );
+        public static readonly CmmStateEnum Scheduled = new CmmStateEnum(6, "Scheduled","Scheduled" );
         #endregion
     }
 }

@@ -81,9 +81,9 @@ namespace DraneVio.Api.Enums
         /// constructor adds to this list, so it has to exist first.
         /// </summary>
         private static ICollection<CmmTypeEnum> enumList = new List<CmmTypeEnum>();
-        public static readonly CmmTypeEnum Copy = new CmmTypeEnum( (int)1, "Copy","Copy" );
-        public static readonly CmmTypeEnum Mirror = new CmmTypeEnum( (int)2, "Mirror","Mirror" );
-        public static readonly CmmTypeEnum Migrate = new CmmTypeEnum( (int)3, "Migrate","Migrate" );
+        public static readonly CmmTypeEnum Copy = new CmmTypeEnum(1, "Copy","Copy" );
+        public static readonly CmmTypeEnum Mirror = new CmmTypeEnum(2, "Mirror","Mirror" );
+        public static readonly CmmTypeEnum Migrate = new CmmTypeEnum(3, "Migrate","Migrate" );
         #endregion
     }
 }

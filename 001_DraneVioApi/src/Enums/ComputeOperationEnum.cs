@@ -82,10 +82,10 @@ namespace DraneVio.Api.Enums
         /// during static initialization.
         /// </summary>
         private static ICollection<ComputeOperationEnum> enumList = new List<ComputeOperationEnum>();
-        public static readonly ComputeOperationEnum Average = new ComputeOperationEnum( (int)0, "Average","Average" );
-        public static readonly ComputeOperationEnum Min = new ComputeOperationEnum( (int)1, "Min","Min" );
-        public static readonly ComputeOperationEnum Max = new ComputeOperationEnum( (int)2, "Max","Max" );
-        public static readonly ComputeOperationEnum Sum = new ComputeOperationEnum( (int)3, "Sum","Sum" );
+        public static readonly ComputeOperationEnum Average = new ComputeOperationEnum(0, "Average","Average" );
+        public static readonly ComputeOperationEnum Min = new ComputeOperationEnum(1, "Min","Min" );
+        public static readonly ComputeOperationEnum Max = new ComputeOperationEnum(2, "Max","Max" );
+        public static readonly ComputeOperationEnum Sum = new ComputeOperationEnum(3, "Sum","Sum" );
         #endregion
     }
 }

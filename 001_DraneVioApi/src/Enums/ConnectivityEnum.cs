@@ -77,9 +77,9 @@ namespace DraneVio.Api.Enums
         /// Initialized before the values below, because each constructor appends to it.
         /// </summary>
         private static ICollection<ConnectivityEnum> enumList = new List<ConnectivityEnum>();
-        public static readonly ConnectivityEnum Up = new ConnectivityEnum( (int)1, "Up","Up" );
-        public static readonly ConnectivityEnum Down = new ConnectivityEnum( (int)2, "Down","Down" );
-        public static readonly ConnectivityEnum Partial = new ConnectivityEnum( (int)3, "Partial","Partial" );
+        public static readonly ConnectivityEnum Up = new ConnectivityEnum(1, "Up","Up" );
+        public static readonly ConnectivityEnum Down = new ConnectivityEnum(2, "Down","Down" );
+        public static readonly ConnectivityEnum Partial = new ConnectivityEnum(3, "Partial","Partial" );
         #endregion
     }
 }

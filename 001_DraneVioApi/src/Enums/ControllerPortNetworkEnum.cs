@@ -82,9 +82,9 @@ namespace DraneVio.Api.Enums
         /// Declared ahead of the values so that it is not null when their constructors add to it.
         /// </summary>
         private static ICollection<ControllerPortNetworkEnum> enumList = new List<ControllerPortNetworkEnum>();
-        public static readonly ControllerPortNetworkEnum Unknown = new ControllerPortNetworkEnum( (int)1, "Unknown","Unknown" );
-        public static readonly ControllerPortNetworkEnum FrontEnd = new ControllerPortNetworkEnum( (int)2, "FrontEnd","Front End" );
-        public static readonly ControllerPortNetworkEnum BackEnd = new ControllerPortNetworkEnum( (int)3, "BackEnd","Back End" );
+        public static readonly ControllerPortNetworkEnum Unknown = new ControllerPortNetworkEnum(1, "Unknown","Unknown" );
+        public static readonly ControllerPortNetworkEnum FrontEnd = new ControllerPortNetworkEnum(2, "FrontEnd","Front End" );
+        public static readonly ControllerPortNetworkEnum BackEnd = new ControllerPortNetworkEnum(3, "BackEnd","Back End" );
         #endregion
     }
 }

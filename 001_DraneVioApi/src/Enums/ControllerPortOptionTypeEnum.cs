@@ -86,10 +86,10 @@ namespace DraneVio.Api.Enums
         /// <summary>
         /// NotSet has value 1, with display text "Not Set".
         /// </summary>
-        public static readonly ControllerPortOptionTypeEnum NotSet = new ControllerPortOptionTypeEnum( (int)1, "NotSet","Not Set" );
-        public static readonly ControllerPortOptionTypeEnum Normal = new ControllerPortOptionTypeEnum( (int)2, "Normal","Normal" );
-        public static readonly ControllerPortOptionTypeEnum NewCard = new ControllerPortOptionTypeEnum( (int)3, "NewCard","New Card" );
-        public static readonly ControllerPortOptionTypeEnum Removed = new ControllerPortOptionTypeEnum( (int)4, "Removed","Removed" );
+        public static readonly ControllerPortOptionTypeEnum NotSet = new ControllerPortOptionTypeEnum(1, "NotSet","Not Set" );
+        public static readonly ControllerPortOptionTypeEnum Normal = new ControllerPortOptionTypeEnum(2, "Normal","Normal" );
+        public static readonly ControllerPortOptionTypeEnum NewCard = new ControllerPortOptionTypeEnum(3, "NewCard","New Card" );
+        public static readonly ControllerPortOptionTypeEnum Removed = new ControllerPortOptionTypeEnum(4, "Removed","Removed" );
         #endregion
     }
 }

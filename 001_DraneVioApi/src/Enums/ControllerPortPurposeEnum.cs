@@ -83,17 +83,17 @@ namespace DraneVio.Api.Enums
         /// initialization.
         /// </summary>
         private static ICollection<ControllerPortPurposeEnum> enumList = new List<ControllerPortPurposeEnum>();
-        public static readonly ControllerPortPurposeEnum Unknown = new ControllerPortPurposeEnum( (int)1, "Unknown","Unknown" );
-        public static readonly ControllerPortPurposeEnum FrontEnd = new ControllerPortPurposeEnum( (int)2, "FrontEnd","Front End" );
-        public static readonly ControllerPortPurposeEnum FrontEndPrimary = new ControllerPortPurposeEnum( (int)3, "FrontEndPrimary","Front End Primary" );
-        public static readonly ControllerPortPurposeEnum FrontEndReserved = new ControllerPortPurposeEnum( (int)4, "FrontEndReserved","Front End Reserved" );
+        public static readonly ControllerPortPurposeEnum Unknown = new ControllerPortPurposeEnum(1, "Unknown","Unknown" );
+        public static readonly ControllerPortPurposeEnum FrontEnd = new ControllerPortPurposeEnum(2, "FrontEnd","Front End" );
+        public static readonly ControllerPortPurposeEnum FrontEndPrimary = new ControllerPortPurposeEnum(3, "FrontEndPrimary","Front End Primary" );
+        public static readonly ControllerPortPurposeEnum FrontEndReserved = new ControllerPortPurposeEnum(4, "FrontEndReserved","Front End Reserved" );
         /// <summary>
         /// Value 5 here, unlike BackEnd in the network and usage lists. Numbers are not
         /// interchangeable between these types.
         /// </summary>
-        public static readonly ControllerPortPurposeEnum BackEnd = new ControllerPortPurposeEnum( (int)5, "BackEnd","Back End" );
-        public static readonly ControllerPortPurposeEnum Control = new ControllerPortPurposeEnum( (int)6, "Control","Control" );
-        public static readonly ControllerPortPurposeEnum DirectConnect = new ControllerPortPurposeEnum( (int)7, "DirectConnect","Direct Connect" );
+        public static readonly ControllerPortPurposeEnum BackEnd = new ControllerPortPurposeEnum(5, "BackEnd","Back End" );
+        public static readonly ControllerPortPurposeEnum Control = new ControllerPortPurposeEnum(6, "Control","Control" );
+        public static readonly ControllerPortPurposeEnum DirectConnect = new ControllerPortPurposeEnum(7, "DirectConnect","Direct Connect" );
         #endregion
     }
 }

@@ -80,10 +80,10 @@ namespace DraneVio.Api.Enums
         /// Must stay above the values. Otherwise the constructors would add to a null list.
         /// </summary>
         private static ICollection<ControllerPortUsageEnum> enumList = new List<ControllerPortUsageEnum>();
-        public static readonly ControllerPortUsageEnum Unknown = new ControllerPortUsageEnum( (int)1, "Unknown","Unknown" );
-        public static readonly ControllerPortUsageEnum Primary = new ControllerPortUsageEnum( (int)2, "Primary","Primary" );
-        public static readonly ControllerPortUsageEnum Reserved = new ControllerPortUsageEnum( (int)3, "Reserved","Reserved" );
-        public static readonly ControllerPortUsageEnum BackEnd = new ControllerPortUsageEnum( (int)4, "BackEnd","Back End" );
+        public static readonly ControllerPortUsageEnum Unknown = new ControllerPortUsageEnum(1, "Unknown","Unknown" );
+        public static readonly ControllerPortUsageEnum Primary = new ControllerPortUsageEnum(2, "Primary","Primary" );
+        public static readonly ControllerPortUsageEnum Reserved = new ControllerPortUsageEnum(3, "Reserved","Reserved" );
+        public static readonly ControllerPortUsageEnum BackEnd = new ControllerPortUsageEnum(4, "BackEnd","Back End" );
         #endregion
     }
 }

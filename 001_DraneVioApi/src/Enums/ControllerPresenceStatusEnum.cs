@@ -85,10 +85,10 @@ namespace DraneVio.Api.Enums
         /// <summary>
         /// Value 0, with display text "Information not available".
         /// </summary>
-        public static readonly ControllerPresenceStatusEnum InformationNotAvailable = new ControllerPresenceStatusEnum( (int)0, "InformationNotAvailable","Information not available" );
-        public static readonly ControllerPresenceStatusEnum Present = new ControllerPresenceStatusEnum( (int)1, "Present","Present" );
-        public static readonly ControllerPresenceStatusEnum NotPresent = new ControllerPresenceStatusEnum( (int)2, "NotPresent","Not Present" );
-        public static readonly ControllerPresenceStatusEnum DetectionDisabled = new ControllerPresenceStatusEnum( (int)3, "DetectionDisabled","Detection Disabled" );
+        public static readonly ControllerPresenceStatusEnum InformationNotAvailable = new ControllerPresenceStatusEnum(0, "InformationNotAvailable","Information not available" );
+        public static readonly ControllerPresenceStatusEnum Present = new ControllerPresenceStatusEnum(1, "Present","Present" );
+        public static readonly ControllerPresenceStatusEnum NotPresent = new ControllerPresenceStatusEnum(2, "NotPresent","Not Present" );
+        public static readonly ControllerPresenceStatusEnum DetectionDisabled = new ControllerPresenceStatusEnum(3, "DetectionDisabled","Detection Disabled" );
         #endregion
     }
 }

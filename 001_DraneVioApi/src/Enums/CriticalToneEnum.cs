@@ -77,8 +77,8 @@ namespace DraneVio.Api.Enums
         /// Needs to initialize before Normal and Critical, because their constructors add to it.
         /// </summary>
         private static ICollection<CriticalToneEnum> enumList = new List<CriticalToneEnum>();
-        public static readonly CriticalToneEnum Normal = new CriticalToneEnum( (int)1, "Normal","Normal" );
-        public static readonly CriticalToneEnum Critical = new CriticalToneEnum( (int)2, "Critical","Critical" );
+        public static readonly CriticalToneEnum Normal = new CriticalToneEnum(1, "Normal","Normal" );
+        public static readonly CriticalToneEnum Critical = new CriticalToneEnum(2, "Critical","Critical" );
         #endregion
     }
 }

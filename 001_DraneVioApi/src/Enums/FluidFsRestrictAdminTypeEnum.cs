@@ -60,12 +60,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsRestrictAdminTypeEnum GetEnum (int value)
     {
-      return (FluidFsRestrictAdminTypeEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsRestrictAdminTypeEnum GetEnum (string description)
     {
-      return (FluidFsRestrictAdminTypeEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

@@ -56,12 +56,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsRouteRulesInterfaceEnum GetEnum (int value)
     {
-      return (FluidFsRouteRulesInterfaceEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsRouteRulesInterfaceEnum GetEnum (string description)
     {
-      return (FluidFsRouteRulesInterfaceEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

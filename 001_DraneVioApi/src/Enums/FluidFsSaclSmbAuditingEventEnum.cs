@@ -70,12 +70,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsSaclSmbAuditingEventEnum GetEnum(int value)
     {
-      return (FluidFsSaclSmbAuditingEventEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsSaclSmbAuditingEventEnum GetEnum (string description)
     {
-      return (FluidFsSaclSmbAuditingEventEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

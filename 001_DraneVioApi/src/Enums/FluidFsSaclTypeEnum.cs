@@ -52,12 +52,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsSaclTypeEnum GetEnum (int value)
     {
-      return (FluidFsSaclTypeEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsSaclTypeEnum GetEnum (string description)
     {
-      return (FluidFsSaclTypeEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

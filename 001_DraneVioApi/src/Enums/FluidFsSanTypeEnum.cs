@@ -54,12 +54,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsSanTypeEnum GetEnum (int value)
     {
-      return (FluidFsSanTypeEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsSanTypeEnum GetEnum (string description)
     {
-      return (FluidFsSanTypeEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

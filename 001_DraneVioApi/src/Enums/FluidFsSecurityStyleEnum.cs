@@ -55,12 +55,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsSecurityStyleEnum GetEnum (int value)
     {
-      return (FluidFsSecurityStyleEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsSecurityStyleEnum GetEnum (string description)
     {
-      return (FluidFsSecurityStyleEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

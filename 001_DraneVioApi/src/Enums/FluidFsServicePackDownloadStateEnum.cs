@@ -60,12 +60,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsServicePackDownloadStateEnum GetEnum (int value)
     {
-      return (FluidFsServicePackDownloadStateEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsServicePackDownloadStateEnum GetEnum (string description)
     {
-      return (FluidFsServicePackDownloadStateEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

@@ -54,12 +54,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsServicePackStatusTypeEnum GetEnum (int value)
     {
-      return (FluidFsServicePackStatusTypeEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsServicePackStatusTypeEnum GetEnum (string description)
     {
-      return (FluidFsServicePackStatusTypeEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

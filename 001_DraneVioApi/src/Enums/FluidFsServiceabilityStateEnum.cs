@@ -55,12 +55,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsServiceabilityStateEnum GetEnum (int value)
     {
-      return (FluidFsServiceabilityStateEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsServiceabilityStateEnum GetEnum (string description)
     {
-      return (FluidFsServiceabilityStateEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

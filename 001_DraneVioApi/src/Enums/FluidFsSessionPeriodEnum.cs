@@ -62,12 +62,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsSessionPeriodEnum GetEnum (int value)
     {
-      return (FluidFsSessionPeriodEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsSessionPeriodEnum GetEnum (string description)
     {
-      return (FluidFsSessionPeriodEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

@@ -54,12 +54,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsSmbAccountTypeEnum GetEnum (int value)
     {
-      return (FluidFsSmbAccountTypeEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsSmbAccountTypeEnum GetEnum (string description)
     {
-      return (FluidFsSmbAccountTypeEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

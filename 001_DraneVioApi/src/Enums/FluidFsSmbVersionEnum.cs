@@ -54,12 +54,12 @@ namespace DraneVio.Api.Enums
 
     public static FluidFsSmbVersionEnum GetEnum (int value)
     {
-      return (FluidFsSmbVersionEnum)GetEnum(enumList, value);
+      return GetEnum(enumList, value);
     }
 
     public static FluidFsSmbVersionEnum GetEnum (string description)
     {
-      return (FluidFsSmbVersionEnum)GetEnum(enumList, description);
+      return GetEnum(enumList, description);
     }
 
     /// <summary>

@@ -220,7 +220,7 @@ namespace DraneVio.Api.Enums
         {
             // The cast is needed because the base lookup returns the base type; it holds only
             // while every entry in this list is of this class.
-            return (PsVolumeReplicationOperationalStatusEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeReplicationOperationalStatusEnum>(enumList, value);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeReplicationOperationalStatusEnum>(enumList, value);
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace DraneVio.Api.Enums
             // The description here is the second constructor argument, such as
             // "PausedDueToMaxSnapshotsReached", which is not always the same as the display text
             // "Paused (Maximum Snapshots Reached)".
-            return (PsVolumeReplicationOperationalStatusEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeReplicationOperationalStatusEnum>(enumList, description);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeReplicationOperationalStatusEnum>(enumList, description);
         }
     }
 }

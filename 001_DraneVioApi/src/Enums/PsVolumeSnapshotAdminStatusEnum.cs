@@ -122,7 +122,7 @@ namespace DraneVio.Api.Enums
         public static PsVolumeSnapshotAdminStatusEnum GetEnum(int value)
         {
             // The cast depends on the list holding only instances of this class.
-            return (PsVolumeSnapshotAdminStatusEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotAdminStatusEnum>(enumList, value);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotAdminStatusEnum>(enumList, value);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace DraneVio.Api.Enums
         /// <returns>the enum</returns>
         public static PsVolumeSnapshotAdminStatusEnum GetEnum(string description)
         {
-            return (PsVolumeSnapshotAdminStatusEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotAdminStatusEnum>(enumList, description);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotAdminStatusEnum>(enumList, description);
         }
     }
 }

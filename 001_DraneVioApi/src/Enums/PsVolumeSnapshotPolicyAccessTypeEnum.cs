@@ -123,7 +123,7 @@ namespace DraneVio.Api.Enums
         public static PsVolumeSnapshotPolicyAccessTypeEnum GetEnum(int value)
         {
             // The cast holds only because the registry contains nothing but this class.
-            return (PsVolumeSnapshotPolicyAccessTypeEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyAccessTypeEnum>(enumList, value);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyAccessTypeEnum>(enumList, value);
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace DraneVio.Api.Enums
         /// <returns>the enum</returns>
         public static PsVolumeSnapshotPolicyAccessTypeEnum GetEnum(string description)
         {
-            return (PsVolumeSnapshotPolicyAccessTypeEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyAccessTypeEnum>(enumList, description);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyAccessTypeEnum>(enumList, description);
         }
     }
 }

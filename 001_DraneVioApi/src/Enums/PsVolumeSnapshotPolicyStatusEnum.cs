@@ -119,7 +119,7 @@ namespace DraneVio.Api.Enums
         public static PsVolumeSnapshotPolicyStatusEnum GetEnum(int value)
         {
             // The cast is valid only while the list holds instances of this class.
-            return (PsVolumeSnapshotPolicyStatusEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyStatusEnum>(enumList, value);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyStatusEnum>(enumList, value);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace DraneVio.Api.Enums
         /// <returns>the enum</returns>
         public static PsVolumeSnapshotPolicyStatusEnum GetEnum(string description)
         {
-            return (PsVolumeSnapshotPolicyStatusEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyStatusEnum>(enumList, description);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyStatusEnum>(enumList, description);
         }
     }
 }

@@ -127,7 +127,7 @@ namespace DraneVio.Api.Enums
         public static PsVolumeSnapshotPolicyStatusOperationalStatusEnum GetEnum(int value)
         {
             // The cast relies on the list holding only this class's instances.
-            return (PsVolumeSnapshotPolicyStatusOperationalStatusEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyStatusOperationalStatusEnum>(enumList, value);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyStatusOperationalStatusEnum>(enumList, value);
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace DraneVio.Api.Enums
         /// <returns>the enum</returns>
         public static PsVolumeSnapshotPolicyStatusOperationalStatusEnum GetEnum(string description)
         {
-            return (PsVolumeSnapshotPolicyStatusOperationalStatusEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyStatusOperationalStatusEnum>(enumList, description);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyStatusOperationalStatusEnum>(enumList, description);
         }
     }
 }

@@ -137,7 +137,7 @@ namespace DraneVio.Api.Enums
         public static PsVolumeSnapshotPolicyTypeEnum GetEnum(int value)
         {
             // The cast is valid only while every entry is of this class.
-            return (PsVolumeSnapshotPolicyTypeEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyTypeEnum>(enumList, value);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyTypeEnum>(enumList, value);
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace DraneVio.Api.Enums
         /// <returns>the enum</returns>
         public static PsVolumeSnapshotPolicyTypeEnum GetEnum(string description)
         {
-            return (PsVolumeSnapshotPolicyTypeEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyTypeEnum>(enumList, description);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSnapshotPolicyTypeEnum>(enumList, description);
         }
     }
 }

@@ -130,7 +130,7 @@ namespace DraneVio.Api.Enums
         public static PsVolumeSpaceBorrowActionOnShrinkEnum GetEnum(int value)
         {
             // The cast relies on the registry holding only instances of this class.
-            return (PsVolumeSpaceBorrowActionOnShrinkEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSpaceBorrowActionOnShrinkEnum>(enumList, value);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSpaceBorrowActionOnShrinkEnum>(enumList, value);
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace DraneVio.Api.Enums
         /// <returns>the enum</returns>
         public static PsVolumeSpaceBorrowActionOnShrinkEnum GetEnum(string description)
         {
-            return (PsVolumeSpaceBorrowActionOnShrinkEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSpaceBorrowActionOnShrinkEnum>(enumList, description);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSpaceBorrowActionOnShrinkEnum>(enumList, description);
         }
     }
 }

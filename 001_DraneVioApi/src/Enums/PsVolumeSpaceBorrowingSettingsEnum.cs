@@ -124,7 +124,7 @@ namespace DraneVio.Api.Enums
         public static PsVolumeSpaceBorrowingSettingsEnum GetEnum(int value)
         {
             // The cast is valid only while the list holds this class's instances.
-            return (PsVolumeSpaceBorrowingSettingsEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSpaceBorrowingSettingsEnum>(enumList, value);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSpaceBorrowingSettingsEnum>(enumList, value);
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace DraneVio.Api.Enums
         /// <returns>the enum</returns>
         public static PsVolumeSpaceBorrowingSettingsEnum GetEnum(string description)
         {
-            return (PsVolumeSpaceBorrowingSettingsEnum)DraneVioApiBaseEnum.GetEnum<PsVolumeSpaceBorrowingSettingsEnum>(enumList, description);
+            return DraneVioApiBaseEnum.GetEnum<PsVolumeSpaceBorrowingSettingsEnum>(enumList, description);
         }
     }
 }

@@ -197,7 +197,7 @@ namespace DraneVio.Api.Enums
         public static QosBandwidthLimitEnum GetEnum(int value)
         {
             // The cast holds only while every registered entry is of this class.
-            return (QosBandwidthLimitEnum)DraneVioApiBaseEnum.GetEnum<QosBandwidthLimitEnum>(enumList, value);
+            return DraneVioApiBaseEnum.GetEnum<QosBandwidthLimitEnum>(enumList, value);
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace DraneVio.Api.Enums
         /// <returns>the enum</returns>
         public static QosBandwidthLimitEnum GetEnum(string description)
         {
-            return (QosBandwidthLimitEnum)DraneVioApiBaseEnum.GetEnum<QosBandwidthLimitEnum>(enumList, description);
+            return DraneVioApiBaseEnum.GetEnum<QosBandwidthLimitEnum>(enumList, description);
         }
     }
 }

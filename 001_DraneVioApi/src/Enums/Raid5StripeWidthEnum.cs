@@ -134,7 +134,7 @@ namespace DraneVio.Api.Enums
         public static Raid5StripeWidthEnum GetEnum(int value)
         {
             // The cast relies on the list holding only this class's instances.
-            return (Raid5StripeWidthEnum)DraneVioApiBaseEnum.GetEnum<Raid5StripeWidthEnum>(enumList, value);
+            return DraneVioApiBaseEnum.GetEnum<Raid5StripeWidthEnum>(enumList, value);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace DraneVio.Api.Enums
         /// <returns>the enum</returns>
         public static Raid5StripeWidthEnum GetEnum(string description)
         {
-            return (Raid5StripeWidthEnum)DraneVioApiBaseEnum.GetEnum<Raid5StripeWidthEnum>(enumList, description);
+            return DraneVioApiBaseEnum.GetEnum<Raid5StripeWidthEnum>(enumList, description);
         }
     }
 }

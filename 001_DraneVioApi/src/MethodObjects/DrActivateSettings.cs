@@ -227,7 +227,7 @@ namespace DraneVio.Api.MethodObjects
             int idx = 0;
             foreach (DraneVioApiObjectInstance<ScReplayProfile> oldElement in value)
             {
-                DraneVioApiObjectInstance<ScReplayProfile> newElement = (DraneVioApiObjectInstance<ScReplayProfile>)oldElement;
+                DraneVioApiObjectInstance<ScReplayProfile> newElement = oldElement;
                 newValue[idx++] = newElement;
             }
             ReplayProfileList = newValue;
@@ -332,7 +332,7 @@ namespace DraneVio.Api.MethodObjects
             int idx = 0;
             foreach (DraneVioApiObjectInstance<ScServer> oldElement in value)
             {
-                DraneVioApiObjectInstance<ScServer> newElement = (DraneVioApiObjectInstance<ScServer>)oldElement;
+                DraneVioApiObjectInstance<ScServer> newElement = oldElement;
                 newValue[idx++] = newElement;
             }
             ServerList = newValue;

@@ -29,7 +29,7 @@ namespace DraneVio.Api.MethodObjects
         {
             // Every read parses the stored text again, so the getter returns a fresh value each
             // call and never a cached field.
-            get { return (EmDiscoveredScInitialConfigStatusEnum)gStatus.ParseString(GetStringDirect(gStatus.GetName())); }
+            get { return gStatus.ParseString(GetStringDirect(gStatus.GetName())); }
             set { PutStringDirect(gStatus.GetName(), gStatus.ToString(value)); }
         }
         /// <summary>
@@ -42,7 +42,7 @@ namespace DraneVio.Api.MethodObjects
         {
             // The array is rebuilt from stored text on each read; changing its elements does not
             // change this object until the array is assigned back through the setter.
-            get { return (EmDiscoveredScInitialConfigStep[])gSteps.ParseString(GetStringDirect(gSteps.GetName())); }
+            get { return gSteps.ParseString(GetStringDirect(gSteps.GetName())); }
             set { PutStringDirect(gSteps.GetName(), gSteps.ToString(value)); }
         }
 

@@ -26,7 +26,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public string ErrorMessage
         {
-            get { return (string)gErrorMessage.ParseString(GetStringDirect(gErrorMessage.GetName())); }
+            get { return gErrorMessage.ParseString(GetStringDirect(gErrorMessage.GetName())); }
             set { PutStringDirect(gErrorMessage.GetName(), gErrorMessage.ToString(value)); }
         }
         /// <summary>
@@ -41,7 +41,7 @@ namespace DraneVio.Api.MethodObjects
         {
             // The stored text is mapped back through the enum list passed to the descriptor; only
             // members of that list are expected here.
-            get { return (EmDiscoveredScInitialConfigStepStatusEnum)gStatus.ParseString(GetStringDirect(gStatus.GetName())); }
+            get { return gStatus.ParseString(GetStringDirect(gStatus.GetName())); }
             set { PutStringDirect(gStatus.GetName(), gStatus.ToString(value)); }
         }
         /// <summary>
@@ -52,7 +52,7 @@ namespace DraneVio.Api.MethodObjects
 
         public string Step
         {
-            get { return (string)gStep.ParseString(GetStringDirect(gStep.GetName())); }
+            get { return gStep.ParseString(GetStringDirect(gStep.GetName())); }
             set { PutStringDirect(gStep.GetName(), gStep.ToString(value)); }
         }
 

@@ -25,7 +25,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public bool DeploymentSupported
         {
-            get { return (bool)gDeploymentSupported.ParseString(GetStringDirect(gDeploymentSupported.GetName())); }
+            get { return gDeploymentSupported.ParseString(GetStringDirect(gDeploymentSupported.GetName())); }
             set { PutStringDirect(gDeploymentSupported.GetName(), gDeploymentSupported.ToString(value)); }
         }
         /// <summary>
@@ -35,7 +35,7 @@ namespace DraneVio.Api.MethodObjects
 
         public bool DhcpSupported
         {
-            get { return (bool)gDhcpSupported.ParseString(GetStringDirect(gDhcpSupported.GetName())); }
+            get { return gDhcpSupported.ParseString(GetStringDirect(gDhcpSupported.GetName())); }
             set { PutStringDirect(gDhcpSupported.GetName(), gDhcpSupported.ToString(value)); }
         }
         /// <summary>
@@ -45,7 +45,7 @@ namespace DraneVio.Api.MethodObjects
 
         public bool FileEnabled
         {
-            get { return (bool)gFileEnabled.ParseString(GetStringDirect(gFileEnabled.GetName())); }
+            get { return gFileEnabled.ParseString(GetStringDirect(gFileEnabled.GetName())); }
             set { PutStringDirect(gFileEnabled.GetName(), gFileEnabled.ToString(value)); }
         }
         /// <summary>
@@ -55,7 +55,7 @@ namespace DraneVio.Api.MethodObjects
 
         public bool FileSupported
         {
-            get { return (bool)gFileSupported.ParseString(GetStringDirect(gFileSupported.GetName())); }
+            get { return gFileSupported.ParseString(GetStringDirect(gFileSupported.GetName())); }
             set { PutStringDirect(gFileSupported.GetName(), gFileSupported.ToString(value)); }
         }
         /// <summary>
@@ -67,7 +67,7 @@ namespace DraneVio.Api.MethodObjects
 
         public bool InitialConfigurationRequiresCustomerAuthorization
         {
-            get { return (bool)gInitialConfigurationRequiresCustomerAuthorization.ParseString(GetStringDirect(gInitialConfigurationRequiresCustomerAuthorization.GetName())); }
+            get { return gInitialConfigurationRequiresCustomerAuthorization.ParseString(GetStringDirect(gInitialConfigurationRequiresCustomerAuthorization.GetName())); }
             set { PutStringDirect(gInitialConfigurationRequiresCustomerAuthorization.GetName(), gInitialConfigurationRequiresCustomerAuthorization.ToString(value)); }
         }
         /// <summary>
@@ -78,7 +78,7 @@ namespace DraneVio.Api.MethodObjects
 
         public bool InitialConfigurationViaWebUiFullySupported
         {
-            get { return (bool)gInitialConfigurationViaWebUiFullySupported.ParseString(GetStringDirect(gInitialConfigurationViaWebUiFullySupported.GetName())); }
+            get { return gInitialConfigurationViaWebUiFullySupported.ParseString(GetStringDirect(gInitialConfigurationViaWebUiFullySupported.GetName())); }
             set { PutStringDirect(gInitialConfigurationViaWebUiFullySupported.GetName(), gInitialConfigurationViaWebUiFullySupported.ToString(value)); }
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace DraneVio.Api.MethodObjects
         [Obsolete]
         public bool InitialConfigurationViaWebUiSupported
         {
-            get { return (bool)gInitialConfigurationViaWebUiSupported.ParseString(GetStringDirect(gInitialConfigurationViaWebUiSupported.GetName())); }
+            get { return gInitialConfigurationViaWebUiSupported.ParseString(GetStringDirect(gInitialConfigurationViaWebUiSupported.GetName())); }
             set { PutStringDirect(gInitialConfigurationViaWebUiSupported.GetName(), gInitialConfigurationViaWebUiSupported.ToString(value)); }
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public long MinimumNumberOfControllersRequired
         {
-            get { return (long)gMinimumNumberOfControllersRequired.ParseString(GetStringDirect(gMinimumNumberOfControllersRequired.GetName())); }
+            get { return gMinimumNumberOfControllersRequired.ParseString(GetStringDirect(gMinimumNumberOfControllersRequired.GetName())); }
             set { PutStringDirect(gMinimumNumberOfControllersRequired.GetName(), gMinimumNumberOfControllersRequired.ToString(value)); }
         }
         /// <summary>
@@ -128,7 +128,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public long MinimumNumberOfDisksRequiredForInitialConfiguration
         {
-            get { return (long)gMinimumNumberOfDisksRequiredForInitialConfiguration.ParseString(GetStringDirect(gMinimumNumberOfDisksRequiredForInitialConfiguration.GetName())); }
+            get { return gMinimumNumberOfDisksRequiredForInitialConfiguration.ParseString(GetStringDirect(gMinimumNumberOfDisksRequiredForInitialConfiguration.GetName())); }
             set { PutStringDirect(gMinimumNumberOfDisksRequiredForInitialConfiguration.GetName(), gMinimumNumberOfDisksRequiredForInitialConfiguration.ToString(value)); }
         }
         /// <summary>
@@ -139,7 +139,7 @@ namespace DraneVio.Api.MethodObjects
 
         public bool StartAddControllerMethodSupported
         {
-            get { return (bool)gStartAddControllerMethodSupported.ParseString(GetStringDirect(gStartAddControllerMethodSupported.GetName())); }
+            get { return gStartAddControllerMethodSupported.ParseString(GetStringDirect(gStartAddControllerMethodSupported.GetName())); }
             set { PutStringDirect(gStartAddControllerMethodSupported.GetName(), gStartAddControllerMethodSupported.ToString(value)); }
         }
 

@@ -26,7 +26,7 @@ namespace DraneVio.Api.MethodObjects
         {
             // The value is held as text and returned as a string; IPv4 handling is left to
             // Ipv4AddressApiAttribute.
-            get { return (string)gIpAddress.ParseString(GetStringDirect(gIpAddress.GetName())); }
+            get { return gIpAddress.ParseString(GetStringDirect(gIpAddress.GetName())); }
             set { PutStringDirect(gIpAddress.GetName(), gIpAddress.ToString(value)); }
         }
 

@@ -22,7 +22,7 @@ namespace DraneVio.Api.MethodObjects
 
         public string Name
         {
-            get { return (string)gName.ParseString(GetStringDirect(gName.GetName())); }
+            get { return gName.ParseString(GetStringDirect(gName.GetName())); }
             set { PutStringDirect(gName.GetName(), gName.ToString(value)); }
         }
         /// <summary>
@@ -33,7 +33,7 @@ namespace DraneVio.Api.MethodObjects
 
         public string Notes
         {
-            get { return (string)gNotes.ParseString(GetStringDirect(gNotes.GetName())); }
+            get { return gNotes.ParseString(GetStringDirect(gNotes.GetName())); }
             set { PutStringDirect(gNotes.GetName(), gNotes.ToString(value)); }
         }
         /// <summary>
@@ -48,7 +48,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public DraneVioApiObjectInstance<ScControllerPort>[] Ports
         {
-            get { return (DraneVioApiObjectInstance<ScControllerPort>[])gPorts.ParseString(GetStringDirect(gPorts.GetName())); }
+            get { return gPorts.ParseString(GetStringDirect(gPorts.GetName())); }
             set { PutStringDirect(gPorts.GetName(), gPorts.ToString(value)); }
         }
         /// <summary>

@@ -26,7 +26,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public string InterfaceId
         {
-            get { return (string)gInterfaceId.ParseString(GetStringDirect(gInterfaceId.GetName())); }
+            get { return gInterfaceId.ParseString(GetStringDirect(gInterfaceId.GetName())); }
             set { PutStringDirect(gInterfaceId.GetName(), gInterfaceId.ToString(value)); }
         }
         /// <summary>
@@ -42,7 +42,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public FrontEndTransportTypeEnum InterfaceType
         {
-            get { return (FrontEndTransportTypeEnum)gInterfaceType.ParseString(GetStringDirect(gInterfaceType.GetName())); }
+            get { return gInterfaceType.ParseString(GetStringDirect(gInterfaceType.GetName())); }
             set { PutStringDirect(gInterfaceType.GetName(), gInterfaceType.ToString(value)); }
         }
 

@@ -26,7 +26,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public string AliasScsiDeviceId
         {
-            get { return (string)gAliasScsiDeviceId.ParseString(GetStringDirect(gAliasScsiDeviceId.GetName())); }
+            get { return gAliasScsiDeviceId.ParseString(GetStringDirect(gAliasScsiDeviceId.GetName())); }
             set { PutStringDirect(gAliasScsiDeviceId.GetName(), gAliasScsiDeviceId.ToString(value)); }
         }
         /// <summary>
@@ -41,7 +41,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public string AliasScsiSerialNumber
         {
-            get { return (string)gAliasScsiSerialNumber.ParseString(GetStringDirect(gAliasScsiSerialNumber.GetName())); }
+            get { return gAliasScsiSerialNumber.ParseString(GetStringDirect(gAliasScsiSerialNumber.GetName())); }
             set { PutStringDirect(gAliasScsiSerialNumber.GetName(), gAliasScsiSerialNumber.ToString(value)); }
         }
         /// <summary>
@@ -52,7 +52,7 @@ namespace DraneVio.Api.MethodObjects
 
         public string OriginalScsiDeviceId
         {
-            get { return (string)gOriginalScsiDeviceId.ParseString(GetStringDirect(gOriginalScsiDeviceId.GetName())); }
+            get { return gOriginalScsiDeviceId.ParseString(GetStringDirect(gOriginalScsiDeviceId.GetName())); }
             set { PutStringDirect(gOriginalScsiDeviceId.GetName(), gOriginalScsiDeviceId.ToString(value)); }
         }
         /// <summary>
@@ -67,7 +67,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public string OriginalScsiSerialNumber
         {
-            get { return (string)gOriginalScsiSerialNumber.ParseString(GetStringDirect(gOriginalScsiSerialNumber.GetName())); }
+            get { return gOriginalScsiSerialNumber.ParseString(GetStringDirect(gOriginalScsiSerialNumber.GetName())); }
             set { PutStringDirect(gOriginalScsiSerialNumber.GetName(), gOriginalScsiSerialNumber.ToString(value)); }
         }
 

@@ -27,7 +27,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public DraneVioApiObjectInstance<EmUser> EmUser
         {
-            get { return (DraneVioApiObjectInstance<EmUser>)gEmUser.ParseString(GetStringDirect(gEmUser.GetName())); }
+            get { return gEmUser.ParseString(GetStringDirect(gEmUser.GetName())); }
             set { PutStringDirect(gEmUser.GetName(), gEmUser.ToString(value)); }
         }
         /// <summary>
@@ -42,7 +42,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public long EmUserIndex
         {
-            get { return (long)gEmUserIndex.ParseString(GetStringDirect(gEmUserIndex.GetName())); }
+            get { return gEmUserIndex.ParseString(GetStringDirect(gEmUserIndex.GetName())); }
             set { PutStringDirect(gEmUserIndex.GetName(), gEmUserIndex.ToString(value)); }
         }
         /// <summary>
@@ -53,7 +53,7 @@ namespace DraneVio.Api.MethodObjects
 
         public UserPrivilegeEnum Privilege
         {
-            get { return (UserPrivilegeEnum)gPrivilege.ParseString(GetStringDirect(gPrivilege.GetName())); }
+            get { return gPrivilege.ParseString(GetStringDirect(gPrivilege.GetName())); }
             set { PutStringDirect(gPrivilege.GetName(), gPrivilege.ToString(value)); }
         }
 

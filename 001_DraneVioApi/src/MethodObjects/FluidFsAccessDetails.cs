@@ -27,7 +27,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public FluidFsExportToEnum ExportTo
         {
-            get { return (FluidFsExportToEnum)gExportTo.ParseString(GetStringDirect(gExportTo.GetName())); }
+            get { return gExportTo.ParseString(GetStringDirect(gExportTo.GetName())); }
             set { PutStringDirect(gExportTo.GetName(), gExportTo.ToString(value)); }
         }
         /// <summary>
@@ -41,7 +41,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public string ExportToClients
         {
-            get { return (string)gExportToClients.ParseString(GetStringDirect(gExportToClients.GetName())); }
+            get { return gExportToClients.ParseString(GetStringDirect(gExportToClients.GetName())); }
             set { PutStringDirect(gExportToClients.GetName(), gExportToClients.ToString(value)); }
         }
         /// <summary>
@@ -56,7 +56,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public string ExportToNetmask
         {
-            get { return (string)gExportToNetmask.ParseString(GetStringDirect(gExportToNetmask.GetName())); }
+            get { return gExportToNetmask.ParseString(GetStringDirect(gExportToNetmask.GetName())); }
             set { PutStringDirect(gExportToNetmask.GetName(), gExportToNetmask.ToString(value)); }
         }
         /// <summary>
@@ -71,7 +71,7 @@ namespace DraneVio.Api.MethodObjects
         /// </summary>
         public long ExportToPrefix
         {
-            get { return (long)gExportToPrefix.ParseString(GetStringDirect(gExportToPrefix.GetName())); }
+            get { return gExportToPrefix.ParseString(GetStringDirect(gExportToPrefix.GetName())); }
             set { PutStringDirect(gExportToPrefix.GetName(), gExportToPrefix.ToString(value)); }
         }
         /// <summary>
@@ -82,7 +82,7 @@ namespace DraneVio.Api.MethodObjects
 
         public bool ReadWrite
         {
-            get { return (bool)gReadWrite.ParseString(GetStringDirect(gReadWrite.GetName())); }
+            get { return gReadWrite.ParseString(GetStringDirect(gReadWrite.GetName())); }
             set { PutStringDirect(gReadWrite.GetName(), gReadWrite.ToString(value)); }
         }
         /// <summary>
@@ -94,7 +94,7 @@ namespace DraneVio.Api.MethodObjects
 
         public FluidFsTrustUsersEnum TrustUsers
         {
-            get { return (FluidFsTrustUsersEnum)gTrustUsers.ParseString(GetStringDirect(gTrustUsers.GetName())); }
+            get { return gTrustUsers.ParseString(GetStringDirect(gTrustUsers.GetName())); }
             set { PutStringDirect(gTrustUsers.GetName(), gTrustUsers.ToString(value)); }
         }
 

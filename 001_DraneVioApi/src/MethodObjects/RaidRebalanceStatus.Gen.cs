@@ -100,7 +100,7 @@ namespace DraneVio.Api.MethodObjects
             int length = source.Length;
             for (; (position < length); position = (position + 1))
             {
-                global::DraneVio.Api.Objects.StorageCenterObjects.ScStorageTypeClass element = ((global::DraneVio.Api.Objects.StorageCenterObjects.ScStorageTypeClass)(source[position]));
+                global::DraneVio.Api.Objects.StorageCenterObjects.ScStorageTypeClass element = source[position];
                 // Relies on a conversion from the storage type class to its object reference type,
                 // defined outside this file.
                 global::DraneVio.Api.Config.DraneVioApiObjectInstance<global::DraneVio.Api.Objects.StorageCenterObjects.ScStorageTypeClass> item = ((global::DraneVio.Api.Config.DraneVioApiObjectInstance<global::DraneVio.Api.Objects.StorageCenterObjects.ScStorageTypeClass>)(element));
@@ -185,7 +185,7 @@ namespace DraneVio.Api.MethodObjects
             int length = source.Length;
             for (; (position < length); position = (position + 1))
             {
-                global::DraneVio.Api.Config.DraneVioApiObjectInstance<global::DraneVio.Api.Objects.StorageCenterObjects.ScStorageTypeClass> existing = ((global::DraneVio.Api.Config.DraneVioApiObjectInstance<global::DraneVio.Api.Objects.StorageCenterObjects.ScStorageTypeClass>)(source[position]));
+                global::DraneVio.Api.Config.DraneVioApiObjectInstance<global::DraneVio.Api.Objects.StorageCenterObjects.ScStorageTypeClass> existing = source[position];
                 combined[index++] = existing;
             }
             // The new item goes last, after every existing entry, and a duplicate of an entry

@@ -180,7 +180,7 @@ namespace DraneVio.Api.MethodObjects
 			{
 				// A null argument stores the attribute's form of a null array and leaves the field
 				// cleared, unlike AddSpareDisks, which ignores null.
-				PutStringDirect(gSpareDisks.GetName(), gSpareDisks.ToString((DraneVio.Api.Config.DraneVioApiObjectInstance<DraneVio.Api.Objects.StorageCenterObjects.ScDisk>[]) null));
+				PutStringDirect(gSpareDisks.GetName(), gSpareDisks.ToString(null));
 				return;
 			}
 
@@ -202,7 +202,7 @@ namespace DraneVio.Api.MethodObjects
 		{
 			if (value == null)
 			{
-				PutStringDirect(gSpareDisks.GetName(), gSpareDisks.ToString((DraneVio.Api.Config.DraneVioApiObjectInstance<DraneVio.Api.Objects.StorageCenterObjects.ScDisk>[]) null));
+				PutStringDirect(gSpareDisks.GetName(), gSpareDisks.ToString(null));
 				return;
 			}
 
@@ -224,7 +224,7 @@ namespace DraneVio.Api.MethodObjects
 		{
 			if (value == null)
 			{
-				PutStringDirect(gSpareDisks.GetName(), gSpareDisks.ToString((DraneVio.Api.Config.DraneVioApiObjectInstance<DraneVio.Api.Objects.StorageCenterObjects.ScDisk>[]) null));
+				PutStringDirect(gSpareDisks.GetName(), gSpareDisks.ToString(null));
 				return;
 			}
 

@@ -18,7 +18,7 @@ namespace DraneVio.Api.MethodObjects
 		/// The arguments 0 and -1 appear to be the bounds given to the integer attribute; the
 		/// property exposes the value as a long.
 		/// </summary>
-		public static readonly DraneVio.Api.Attributes.IntApiAttribute gPort = new DraneVio.Api.Attributes.IntApiAttribute("Port", 20, false, (long)(0), (long)(-1), "Port");
+		public static readonly DraneVio.Api.Attributes.IntApiAttribute gPort = new DraneVio.Api.Attributes.IntApiAttribute("Port", 20, false, 0, -1, "Port");
 		/// <summary>
 		/// This field carries 22 where the others here carry 20.
 		/// </summary>

@@ -14,7 +14,7 @@ namespace DraneVio.Api.MethodObjects
 		/// The arguments 1 and -1 appear to be length bounds, and an empty string is passed as the
 		/// default.
 		/// </summary>
-		public static readonly DraneVio.Api.Attributes.StringApiAttribute gSecret = new DraneVio.Api.Attributes.StringApiAttribute("Secret", 20, false, (long)(1), (long)(-1), "", "Secret");
+		public static readonly DraneVio.Api.Attributes.StringApiAttribute gSecret = new DraneVio.Api.Attributes.StringApiAttribute("Secret", 20, false, 1, -1, "", "Secret");
 
 		public const string objectName = "ScIscsiConnectionChapOptions";
 

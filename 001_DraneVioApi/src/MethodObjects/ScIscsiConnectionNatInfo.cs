@@ -14,7 +14,7 @@ namespace DraneVio.Api.MethodObjects
 		/// Adds an alternate key with different casing, so stored data under either spelling maps
 		/// to this field.
 		/// </summary>
-		public static readonly DraneVio.Api.Attributes.StringApiAttribute gIscsiName = new DraneVio.Api.Attributes.StringApiAttribute("IscsiName", "IScsiName", 20, false, (long)(1), (long)(-1), "", "iSCSI Name");
+		public static readonly DraneVio.Api.Attributes.StringApiAttribute gIscsiName = new DraneVio.Api.Attributes.StringApiAttribute("IscsiName", "IScsiName", 20, false, 1, -1, "", "iSCSI Name");
 
 		public const string objectName = "ScIscsiConnectionNatInfo";
 

@@ -170,7 +170,7 @@ namespace DraneVio.Api.MethodObjects
             // empty list.
             if (value == null)
             {
-		        this.PutStringDirect(gReplayProfileList.GetName(), gReplayProfileList.ToString((DraneVioApiObjectInstance<ScReplayProfile>[]) null));
+		        this.PutStringDirect(gReplayProfileList.GetName(), gReplayProfileList.ToString(null));
                 return;
             }
 
@@ -197,7 +197,7 @@ namespace DraneVio.Api.MethodObjects
         {
             if (value == null)
             {
-                this.PutStringDirect(gReplayProfileList.GetName(), gReplayProfileList.ToString((DraneVioApiObjectInstance<ScReplayProfile>[]) null));
+                this.PutStringDirect(gReplayProfileList.GetName(), gReplayProfileList.ToString(null));
                 return;
             }
 
@@ -222,7 +222,7 @@ namespace DraneVio.Api.MethodObjects
         {
             if (value == null)
             {
-		        this.PutStringDirect(gReplayProfileList.GetName(), gReplayProfileList.ToString((DraneVioApiObjectInstance<ScReplayProfile>[]) null));
+		        this.PutStringDirect(gReplayProfileList.GetName(), gReplayProfileList.ToString(null));
                 return;
             }
 

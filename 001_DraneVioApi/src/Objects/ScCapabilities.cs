@@ -202,7 +202,7 @@ namespace DraneVio.Api.Objects {
                 /// ScCapabilities, so the cast matches the requested type.
                 /// </summary>
                 public ScCapabilities RunMethod() {
-                    return (ScCapabilities)RunObjectMethod<ScCapabilities>();
+                    return RunObjectMethod<ScCapabilities>();
                 }
 
             #region objectProperties
@@ -377,7 +377,7 @@ namespace DraneVio.Api.Objects {
                 /// requested.
                 /// </summary>
                 public StorageCenter RunMethod() {
-                    return (StorageCenter)GetObject<StorageCenter>();
+                    return GetObject<StorageCenter>();
                 }
             }
             /// <summary>

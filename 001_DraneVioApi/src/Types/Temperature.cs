@@ -277,7 +277,7 @@ namespace DraneVio.Api.Types
 		}
 
         public int convertCelsiusToFahrenheit(int celsius) {
-			return (int)Math.Round(((double)celsius * 1.8) + 32);
+			return (int)Math.Round((celsius * 1.8) + 32);
         }
 
 		public int convertFahrenheitToCelsius(int fahrenheit)

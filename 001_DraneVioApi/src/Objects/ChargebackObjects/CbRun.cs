@@ -185,7 +185,7 @@ namespace DraneVio.Api.Objects.ChargebackObjects
             /// </summary>
             public CbRun RunMethod()
             {
-                return (CbRun) RunObjectMethod<CbRun>();
+                return RunObjectMethod<CbRun>();
             }
 
             /// <summary>
@@ -234,7 +234,7 @@ namespace DraneVio.Api.Objects.ChargebackObjects
             /// </summary>
             public CbRun[] RunMethod()
             {
-                ICollection<CbRun> col = (ICollection<CbRun>) RunObjectListMethod<CbRun>();
+                ICollection<CbRun> col = RunObjectListMethod<CbRun>();
                 CbRun[] ret = new CbRun[col.Count];
                 int i = 0;
                 foreach ( CbRun val in col )
@@ -452,7 +452,7 @@ namespace DraneVio.Api.Objects.ChargebackObjects
             /// </summary>
             public CbRunDepartment[] RunMethod()
             {
-                ICollection<CbRunDepartment> col = (ICollection<CbRunDepartment>) GetObjectList<CbRunDepartment>();
+                ICollection<CbRunDepartment> col = GetObjectList<CbRunDepartment>();
                 CbRunDepartment[] ret = new CbRunDepartment[col.Count];
                 int i = 0;
                 foreach (CbRunDepartment val in col)
@@ -495,7 +495,7 @@ namespace DraneVio.Api.Objects.ChargebackObjects
 
             public CbRunDiskClass[] RunMethod()
             {
-                ICollection<CbRunDiskClass> col = (ICollection<CbRunDiskClass>) GetObjectList<CbRunDiskClass>();
+                ICollection<CbRunDiskClass> col = GetObjectList<CbRunDiskClass>();
                 CbRunDiskClass[] ret = new CbRunDiskClass[col.Count];
                 int i = 0;
                 foreach (CbRunDiskClass val in col)
@@ -538,7 +538,7 @@ namespace DraneVio.Api.Objects.ChargebackObjects
 
             public CbRunStorageCenterSavings[] RunMethod()
             {
-                ICollection<CbRunStorageCenterSavings> col = (ICollection<CbRunStorageCenterSavings>) GetObjectList<CbRunStorageCenterSavings>();
+                ICollection<CbRunStorageCenterSavings> col = GetObjectList<CbRunStorageCenterSavings>();
                 CbRunStorageCenterSavings[] ret = new CbRunStorageCenterSavings[col.Count];
                 int i = 0;
                 foreach (CbRunStorageCenterSavings val in col)
@@ -581,7 +581,7 @@ namespace DraneVio.Api.Objects.ChargebackObjects
 
             public CbRunVolume[] RunMethod()
             {
-                ICollection<CbRunVolume> col = (ICollection<CbRunVolume>) GetObjectList<CbRunVolume>();
+                ICollection<CbRunVolume> col = GetObjectList<CbRunVolume>();
                 CbRunVolume[] ret = new CbRunVolume[col.Count];
                 int i = 0;
                 foreach (CbRunVolume val in col)

@@ -259,7 +259,7 @@ namespace DraneVio.Api.Objects.ChargebackObjects
             /// </summary>
             public CbDepartment RunMethod()
             {
-                return (CbDepartment) GetObject<CbDepartment>();
+                return GetObject<CbDepartment>();
             }
         }
 
@@ -299,7 +299,7 @@ namespace DraneVio.Api.Objects.ChargebackObjects
             /// </summary>
             public CbRunDepartment[] RunMethod()
             {
-                ICollection<CbRunDepartment> col = (ICollection<CbRunDepartment>) GetObjectList<CbRunDepartment>();
+                ICollection<CbRunDepartment> col = GetObjectList<CbRunDepartment>();
                 CbRunDepartment[] ret = new CbRunDepartment[col.Count];
                 int i = 0;
                 foreach (CbRunDepartment val in col)

@@ -161,7 +161,7 @@ namespace DraneVio.Api.Objects.DisasterRecoveryObjects
 		public void Update(DraneVio.Api.Communication.BaseDraneVioApiService s)
 		{
 			DrPsGroupToScRemoteIscsiConnectionGetMethod c = new DrPsGroupToScRemoteIscsiConnectionGetMethod( s, this.InstanceId);
-			((DraneVioApiObject)this).CloneAttributes( c.RunMethod());
+            this.CloneAttributes( c.RunMethod());
 		}
 
 		/// <summary>

@@ -30,7 +30,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// Message and ObjectIndex.
         /// </summary>
         public readonly static IntApiAttribute gAlertIndex = new IntApiAttribute("AlertIndex", 20, false,
-         (long) -2147483648, (long) -1, "Alert Index");
+          -2147483648, -1, "Alert Index");
 
         /// <summary>
         ///  (Read Only)
@@ -82,7 +82,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         }
 
         public readonly static StringApiAttribute gMessage = new StringApiAttribute("Message", 20, false,
-         (long) -2147483648, (long) -1, "", "Message");
+          -2147483648, -1, "", "Message");
 
         /// <summary>
         ///  (Read Only)
@@ -97,7 +97,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         }
 
         public readonly static IntApiAttribute gObjectIndex = new IntApiAttribute("ObjectIndex", 20, false,
-         (long) -2147483648, (long) -1, "Object Index");
+          -2147483648, -1, "Object Index");
 
         /// <summary>
         ///  (Read Only)
@@ -112,7 +112,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         }
 
         public readonly static IntApiAttribute gScSerialNumber = new IntApiAttribute("ScSerialNumber", 20, false,
-         (long) -2147483648, (long) -1, "SC Serial Number");
+          -2147483648, -1, "SC Serial Number");
 
         /// <summary>
         ///  (Read Only)
@@ -184,7 +184,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public EmDataCollector RunMethod()
             {
-                return (EmDataCollector)GetObject<EmDataCollector>();
+                return GetObject<EmDataCollector>();
             }
         }
         /// <summary>

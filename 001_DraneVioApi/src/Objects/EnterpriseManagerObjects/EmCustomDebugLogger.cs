@@ -33,7 +33,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// The bounds 0 and -1 differ from the 1 and 64 used for Name in Create.
         /// </summary>
         public readonly static StringApiAttribute gDescription = new StringApiAttribute("Description", 20, false,
-         (long) 0, (long) -1, "", "Description");
+          0, -1, "", "Description");
 
         /// <summary>
         ///  (Read Only)
@@ -108,7 +108,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public EmCustomDebugLogger RunMethod()
             {
-                return (EmCustomDebugLogger)RunObjectMethod<EmCustomDebugLogger>();
+                return RunObjectMethod<EmCustomDebugLogger>();
             }
         }
 
@@ -409,13 +409,13 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             ///  A description of this debug logger
             /// </summary>
             public readonly static StringApiAttribute gDescription = new StringApiAttribute("Description", 20, false,
-             (long) 0, (long) -1, "", "Description");
+              0, -1, "", "Description");
 
             /// <summary>
             ///  A name used to identify this debug logger.
             /// </summary>
             public readonly static StringApiAttribute gName = new StringApiAttribute("Name", 20, false,
-             (long) 1, (long) 64, "", false, "Name");
+              1, 64, "", false, "Name");
 
             public EmCustomDebugLoggerCreateMethod(BaseDraneVioApiService s, DraneVioApiObjectInstance<EmDebugLoggerAppenderInterface> appender, string name) : base(s)
             {
@@ -483,7 +483,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public EmCustomDebugLogger RunMethod()
             {
-                return (EmCustomDebugLogger)RunObjectMethod<EmCustomDebugLogger>();
+                return RunObjectMethod<EmCustomDebugLogger>();
             }
 
     	     /// <summary>
@@ -504,7 +504,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 	         /// If this value parameter is null, we will throw an ApiUsageException indicating the problem.</param>
 	         public EmCustomDebugLogger FinishMethodAsync(ApiAsyncControl control)
 	         {
-                return (EmCustomDebugLogger)CompleteTaskObject<EmCustomDebugLogger>(control);
+                return CompleteTaskObject<EmCustomDebugLogger>(control);
 	         }
 
 	         /// <summary>
@@ -694,7 +694,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public EmDataCollector RunMethod()
             {
-                return (EmDataCollector)GetObject<EmDataCollector>();
+                return GetObject<EmDataCollector>();
             }
         }
         /// <summary>
@@ -729,7 +729,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
             public EmDebugLoggerAppenderInterface RunMethod()
             {
-                return (EmDebugLoggerAppenderInterface)GetObject<EmDebugLoggerAppenderInterface>();
+                return GetObject<EmDebugLoggerAppenderInterface>();
             }
         }
         /// <summary>

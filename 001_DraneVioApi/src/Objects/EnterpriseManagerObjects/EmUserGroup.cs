@@ -24,9 +24,9 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// Index is returned with each group and can be used in a GetList filter.
         /// </summary>
         public static readonly IntApiAttribute gIndex =
-                              new IntApiAttribute("Index", 20, false, (long)0, (long)-1, "Index");
+                              new IntApiAttribute("Index", 20, false, 0, -1, "Index");
         public static readonly StringApiAttribute gName =
-                              new StringApiAttribute("Name", 20, false, (long)1, (long)-1, "", "Name");
+                              new StringApiAttribute("Name", 20, false, 1, -1, "", "Name");
         public static readonly EnumApiAttribute<UserPrivilegeEnum> gPrivilege =
                               new EnumApiAttribute<UserPrivilegeEnum>("Privilege", 20, false, UserPrivilegeEnum.GetList(),  "Privilege");
         public static readonly BooleanApiAttribute gUserCreated =

@@ -25,11 +25,11 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
         /// out one user's setting by key.
         /// </summary>
         public static readonly StringApiAttribute gKey =
-                              new StringApiAttribute("Key", 20, false, (long)0, (long)-1, "", "Key");
+                              new StringApiAttribute("Key", 20, false, 0, -1, "", "Key");
         public static readonly IntApiAttribute gUserIndex =
-                              new IntApiAttribute("UserIndex", 20, false, (long)0, (long)-1, "User Index");
+                              new IntApiAttribute("UserIndex", 20, false, 0, -1, "User Index");
         public static readonly StringApiAttribute gValue =
-                              new StringApiAttribute("Value", 20, false, (long)0, (long)-1, "", "Value");
+                              new StringApiAttribute("Value", 20, false, 0, -1, "", "Value");
 
         /// <summary>
         /// These attributes decide what a GetList filter may use; the check runs in GetFilter and
@@ -275,15 +275,15 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// key apart from the Value declaration.
             /// </summary>
             public static readonly StringApiAttribute gKey =
-                 new StringApiAttribute("Key", 20, false, (long)0, (long)-1, "", false,  "Key");
+                 new StringApiAttribute("Key", 20, false, 0, -1, "", false,  "Key");
             /// <summary>
             /// The user this new preference belongs to; required, with no default filled in by the
             /// client.
             /// </summary>
             public static readonly IntApiAttribute gUserIndex =
-                 new IntApiAttribute("UserIndex", 20, false, (long)0, (long)-1,  "User Index");
+                 new IntApiAttribute("UserIndex", 20, false, 0, -1,  "User Index");
             public static readonly StringApiAttribute gValue =
-                 new StringApiAttribute("Value", 20, false, (long)0, (long)-1, "",  "Value");
+                 new StringApiAttribute("Value", 20, false, 0, -1, "",  "Value");
 
             public EmUserWebUiPreferenceCreateMethod(BaseDraneVioApiService s) : base(s)
             {
@@ -334,7 +334,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
             /// attributes.
             /// </summary>
             public static readonly StringApiAttribute gValue =
-                 new StringApiAttribute("Value", 20, false, (long)0, (long)-1, "",  "Value");
+                 new StringApiAttribute("Value", 20, false, 0, -1, "",  "Value");
 
             public EmUserWebUiPreferenceModifyMethod(BaseDraneVioApiService s, string instanceId) : base(s)
             {

@@ -82,7 +82,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 			public DraneVio.Api.Objects.EnterpriseManagerObjects.EmDataCollector RunMethod()
 			{
 				// A single related object, cast from the base call's result; no array is built.
-				return (DraneVio.Api.Objects.EnterpriseManagerObjects.EmDataCollector)this.GetObject<DraneVio.Api.Objects.EnterpriseManagerObjects.EmDataCollector>();
+				return this.GetObject<DraneVio.Api.Objects.EnterpriseManagerObjects.EmDataCollector>();
 			}
 		}
 

@@ -98,7 +98,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 			public DraneVio.Api.Objects.StorageCenterObjects.StorageCenter RunMethod()
 			{
-				return (DraneVio.Api.Objects.StorageCenterObjects.StorageCenter)this.RunObjectMethod<DraneVio.Api.Objects.StorageCenterObjects.StorageCenter>();
+				return this.RunObjectMethod<DraneVio.Api.Objects.StorageCenterObjects.StorageCenter>();
 			}
 
 			/// <summary>
@@ -113,7 +113,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 			public DraneVio.Api.Objects.StorageCenterObjects.StorageCenter FinishMethodAsync(DraneVio.Api.Config.ApiAsyncControl control)
 			{
-				return (DraneVio.Api.Objects.StorageCenterObjects.StorageCenter)this.CompleteTaskObject<DraneVio.Api.Objects.StorageCenterObjects.StorageCenter>(control);
+				return this.CompleteTaskObject<DraneVio.Api.Objects.StorageCenterObjects.StorageCenter>(control);
 			}
 
 			public DraneVio.Api.Config.ApiAsyncControl StartMethodAsync()
@@ -416,7 +416,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 			public DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser RunMethod()
 			{
-				return (DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser)this.RunObjectMethod<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>();
+				return this.RunObjectMethod<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>();
 			}
 
 			public DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser RunMethodAsync()
@@ -427,7 +427,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 			public DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser FinishMethodAsync(DraneVio.Api.Config.ApiAsyncControl control)
 			{
-				return (DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser)this.CompleteTaskObject<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>(control);
+				return this.CompleteTaskObject<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>(control);
 			}
 
 			public DraneVio.Api.Config.ApiAsyncControl StartMethodAsync()
@@ -613,7 +613,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 			/// </summary>
 			public DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser RunMethod()
 			{
-				return (DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser)this.RunObjectMethod<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>();
+				return this.RunObjectMethod<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>();
 			}
 
 			public string InstanceId
@@ -654,7 +654,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 			public DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser RunMethod()
 			{
-				return (DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser)this.RunObjectMethod<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>();
+				return this.RunObjectMethod<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>();
 			}
 
 			public DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser RunMethodAsync()
@@ -665,7 +665,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 			public DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser FinishMethodAsync(DraneVio.Api.Config.ApiAsyncControl control)
 			{
-				return (DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser)this.CompleteTaskObject<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>(control);
+				return this.CompleteTaskObject<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>(control);
 			}
 
 			public DraneVio.Api.Config.ApiAsyncControl StartMethodAsync()
@@ -840,7 +840,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 			public DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser RunMethod()
 			{
-				return (DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser)this.RunObjectMethod<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>();
+				return this.RunObjectMethod<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>();
 			}
 
 			public DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser RunMethodAsync()
@@ -851,7 +851,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 			public DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser FinishMethodAsync(DraneVio.Api.Config.ApiAsyncControl control)
 			{
-				return (DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser)this.CompleteTaskObject<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>(control);
+				return this.CompleteTaskObject<DraneVio.Api.Objects.EnterpriseManagerObjects.EmUser>(control);
 			}
 
 			public DraneVio.Api.Config.ApiAsyncControl StartMethodAsync()
@@ -1466,7 +1466,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 			public DraneVio.Api.Objects.PeerStorageGroupObjects.PsGroup RunMethod()
 			{
-				return (DraneVio.Api.Objects.PeerStorageGroupObjects.PsGroup)this.RunObjectMethod<DraneVio.Api.Objects.PeerStorageGroupObjects.PsGroup>();
+				return this.RunObjectMethod<DraneVio.Api.Objects.PeerStorageGroupObjects.PsGroup>();
 			}
 
 			public DraneVio.Api.Objects.PeerStorageGroupObjects.PsGroup RunMethodAsync()
@@ -1477,7 +1477,7 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects
 
 			public DraneVio.Api.Objects.PeerStorageGroupObjects.PsGroup FinishMethodAsync(DraneVio.Api.Config.ApiAsyncControl control)
 			{
-				return (DraneVio.Api.Objects.PeerStorageGroupObjects.PsGroup)this.CompleteTaskObject<DraneVio.Api.Objects.PeerStorageGroupObjects.PsGroup>(control);
+				return this.CompleteTaskObject<DraneVio.Api.Objects.PeerStorageGroupObjects.PsGroup>(control);
 			}
 
 			public DraneVio.Api.Config.ApiAsyncControl StartMethodAsync()

@@ -309,7 +309,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			FluidFsUserAccountInfo.FluidFsUserAccountInfoGetMethod m = new FluidFsUserAccountInfo.FluidFsUserAccountInfoGetMethod(s, InstanceId);
 			// Reloads this instance in place by copying the attributes from a fresh server read,
 			// rather than returning a new object.
-			CloneAttributes((DraneVioApiObject)m.RunMethod());
+			CloneAttributes(m.RunMethod());
 		}
 
 		/// <summary>

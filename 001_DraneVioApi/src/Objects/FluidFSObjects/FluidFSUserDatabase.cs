@@ -633,7 +633,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			// Reloads this object in place with the current server values, for example after a
 			// Modify has run.
 			FluidFsUserDatabase.FluidFsUserDatabaseGetMethod m = new FluidFsUserDatabase.FluidFsUserDatabaseGetMethod(s, InstanceId);
-			CloneAttributes((DraneVioApiObject)m.RunMethod());
+			CloneAttributes(m.RunMethod());
 		}
 
 		/// <summary>

@@ -177,7 +177,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			FluidFsAccountGetMethod method = new FluidFsAccountGetMethod(s, InstanceId);
 			// Update copies the fetched attributes onto this same object rather than returning a
 			// new one, so references other code already holds to it see the refreshed values.
-			CloneAttributes((DraneVioApiObject) method.RunMethod());
+			CloneAttributes(method.RunMethod());
 		}
 		/// <summary>Gets an instance pointer to this object</summary>
 		/// <returns>Instance pointer to this object</returns>

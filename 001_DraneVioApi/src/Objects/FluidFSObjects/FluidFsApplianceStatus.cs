@@ -41,120 +41,120 @@ namespace DraneVio.Api.Objects.FluidFSObjects
         [Obsolete]
         public static readonly EnumApiAttribute<TransportTypeEnum> gAdministrativeNetworkPortType = new EnumApiAttribute<TransportTypeEnum>("AdministrativeNetworkPortType", 29, true, TransportTypeEnum.GetList(), "Administrative Network Port Type");
         [Obsolete]
-        public TransportTypeEnum AdministrativeNetworkPortType { get { return (TransportTypeEnum)gAdministrativeNetworkPortType.ParseString(GetStringDirect(gAdministrativeNetworkPortType.GetName())); } }
+        public TransportTypeEnum AdministrativeNetworkPortType { get { return gAdministrativeNetworkPortType.ParseString(GetStringDirect(gAdministrativeNetworkPortType.GetName())); } }
         public static readonly NetworkLinkSpeedAttribute gAdministrativeNetworkSpeed = new NetworkLinkSpeedAttribute("AdministrativeNetworkSpeed", 26, false, "Administrative Network Speed");
-        public NetworkLinkSpeed AdministrativeNetworkSpeed { get { return (NetworkLinkSpeed)gAdministrativeNetworkSpeed.ParseString(GetStringDirect(gAdministrativeNetworkSpeed.GetName())); } }
+        public NetworkLinkSpeed AdministrativeNetworkSpeed { get { return gAdministrativeNetworkSpeed.ParseString(GetStringDirect(gAdministrativeNetworkSpeed.GetName())); } }
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gAdministrativeNetworkStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("AdministrativeNetworkStatus", 27, false, FluidFsComponentStatusEnum.GetList(), "Administrative Network Status");
-        public FluidFsComponentStatusEnum AdministrativeNetworkStatus { get { return (FluidFsComponentStatusEnum)gAdministrativeNetworkStatus.ParseString(GetStringDirect(gAdministrativeNetworkStatus.GetName())); } }
+        public FluidFsComponentStatusEnum AdministrativeNetworkStatus { get { return gAdministrativeNetworkStatus.ParseString(GetStringDirect(gAdministrativeNetworkStatus.GetName())); } }
         public static readonly IntApiAttribute gApplianceId = new IntApiAttribute("ApplianceId", 20, false, 0, -1, "Appliance ID");
         /// <summary>
         /// The value is parsed as an integer attribute but exposed as long, so ids above the int
         /// range are not cut off here.
         /// </summary>
-        public long ApplianceId { get { return (long)gApplianceId.ParseString(GetStringDirect(gApplianceId.GetName())); } }
+        public long ApplianceId { get { return gApplianceId.ParseString(GetStringDirect(gApplianceId.GetName())); } }
         /// <summary>
         /// The display label ends with two spaces. Keep them if any output or test compares labels
         /// as exact strings.
         /// </summary>
         public static readonly NetworkLinkSpeedAttribute gBackEndNetworkSpeed = new NetworkLinkSpeedAttribute("BackEndNetworkSpeed", 20, false, "Back End Network Speed  ");
-        public NetworkLinkSpeed BackEndNetworkSpeed { get { return (NetworkLinkSpeed)gBackEndNetworkSpeed.ParseString(GetStringDirect(gBackEndNetworkSpeed.GetName())); } }
+        public NetworkLinkSpeed BackEndNetworkSpeed { get { return gBackEndNetworkSpeed.ParseString(GetStringDirect(gBackEndNetworkSpeed.GetName())); } }
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gBackEndNetworkStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("BackEndNetworkStatus", 20, false, FluidFsComponentStatusEnum.GetList(), "Back End Network Status  ");
-        public FluidFsComponentStatusEnum BackEndNetworkStatus { get { return (FluidFsComponentStatusEnum)gBackEndNetworkStatus.ParseString(GetStringDirect(gBackEndNetworkStatus.GetName())); } }
+        public FluidFsComponentStatusEnum BackEndNetworkStatus { get { return gBackEndNetworkStatus.ParseString(GetStringDirect(gBackEndNetworkStatus.GetName())); } }
         [Obsolete]
         public static readonly EnumApiAttribute<TransportTypeEnum> gBackplaneNetworkPortType = new EnumApiAttribute<TransportTypeEnum>("BackplaneNetworkPortType", 24, true, TransportTypeEnum.GetList(), "Backplane Network Port Type");
         [Obsolete]
-        public TransportTypeEnum BackplaneNetworkPortType { get { return (TransportTypeEnum)gBackplaneNetworkPortType.ParseString(GetStringDirect(gBackplaneNetworkPortType.GetName())); } }
+        public TransportTypeEnum BackplaneNetworkPortType { get { return gBackplaneNetworkPortType.ParseString(GetStringDirect(gBackplaneNetworkPortType.GetName())); } }
         public static readonly NetworkLinkSpeedAttribute gBackplaneNetworkSpeed = new NetworkLinkSpeedAttribute("BackplaneNetworkSpeed", 21, false, "Backplane Network Speed");
-        public NetworkLinkSpeed BackplaneNetworkSpeed { get { return (NetworkLinkSpeed)gBackplaneNetworkSpeed.ParseString(GetStringDirect(gBackplaneNetworkSpeed.GetName())); } }
+        public NetworkLinkSpeed BackplaneNetworkSpeed { get { return gBackplaneNetworkSpeed.ParseString(GetStringDirect(gBackplaneNetworkSpeed.GetName())); } }
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gBackplaneNetworkStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("BackplaneNetworkStatus", 22, false, FluidFsComponentStatusEnum.GetList(), "Backplane Network Status");
-        public FluidFsComponentStatusEnum BackplaneNetworkStatus { get { return (FluidFsComponentStatusEnum)gBackplaneNetworkStatus.ParseString(GetStringDirect(gBackplaneNetworkStatus.GetName())); } }
+        public FluidFsComponentStatusEnum BackplaneNetworkStatus { get { return gBackplaneNetworkStatus.ParseString(GetStringDirect(gBackplaneNetworkStatus.GetName())); } }
         [Obsolete]
         public static readonly EnumApiAttribute<TransportTypeEnum> gClientNetworkPortType = new EnumApiAttribute<TransportTypeEnum>("ClientNetworkPortType", 21, true, TransportTypeEnum.GetList(), "Client Network Port Type");
         [Obsolete]
-        public TransportTypeEnum ClientNetworkPortType { get { return (TransportTypeEnum)gClientNetworkPortType.ParseString(GetStringDirect(gClientNetworkPortType.GetName())); } }
+        public TransportTypeEnum ClientNetworkPortType { get { return gClientNetworkPortType.ParseString(GetStringDirect(gClientNetworkPortType.GetName())); } }
         [Obsolete]
         public static readonly NetworkLinkSpeedAttribute gClientNetworkSpeed = new NetworkLinkSpeedAttribute("ClientNetworkSpeed", 20, true, "Client Network Speed");
         [Obsolete]
-        public NetworkLinkSpeed ClientNetworkSpeed { get { return (NetworkLinkSpeed)gClientNetworkSpeed.ParseString(GetStringDirect(gClientNetworkSpeed.GetName())); } }
+        public NetworkLinkSpeed ClientNetworkSpeed { get { return gClientNetworkSpeed.ParseString(GetStringDirect(gClientNetworkSpeed.GetName())); } }
         [Obsolete]
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gClientNetworkStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("ClientNetworkStatus", 20, true, FluidFsComponentStatusEnum.GetList(), "Client Network Status");
         [Obsolete]
-        public FluidFsComponentStatusEnum ClientNetworkStatus { get { return (FluidFsComponentStatusEnum)gClientNetworkStatus.ParseString(GetStringDirect(gClientNetworkStatus.GetName())); } }
+        public FluidFsComponentStatusEnum ClientNetworkStatus { get { return gClientNetworkStatus.ParseString(GetStringDirect(gClientNetworkStatus.GetName())); } }
         public static readonly StringApiAttribute gClusterId = new StringApiAttribute("ClusterId", 25, false, 0, -1, (string)null, "Cluster ID");
-        public string ClusterId { get { return (string)gClusterId.ParseString(GetStringDirect(gClusterId.GetName())); } }
+        public string ClusterId { get { return gClusterId.ParseString(GetStringDirect(gClusterId.GetName())); } }
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gControllersOverallStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("ControllersOverallStatus", 24, false, FluidFsComponentStatusEnum.GetList(), "Controllers Overall Status");
-        public FluidFsComponentStatusEnum ControllersOverallStatus { get { return (FluidFsComponentStatusEnum)gControllersOverallStatus.ParseString(GetStringDirect(gControllersOverallStatus.GetName())); } }
+        public FluidFsComponentStatusEnum ControllersOverallStatus { get { return gControllersOverallStatus.ParseString(GetStringDirect(gControllersOverallStatus.GetName())); } }
         [Obsolete]
         public static readonly MethodObjectArrayApiAttribute<FluidFsComponentStatus> gFan = new MethodObjectArrayApiAttribute<FluidFsComponentStatus>("Fan", 20, true, "Fan");
         [Obsolete]
-        public FluidFsComponentStatus[] Fan { get { return (FluidFsComponentStatus[])gFan.ParseString(GetStringDirect(gFan.GetName())); } }
+        public FluidFsComponentStatus[] Fan { get { return gFan.ParseString(GetStringDirect(gFan.GetName())); } }
         /// <summary>
         /// Replaces the obsolete Fan and FansStatus arrays, which held generic component statuses
         /// rather than fan objects.
         /// </summary>
         public static readonly MethodObjectArrayApiAttribute<FluidFsFan> gFans = new MethodObjectArrayApiAttribute<FluidFsFan>("Fans", 20, false, "Fans");
-        public FluidFsFan[] Fans { get { return (FluidFsFan[])gFans.ParseString(GetStringDirect(gFans.GetName())); } }
+        public FluidFsFan[] Fans { get { return gFans.ParseString(GetStringDirect(gFans.GetName())); } }
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gFansOverallStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("FansOverallStatus", 20, false, FluidFsComponentStatusEnum.GetList(), "Fans Overall Status");
-        public FluidFsComponentStatusEnum FansOverallStatus { get { return (FluidFsComponentStatusEnum)gFansOverallStatus.ParseString(GetStringDirect(gFansOverallStatus.GetName())); } }
+        public FluidFsComponentStatusEnum FansOverallStatus { get { return gFansOverallStatus.ParseString(GetStringDirect(gFansOverallStatus.GetName())); } }
         [Obsolete]
         public static readonly MethodObjectArrayApiAttribute<FluidFsComponentStatus> gFansStatus = new MethodObjectArrayApiAttribute<FluidFsComponentStatus>("FansStatus", 20, true, "Fans Status");
         [Obsolete]
-        public FluidFsComponentStatus[] FansStatus { get { return (FluidFsComponentStatus[])gFansStatus.ParseString(GetStringDirect(gFansStatus.GetName())); } }
+        public FluidFsComponentStatus[] FansStatus { get { return gFansStatus.ParseString(GetStringDirect(gFansStatus.GetName())); } }
         public static readonly NetworkLinkSpeedAttribute gFrontEndNetworkSpeed = new NetworkLinkSpeedAttribute("FrontEndNetworkSpeed", 20, false, "Front End Network Speed  ");
-        public NetworkLinkSpeed FrontEndNetworkSpeed { get { return (NetworkLinkSpeed)gFrontEndNetworkSpeed.ParseString(GetStringDirect(gFrontEndNetworkSpeed.GetName())); } }
+        public NetworkLinkSpeed FrontEndNetworkSpeed { get { return gFrontEndNetworkSpeed.ParseString(GetStringDirect(gFrontEndNetworkSpeed.GetName())); } }
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gFrontEndNetworkStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("FrontEndNetworkStatus", 21, false, FluidFsComponentStatusEnum.GetList(), "Front End Network Status  ");
-        public FluidFsComponentStatusEnum FrontEndNetworkStatus { get { return (FluidFsComponentStatusEnum)gFrontEndNetworkStatus.ParseString(GetStringDirect(gFrontEndNetworkStatus.GetName())); } }
+        public FluidFsComponentStatusEnum FrontEndNetworkStatus { get { return gFrontEndNetworkStatus.ParseString(GetStringDirect(gFrontEndNetworkStatus.GetName())); } }
         [Obsolete]
         public static readonly EnumApiAttribute<TransportTypeEnum> gInternalNetworkPortType = new EnumApiAttribute<TransportTypeEnum>("InternalNetworkPortType", 23, true, TransportTypeEnum.GetList(), "Internal Network Port Type");
         [Obsolete]
-        public TransportTypeEnum InternalNetworkPortType { get { return (TransportTypeEnum)gInternalNetworkPortType.ParseString(GetStringDirect(gInternalNetworkPortType.GetName())); } }
+        public TransportTypeEnum InternalNetworkPortType { get { return gInternalNetworkPortType.ParseString(GetStringDirect(gInternalNetworkPortType.GetName())); } }
         [Obsolete]
         public static readonly NetworkLinkSpeedAttribute gInternalNetworkSpeed = new NetworkLinkSpeedAttribute("InternalNetworkSpeed", 20, true, "Internal Network Speed");
         [Obsolete]
-        public NetworkLinkSpeed InternalNetworkSpeed { get { return (NetworkLinkSpeed)gInternalNetworkSpeed.ParseString(GetStringDirect(gInternalNetworkSpeed.GetName())); } }
+        public NetworkLinkSpeed InternalNetworkSpeed { get { return gInternalNetworkSpeed.ParseString(GetStringDirect(gInternalNetworkSpeed.GetName())); } }
         [Obsolete]
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gInternalNetworkStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("InternalNetworkStatus", 21, true, FluidFsComponentStatusEnum.GetList(), "Internal Network Status");
         [Obsolete]
-        public FluidFsComponentStatusEnum InternalNetworkStatus { get { return (FluidFsComponentStatusEnum)gInternalNetworkStatus.ParseString(GetStringDirect(gInternalNetworkStatus.GetName())); } }
+        public FluidFsComponentStatusEnum InternalNetworkStatus { get { return gInternalNetworkStatus.ParseString(GetStringDirect(gInternalNetworkStatus.GetName())); } }
         public static readonly EnumApiAttribute<FluidFsMemberModelEnum> gModel = new EnumApiAttribute<FluidFsMemberModelEnum>("Model", 20, false, FluidFsMemberModelEnum.GetList(), "Model");
-        public FluidFsMemberModelEnum Model { get { return (FluidFsMemberModelEnum)gModel.ParseString(GetStringDirect(gModel.GetName())); } }
+        public FluidFsMemberModelEnum Model { get { return gModel.ParseString(GetStringDirect(gModel.GetName())); } }
         /// <summary>
         /// This is the only overall status that uses the AC power enum. The other overall and
         /// network statuses use the component status enum, so the values are not comparable.
         /// </summary>
         public static readonly EnumApiAttribute<FluidFsAcPowerStatusEnum> gPowerSuppliesOverallStatus = new EnumApiAttribute<FluidFsAcPowerStatusEnum>("PowerSuppliesOverallStatus", 26, false, FluidFsAcPowerStatusEnum.GetList(), "Power Supplies Overall Status");
-        public FluidFsAcPowerStatusEnum PowerSuppliesOverallStatus { get { return (FluidFsAcPowerStatusEnum)gPowerSuppliesOverallStatus.ParseString(GetStringDirect(gPowerSuppliesOverallStatus.GetName())); } }
+        public FluidFsAcPowerStatusEnum PowerSuppliesOverallStatus { get { return gPowerSuppliesOverallStatus.ParseString(GetStringDirect(gPowerSuppliesOverallStatus.GetName())); } }
         public static readonly MethodObjectArrayApiAttribute<FluidFsPowerSupply> gPowerSupply = new MethodObjectArrayApiAttribute<FluidFsPowerSupply>("PowerSupply", 20, false, "Power Supply");
-        public FluidFsPowerSupply[] PowerSupply { get { return (FluidFsPowerSupply[])gPowerSupply.ParseString(GetStringDirect(gPowerSupply.GetName())); } }
+        public FluidFsPowerSupply[] PowerSupply { get { return gPowerSupply.ParseString(GetStringDirect(gPowerSupply.GetName())); } }
         [Obsolete]
         public static readonly EnumApiAttribute<TransportTypeEnum> gSanNetworkPortType = new EnumApiAttribute<TransportTypeEnum>("SanNetworkPortType", 20, true, TransportTypeEnum.GetList(), "SAN Network Port Type");
         [Obsolete]
-        public TransportTypeEnum SanNetworkPortType { get { return (TransportTypeEnum)gSanNetworkPortType.ParseString(GetStringDirect(gSanNetworkPortType.GetName())); } }
+        public TransportTypeEnum SanNetworkPortType { get { return gSanNetworkPortType.ParseString(GetStringDirect(gSanNetworkPortType.GetName())); } }
         [Obsolete]
         public static readonly NetworkLinkSpeedAttribute gSanNetworkSpeed = new NetworkLinkSpeedAttribute("SanNetworkSpeed", 20, true, "SAN Network Speed");
         [Obsolete]
-        public NetworkLinkSpeed SanNetworkSpeed { get { return (NetworkLinkSpeed)gSanNetworkSpeed.ParseString(GetStringDirect(gSanNetworkSpeed.GetName())); } }
+        public NetworkLinkSpeed SanNetworkSpeed { get { return gSanNetworkSpeed.ParseString(GetStringDirect(gSanNetworkSpeed.GetName())); } }
         [Obsolete]
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gSanNetworkStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("SanNetworkStatus", 20, true, FluidFsComponentStatusEnum.GetList(), "SAN Network Status");
         [Obsolete]
-        public FluidFsComponentStatusEnum SanNetworkStatus { get { return (FluidFsComponentStatusEnum)gSanNetworkStatus.ParseString(GetStringDirect(gSanNetworkStatus.GetName())); } }
+        public FluidFsComponentStatusEnum SanNetworkStatus { get { return gSanNetworkStatus.ParseString(GetStringDirect(gSanNetworkStatus.GetName())); } }
         [Obsolete]
         public static readonly EnumApiAttribute<FluidFsSanTypeEnum> gSanType = new EnumApiAttribute<FluidFsSanTypeEnum>("SanType", 20, true, FluidFsSanTypeEnum.GetList(), "SAN Type");
         [Obsolete]
-        public FluidFsSanTypeEnum SanType { get { return (FluidFsSanTypeEnum)gSanType.ParseString(GetStringDirect(gSanType.GetName())); } }
+        public FluidFsSanTypeEnum SanType { get { return gSanType.ParseString(GetStringDirect(gSanType.GetName())); } }
         /// <summary>
         /// The service tag is limited to 64 characters by this attribute. Cluster ID uses -1 as its
         /// upper bound instead.
         /// </summary>
         public static readonly StringApiAttribute gServiceTag = new StringApiAttribute("ServiceTag", 20, false, 0, 64, (string)null, "Service Tag");
-        public string ServiceTag { get { return (string)gServiceTag.ParseString(GetStringDirect(gServiceTag.GetName())); } }
+        public string ServiceTag { get { return gServiceTag.ParseString(GetStringDirect(gServiceTag.GetName())); } }
         public static readonly EnumApiAttribute<FluidFsComponentStatusEnum> gStatus = new EnumApiAttribute<FluidFsComponentStatusEnum>("Status", 20, false, FluidFsComponentStatusEnum.GetList(), "Status");
-        public FluidFsComponentStatusEnum Status { get { return (FluidFsComponentStatusEnum)gStatus.ParseString(GetStringDirect(gStatus.GetName())); } }
+        public FluidFsComponentStatusEnum Status { get { return gStatus.ParseString(GetStringDirect(gStatus.GetName())); } }
         /// <summary>
         /// A single sensor object, not an array, unlike fans and power supplies.
         /// </summary>
         public static readonly MethodObjectApiAttribute<FluidFsTemperatureSensor> gTemperatureSensor = new MethodObjectApiAttribute<FluidFsTemperatureSensor>("TemperatureSensor", 20, false, "Temperature Sensor");
-        public FluidFsTemperatureSensor TemperatureSensor { get { return (FluidFsTemperatureSensor)gTemperatureSensor.ParseString(GetStringDirect(gTemperatureSensor.GetName())); } }
+        public FluidFsTemperatureSensor TemperatureSensor { get { return gTemperatureSensor.ParseString(GetStringDirect(gTemperatureSensor.GetName())); } }
 
         /* Methods */
 
@@ -299,7 +299,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
             public String InstanceId
             {
-                get { return (String)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
+                get { return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
                 set { PutStringDirect(gInstanceId.GetName(), gInstanceId.ToString(value)); }
             }
 
@@ -342,13 +342,13 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
             public GetListPagination Pagination
             {
-                get { return (GetListPagination)gPagination.ParseString(GetStringDirect(gPagination.GetName())); }
+                get { return gPagination.ParseString(GetStringDirect(gPagination.GetName())); }
                 set { PutStringDirect(gPagination.GetName(), gPagination.ToString(value)); }
             }
 
             public GetListSort Sort
             {
-                get { return (GetListSort)gSort.ParseString(GetStringDirect(gSort.GetName())); }
+                get { return gSort.ParseString(GetStringDirect(gSort.GetName())); }
                 set { PutStringDirect(gSort.GetName(), gSort.ToString(value)); }
             }
 
@@ -385,7 +385,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
                 // The filter is validated on the way out as well as on the way in, because a value
                 // could have been stored by other means than SetFilter. A null filter skips the
                 // check and is returned as null.
-                GetListFilter g = (GetListFilter)gFilter.ParseString(GetStringDirect(gFilter.GetName()));
+                GetListFilter g = gFilter.ParseString(GetStringDirect(gFilter.GetName()));
                 if (g != null)
                 {
                     CheckFilterList(g, columns);

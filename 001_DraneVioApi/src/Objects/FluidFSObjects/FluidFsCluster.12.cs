@@ -14,11 +14,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			/// <summary>
 			/// Up to 32 characters of any kind. An empty string matches the pattern.
 			/// </summary>
-			public static readonly DraneVio.Api.Attributes.StringApiAttribute gAdministrator = new DraneVio.Api.Attributes.StringApiAttribute("Administrator", 20, false, (long)0, (long)32, "^.{0,32}$", "Administrator");
+			public static readonly DraneVio.Api.Attributes.StringApiAttribute gAdministrator = new DraneVio.Api.Attributes.StringApiAttribute("Administrator", 20, false, 0, 32, "^.{0,32}$", "Administrator");
 			public static readonly DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.FluidFsEventCategoryEnum> gCategory = new DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.FluidFsEventCategoryEnum>("Category", 20, false, DraneVio.Api.Enums.FluidFsEventCategoryEnum.GetList(), "Category");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gClone = new DraneVio.Api.Attributes.BooleanApiAttribute("Clone", 20, false, "Clone");
-			public static readonly DraneVio.Api.Attributes.IntApiAttribute gCloneBaseSnapshotId = new DraneVio.Api.Attributes.IntApiAttribute("CloneBaseSnapshotId", 27, false, (long)0, (long)-1, "Clone Base Snapshot ID");
-			public static readonly DraneVio.Api.Attributes.IntApiAttribute gCloneBaseVolumeIdentifier = new DraneVio.Api.Attributes.IntApiAttribute("CloneBaseVolumeIdentifier", 25, false, (long)0, (long)-1, "Clone Base Volume ID");
+			public static readonly DraneVio.Api.Attributes.IntApiAttribute gCloneBaseSnapshotId = new DraneVio.Api.Attributes.IntApiAttribute("CloneBaseSnapshotId", 27, false, 0, -1, "Clone Base Snapshot ID");
+			public static readonly DraneVio.Api.Attributes.IntApiAttribute gCloneBaseVolumeIdentifier = new DraneVio.Api.Attributes.IntApiAttribute("CloneBaseVolumeIdentifier", 25, false, 0, -1, "Clone Base Volume ID");
 			public static readonly DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.FluidFsNfsCodePageEnum> gCodePage = new DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.FluidFsNfsCodePageEnum>("CodePage", 20, false, DraneVio.Api.Enums.FluidFsNfsCodePageEnum.GetList(), "Code Page");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gDataReductionEnabled = new DraneVio.Api.Attributes.BooleanApiAttribute("DataReductionEnabled", 20, false, "Data Reduction Enabled");
 			public static readonly DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.FluidFsOptimizationFilterModeEnumEnum> gDataReductionFilterMode = new DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.FluidFsOptimizationFilterModeEnumEnum>("DataReductionFilterMode", 23, false, DraneVio.Api.Enums.FluidFsOptimizationFilterModeEnumEnum.GetList(), "Data Reduction Filter Mode");
@@ -27,12 +27,12 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			/// The value may be at most 7 characters. Three octal digits such as 755, or four such
 			/// as 0644 with a leading 0 or 1, fit the pattern.
 			/// </summary>
-			public static readonly DraneVio.Api.Attributes.StringApiAttribute gDefaultUnixFilePermissions = new DraneVio.Api.Attributes.StringApiAttribute("DefaultUnixFilePermissions", 26, false, (long)0, (long)7, "^[0-1][0-7][0-7][0-7]|[0-7][0-7][0-7]$", "Default Unix File Permissions");
+			public static readonly DraneVio.Api.Attributes.StringApiAttribute gDefaultUnixFilePermissions = new DraneVio.Api.Attributes.StringApiAttribute("DefaultUnixFilePermissions", 26, false, 0, 7, "^[0-1][0-7][0-7][0-7]|[0-7][0-7][0-7]$", "Default Unix File Permissions");
 			/// <summary>
 			/// This takes the same length bound and pattern as the file permissions above, so 755
 			/// or 0644 are accepted shapes here too.
 			/// </summary>
-			public static readonly DraneVio.Api.Attributes.StringApiAttribute gDefaultUnixFolderPermissions = new DraneVio.Api.Attributes.StringApiAttribute("DefaultUnixFolderPermissions", 28, false, (long)0, (long)7, "^[0-1][0-7][0-7][0-7]|[0-7][0-7][0-7]$", "Default Unix Folder Permissions");
+			public static readonly DraneVio.Api.Attributes.StringApiAttribute gDefaultUnixFolderPermissions = new DraneVio.Api.Attributes.StringApiAttribute("DefaultUnixFolderPermissions", 28, false, 0, 7, "^[0-1][0-7][0-7][0-7]|[0-7][0-7][0-7]$", "Default Unix Folder Permissions");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gEnableExcludeFilesByAccessTime = new DraneVio.Api.Attributes.BooleanApiAttribute("EnableExcludeFilesByAccessTime", 30, false, "Enable Exclude Files by Access Time");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gEnableExcludeFilesByModifyTime = new DraneVio.Api.Attributes.BooleanApiAttribute("EnableExcludeFilesByModifyTime", 30, false, "Enable Exclude Files by Modify Time");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gEnableSnapshotSpaceConsumptionThreshold = new DraneVio.Api.Attributes.BooleanApiAttribute("EnableSnapshotSpaceConsumptionThreshold", 46, false, "Enable snapshot space consumption threshold");
@@ -41,11 +41,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			/// <summary>
 			/// Allowed range is 5 to 365 inclusive.
 			/// </summary>
-			public static readonly DraneVio.Api.Attributes.IntApiAttribute gExcludeFilesByAccessTime = new DraneVio.Api.Attributes.IntApiAttribute("ExcludeFilesByAccessTime", 24, false, (long)5, (long)365, "Exclude Files By Access Time");
+			public static readonly DraneVio.Api.Attributes.IntApiAttribute gExcludeFilesByAccessTime = new DraneVio.Api.Attributes.IntApiAttribute("ExcludeFilesByAccessTime", 24, false, 5, 365, "Exclude Files By Access Time");
 			/// <summary>
 			/// Allowed range is 5 to 365 inclusive, the same as the access-time exclusion.
 			/// </summary>
-			public static readonly DraneVio.Api.Attributes.IntApiAttribute gExcludeFilesByModificationTime = new DraneVio.Api.Attributes.IntApiAttribute("ExcludeFilesByModificationTime", 30, false, (long)5, (long)365, "Exclude Files By Modification Time");
+			public static readonly DraneVio.Api.Attributes.IntApiAttribute gExcludeFilesByModificationTime = new DraneVio.Api.Attributes.IntApiAttribute("ExcludeFilesByModificationTime", 30, false, 5, 365, "Exclude Files By Modification Time");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gGroupDefaultIsQuotaLimited = new DraneVio.Api.Attributes.BooleanApiAttribute("GroupDefaultIsQuotaLimited", 31, false, "Group Default Is Quota Limited");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gGroupDefaultQuotaIsRequiredAlert = new DraneVio.Api.Attributes.BooleanApiAttribute("GroupDefaultQuotaIsRequiredAlert", 32, false, "Group Default Quota Is Required Alert");
 			public static readonly DraneVio.Api.Attributes.SizeApiAttribute gGroupDefaultSoftQuota = new DraneVio.Api.Attributes.SizeApiAttribute("GroupDefaultSoftQuota", 26, false, "Group Default Soft Quota");
@@ -55,8 +55,8 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			/// The name needs at least one character, and up to 230 of them. Allowed characters are
 			/// word characters, space, hyphen, dot, colon, at-sign and tilde.
 			/// </summary>
-			public static readonly DraneVio.Api.Attributes.StringApiAttribute gName = new DraneVio.Api.Attributes.StringApiAttribute("Name", 20, false, (long)0, (long)230, "^[\\w_ \\-\\.:@~]+$", "Name");
-			public static readonly DraneVio.Api.Attributes.IntApiAttribute gNasVolumeFolderId = new DraneVio.Api.Attributes.IntApiAttribute("NasVolumeFolderId", 20, false, (long)0, (long)-1, "NAS Volume Folder Id");
+			public static readonly DraneVio.Api.Attributes.StringApiAttribute gName = new DraneVio.Api.Attributes.StringApiAttribute("Name", 20, false, 0, 230, "^[\\w_ \\-\\.:@~]+$", "Name");
+			public static readonly DraneVio.Api.Attributes.IntApiAttribute gNasVolumeFolderId = new DraneVio.Api.Attributes.IntApiAttribute("NasVolumeFolderId", 20, false, 0, -1, "NAS Volume Folder Id");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gRehydrateOnRead = new DraneVio.Api.Attributes.BooleanApiAttribute("RehydrateOnRead", 20, false, "Rehydrate On Read");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gReplication = new DraneVio.Api.Attributes.BooleanApiAttribute("Replication", 20, false, "Replication");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gReportZeroDiskUsage = new DraneVio.Api.Attributes.BooleanApiAttribute("ReportZeroDiskUsage", 20, false, "Report Zero Disk Usage");
@@ -65,18 +65,18 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			/// <summary>
 			/// A percentage from 0 to 100 inclusive.
 			/// </summary>
-			public static readonly DraneVio.Api.Attributes.IntApiAttribute gSnapshotAutoDeleteThresholdPercentage = new DraneVio.Api.Attributes.IntApiAttribute("SnapshotAutoDeleteThresholdPercentage", 37, false, (long)0, (long)100, "Snapshot Auto Delete Threshold Percentage");
+			public static readonly DraneVio.Api.Attributes.IntApiAttribute gSnapshotAutoDeleteThresholdPercentage = new DraneVio.Api.Attributes.IntApiAttribute("SnapshotAutoDeleteThresholdPercentage", 37, false, 0, 100, "Snapshot Auto Delete Threshold Percentage");
 			/// <summary>
 			/// A percentage from 0 to 100 inclusive.
 			/// </summary>
-			public static readonly DraneVio.Api.Attributes.IntApiAttribute gSnapshotSpaceConsumptionThresholdPercentage = new DraneVio.Api.Attributes.IntApiAttribute("SnapshotSpaceConsumptionThresholdPercentage", 43, false, (long)0, (long)100, "Snapshot Space Consumption Threshold Percentage");
+			public static readonly DraneVio.Api.Attributes.IntApiAttribute gSnapshotSpaceConsumptionThresholdPercentage = new DraneVio.Api.Attributes.IntApiAttribute("SnapshotSpaceConsumptionThresholdPercentage", 43, false, 0, 100, "Snapshot Space Consumption Threshold Percentage");
 			public static readonly DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.FluidFsSpaceProvisioningTypeEnum> gSpaceProvisioning = new DraneVio.Api.Attributes.EnumApiAttribute<DraneVio.Api.Enums.FluidFsSpaceProvisioningTypeEnum>("SpaceProvisioning", 20, false, DraneVio.Api.Enums.FluidFsSpaceProvisioningTypeEnum.GetList(), "Space Provisioning");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gUnlimited = new DraneVio.Api.Attributes.BooleanApiAttribute("Unlimited", 20, false, "Unlimited");
 			public static readonly DraneVio.Api.Attributes.SizeApiAttribute gUnusedSpaceAlertThreshold = new DraneVio.Api.Attributes.SizeApiAttribute("UnusedSpaceAlertThreshold", 28, false, "Unused Space Alert Threshold");
 			/// <summary>
 			/// A percentage from 0 to 100 inclusive.
 			/// </summary>
-			public static readonly DraneVio.Api.Attributes.IntApiAttribute gUsedSpaceAlertThresholdPercentage = new DraneVio.Api.Attributes.IntApiAttribute("UsedSpaceAlertThresholdPercentage", 33, false, (long)0, (long)100, "Used Space Alert Threshold Percentage");
+			public static readonly DraneVio.Api.Attributes.IntApiAttribute gUsedSpaceAlertThresholdPercentage = new DraneVio.Api.Attributes.IntApiAttribute("UsedSpaceAlertThresholdPercentage", 33, false, 0, 100, "Used Space Alert Threshold Percentage");
 			public static readonly DraneVio.Api.Attributes.SizeApiAttribute gUserDefaultHardQuota = new DraneVio.Api.Attributes.SizeApiAttribute("UserDefaultHardQuota", 25, false, "User Default Hard Quota");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gUserDefaultIsQuotaLimited = new DraneVio.Api.Attributes.BooleanApiAttribute("UserDefaultIsQuotaLimited", 30, false, "User Default Is Quota Limited");
 			public static readonly DraneVio.Api.Attributes.BooleanApiAttribute gUserDefaultQuotaIsRequiredAlert = new DraneVio.Api.Attributes.BooleanApiAttribute("UserDefaultQuotaIsRequiredAlert", 31, false, "User Default Quota Is Required Alert");
@@ -186,7 +186,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 				int i=0;
 				foreach (FluidFsControllerTrafficStatisticsRate obj in objects)
 				{
-					res[i++] = (FluidFsControllerTrafficStatisticsRate)obj;
+					res[i++] = obj;
 				}
 				return res;
 			}
@@ -206,7 +206,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 				int i=0;
 				foreach (FluidFsControllerTrafficStatisticsRate obj in objects)
 				{
-					res[i++] = (FluidFsControllerTrafficStatisticsRate)obj;
+					res[i++] = obj;
 				}
 				return res;
 			}
@@ -272,7 +272,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 				int i=0;
 				foreach (FluidFsControllerLoadBalancingStatistics obj in objects)
 				{
-					res[i++] = (FluidFsControllerLoadBalancingStatistics)obj;
+					res[i++] = obj;
 				}
 				return res;
 			}
@@ -290,7 +290,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 				int i=0;
 				foreach (FluidFsControllerLoadBalancingStatistics obj in objects)
 				{
-					res[i++] = (FluidFsControllerLoadBalancingStatistics)obj;
+					res[i++] = obj;
 				}
 				return res;
 			}
@@ -352,7 +352,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 				int i=0;
 				foreach (FluidFsClusterTrafficStatisticsRate obj in objects)
 				{
-					res[i++] = (FluidFsClusterTrafficStatisticsRate)obj;
+					res[i++] = obj;
 				}
 				return res;
 			}
@@ -370,7 +370,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 				int i=0;
 				foreach (FluidFsClusterTrafficStatisticsRate obj in objects)
 				{
-					res[i++] = (FluidFsClusterTrafficStatisticsRate)obj;
+					res[i++] = obj;
 				}
 				return res;
 			}

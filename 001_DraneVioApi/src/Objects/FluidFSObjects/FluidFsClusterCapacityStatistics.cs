@@ -51,49 +51,49 @@ gClusterId, gInstanceId, gInstanceName, gObjectType, gPeriod, gTimestamp, gTotal
 		    {
 			        get
 			        {
-				            return (string)gClusterId.ParseString(GetStringDirect(gClusterId.GetName()));
+				            return gClusterId.ParseString(GetStringDirect(gClusterId.GetName()));
 			        }
 		    }
 		    public FluidFsStatsPeriodEnum Period
 		    {
 			        get
 			        {
-				            return (FluidFsStatsPeriodEnum)gPeriod.ParseString(GetStringDirect(gPeriod.GetName()));
+				            return gPeriod.ParseString(GetStringDirect(gPeriod.GetName()));
 			        }
 		    }
 		    public DateTime Timestamp
 		    {
 			        get
 			        {
-				            return (DateTime)gTimestamp.ParseString(GetStringDirect(gTimestamp.GetName()));
+				            return gTimestamp.ParseString(GetStringDirect(gTimestamp.GetName()));
 			        }
 		    }
 		    public StorageSize TotalCapacity
 		    {
 			        get
 			        {
-				            return (StorageSize)gTotalCapacity.ParseString(GetStringDirect(gTotalCapacity.GetName()));
+				            return gTotalCapacity.ParseString(GetStringDirect(gTotalCapacity.GetName()));
 			        }
 		    }
 		    public StorageSize TotalUnusedReserved
 		    {
 			        get
 			        {
-				            return (StorageSize)gTotalUnusedReserved.ParseString(GetStringDirect(gTotalUnusedReserved.GetName()));
+				            return gTotalUnusedReserved.ParseString(GetStringDirect(gTotalUnusedReserved.GetName()));
 			        }
 		    }
 		    public StorageSize TotalUnusedUnreserved
 		    {
 			        get
 			        {
-				            return (StorageSize)gTotalUnusedUnreserved.ParseString(GetStringDirect(gTotalUnusedUnreserved.GetName()));
+				            return gTotalUnusedUnreserved.ParseString(GetStringDirect(gTotalUnusedUnreserved.GetName()));
 			        }
 		    }
 		    public StorageSize TotalUsed
 		    {
 			        get
 			        {
-				            return (StorageSize)gTotalUsed.ParseString(GetStringDirect(gTotalUsed.GetName()));
+				            return gTotalUsed.ParseString(GetStringDirect(gTotalUsed.GetName()));
 			        }
 		    }
 		
@@ -151,7 +151,7 @@ gClusterId, gInstanceId, gInstanceName, gObjectType, gPeriod, gTimestamp, gTotal
 			    {
 				    get
 				    {
-					    return (string)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
+					    return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
 				    }
 				    set
 				    {
@@ -210,7 +210,7 @@ gClusterId, gInstanceId, gInstanceName, gObjectType, gPeriod, gTimestamp, gTotal
 
 			    public override GetListFilter GetFilter()
 			    {
-				    GetListFilter ret = (GetListFilter)gFilter.ParseString(GetStringDirect(gFilter.GetName()));
+				    GetListFilter ret = gFilter.ParseString(GetStringDirect(gFilter.GetName()));
 				    if (ret != null)
 				    {
 					    // Filters are checked against this type's own columns, so a filter naming
@@ -236,7 +236,7 @@ gClusterId, gInstanceId, gInstanceName, gObjectType, gPeriod, gTimestamp, gTotal
 			    {
 				    get
 				    {
-					    return (GetListPagination)gPagination.ParseString(GetStringDirect(gPagination.GetName()));
+					    return gPagination.ParseString(GetStringDirect(gPagination.GetName()));
 				    }
 				    set
 				    {
@@ -247,7 +247,7 @@ gClusterId, gInstanceId, gInstanceName, gObjectType, gPeriod, gTimestamp, gTotal
 			    {
 				    get
 				    {
-					    return (GetListSort)gSort.ParseString(GetStringDirect(gSort.GetName()));
+					    return gSort.ParseString(GetStringDirect(gSort.GetName()));
 				    }
 				    set
 				    {

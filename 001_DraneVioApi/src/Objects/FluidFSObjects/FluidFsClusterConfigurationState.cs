@@ -36,21 +36,21 @@ gClusterId, gHardwareReplacement, gInstalled, gInstanceId, gInstanceName, gObjec
 		    {
 			        get
 			        {
-				            return (string)gClusterId.ParseString(GetStringDirect(gClusterId.GetName()));
+				            return gClusterId.ParseString(GetStringDirect(gClusterId.GetName()));
 			        }
 		    }
 		    public bool HardwareReplacement
 		    {
 			        get
 			        {
-				            return (bool)gHardwareReplacement.ParseString(GetStringDirect(gHardwareReplacement.GetName()));
+				            return gHardwareReplacement.ParseString(GetStringDirect(gHardwareReplacement.GetName()));
 			        }
 		    }
 		    public bool Installed
 		    {
 			        get
 			        {
-				            return (bool)gInstalled.ParseString(GetStringDirect(gInstalled.GetName()));
+				            return gInstalled.ParseString(GetStringDirect(gInstalled.GetName()));
 			        }
 		    }
 		
@@ -99,7 +99,7 @@ gClusterId, gHardwareReplacement, gInstalled, gInstanceId, gInstanceName, gObjec
 			    {
 				    get
 				    {
-					    return (string)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
+					    return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
 				    }
 				    set
 				    {
@@ -179,7 +179,7 @@ gClusterId, gHardwareReplacement, gInstalled, gInstanceId, gInstanceName, gObjec
 			    {
 				    get
 				    {
-					    return (string)DraneVioApiObject.gInstanceId.ParseString(GetStringDirect(DraneVioApiObject.gInstanceId.GetName()));
+					    return DraneVioApiObject.gInstanceId.ParseString(GetStringDirect(DraneVioApiObject.gInstanceId.GetName()));
 				    }
 			    }
 			    /// <summary>
@@ -190,7 +190,7 @@ gClusterId, gHardwareReplacement, gInstalled, gInstanceId, gInstanceName, gObjec
 			    {
 				    get
 				    {
-					    return (bool)gHardwareReplacement.ParseString(GetStringDirect(gHardwareReplacement.GetName()));
+					    return gHardwareReplacement.ParseString(GetStringDirect(gHardwareReplacement.GetName()));
 				    }
 				    set
 				    {
@@ -201,7 +201,7 @@ gClusterId, gHardwareReplacement, gInstalled, gInstanceId, gInstanceName, gObjec
 			    {
 				    get
 				    {
-					    return (bool)gInstalled.ParseString(GetStringDirect(gInstalled.GetName()));
+					    return gInstalled.ParseString(GetStringDirect(gInstalled.GetName()));
 				    }
 				    set
 				    {

@@ -39,14 +39,14 @@ gCertificate, gClusterId, gInstanceId, gInstanceName, gObjectType
 		    {
 			        get
 			        {
-				            return (string)gCertificate.ParseString(GetStringDirect(gCertificate.GetName()));
+				            return gCertificate.ParseString(GetStringDirect(gCertificate.GetName()));
 			        }
 		    }
 		    public string ClusterId
 		    {
 			        get
 			        {
-				            return (string)gClusterId.ParseString(GetStringDirect(gClusterId.GetName()));
+				            return gClusterId.ParseString(GetStringDirect(gClusterId.GetName()));
 			        }
 		    }
 		
@@ -96,7 +96,7 @@ gCertificate, gClusterId, gInstanceId, gInstanceName, gObjectType
 			    {
 				    get
 				    {
-					    return (string)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
+					    return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
 				    }
 				    set
 				    {

@@ -35,14 +35,14 @@ gClusterId, gInstanceId, gInstanceName, gObjectType, gState
 		    {
 			        get
 			        {
-				            return (string)gClusterId.ParseString(GetStringDirect(gClusterId.GetName()));
+				            return gClusterId.ParseString(GetStringDirect(gClusterId.GetName()));
 			        }
 		    }
 		    public FluidFsServiceabilityStateEnum State
 		    {
 			        get
 			        {
-				            return (FluidFsServiceabilityStateEnum)gState.ParseString(GetStringDirect(gState.GetName()));
+				            return gState.ParseString(GetStringDirect(gState.GetName()));
 			        }
 		    }
 		
@@ -91,7 +91,7 @@ gClusterId, gInstanceId, gInstanceName, gObjectType, gState
 			    {
 				    get
 				    {
-					    return (string)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
+					    return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
 				    }
 				    set
 				    {
@@ -170,14 +170,14 @@ gClusterId, gInstanceId, gInstanceName, gObjectType, gState
 			    {
 				    get
 				    {
-					    return (string)DraneVioApiObject.gInstanceId.ParseString(GetStringDirect(DraneVioApiObject.gInstanceId.GetName()));
+					    return DraneVioApiObject.gInstanceId.ParseString(GetStringDirect(DraneVioApiObject.gInstanceId.GetName()));
 				    }
 			    }
 			    public FluidFsServiceabilityStateEnum State
 			    {
 				    get
 				    {
-					    return (FluidFsServiceabilityStateEnum)gState.ParseString(GetStringDirect(gState.GetName()));
+					    return gState.ParseString(GetStringDirect(gState.GetName()));
 				    }
 				    set
 				    {

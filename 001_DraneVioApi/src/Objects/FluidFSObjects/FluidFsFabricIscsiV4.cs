@@ -256,7 +256,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
             }
 
             public FluidFsFabricIscsiV4 RunMethod() {
-                return (FluidFsFabricIscsiV4) RunObjectMethod<FluidFsFabricIscsiV4>();
+                return RunObjectMethod<FluidFsFabricIscsiV4>();
             }
 
             public string InstanceId {
@@ -306,7 +306,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
             }
 
             public FluidFsFabricIscsiV4 RunMethod() {
-                return (FluidFsFabricIscsiV4) RunObjectMethod<FluidFsFabricIscsiV4>();
+                return RunObjectMethod<FluidFsFabricIscsiV4>();
             }
 
             /// <summary>
@@ -319,7 +319,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
                 return FinishMethodAsync(control);
             }
             public FluidFsFabricIscsiV4 FinishMethodAsync(ApiAsyncControl control) {
-                return (FluidFsFabricIscsiV4) CompleteTaskObject<FluidFsFabricIscsiV4>(control);
+                return CompleteTaskObject<FluidFsFabricIscsiV4>(control);
             }
             public ApiAsyncControl StartMethodAsync() {
                 return StartMethodAsyncPrivate();
@@ -398,7 +398,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
             }
 
             public FluidFsFabricIscsiV4 RunMethod() {
-                return (FluidFsFabricIscsiV4) RunObjectMethod<FluidFsFabricIscsiV4>();
+                return RunObjectMethod<FluidFsFabricIscsiV4>();
             }
 
             public FluidFsFabricIscsiV4 RunMethodAsync() {
@@ -406,7 +406,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
                 return FinishMethodAsync(control);
             }
             public FluidFsFabricIscsiV4 FinishMethodAsync(ApiAsyncControl control) {
-                return (FluidFsFabricIscsiV4) CompleteTaskObject<FluidFsFabricIscsiV4>(control);
+                return CompleteTaskObject<FluidFsFabricIscsiV4>(control);
             }
             public ApiAsyncControl StartMethodAsync() {
                 return StartMethodAsyncPrivate();
@@ -523,7 +523,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
                 FluidFsFabricIscsiV4[] retArray = new FluidFsFabricIscsiV4[ret.Count];
                 int i = 0;
                 foreach (FluidFsFabricIscsiV4 val in ret) {
-                    retArray[i++] = (FluidFsFabricIscsiV4) val;
+                    retArray[i++] = val;
                 }
                 return retArray;
             }

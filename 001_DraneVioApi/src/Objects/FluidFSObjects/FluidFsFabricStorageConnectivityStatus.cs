@@ -146,7 +146,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
             }
 
             public FluidFsFabricStorageConnectivityStatus RunMethod() {
-                return (FluidFsFabricStorageConnectivityStatus) RunObjectMethod<FluidFsFabricStorageConnectivityStatus>();
+                return RunObjectMethod<FluidFsFabricStorageConnectivityStatus>();
             }
 
             public string InstanceId {
@@ -188,7 +188,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
                 FluidFsFabricStorageConnectivityStatus[] retArray = new FluidFsFabricStorageConnectivityStatus[ret.Count];
                 int i = 0;
                 foreach (FluidFsFabricStorageConnectivityStatus val in ret) {
-                    retArray[i++] = (FluidFsFabricStorageConnectivityStatus) val;
+                    retArray[i++] = val;
                 }
                 return retArray;
             }

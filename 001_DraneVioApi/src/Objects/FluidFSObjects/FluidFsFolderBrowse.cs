@@ -202,7 +202,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
         /// </summary>
         public void Update(BaseDraneVioApiService s) {
             FluidFsFolderBrowseGetMethod method = new FluidFsFolderBrowseGetMethod(s, InstanceId);
-            this.CloneAttributes((FluidFsFolderBrowse)method.RunMethod());
+            this.CloneAttributes(method.RunMethod());
         }
         public DraneVioApiObjectInstance<FluidFsFolderBrowse> GetInstance() {
             return new DraneVioApiObjectInstance<FluidFsFolderBrowse>(this.InstanceId, this.InstanceName, this.ObjectType);

@@ -277,7 +277,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
         /// </summary>
         public void Update(BaseDraneVioApiService s) {
             FluidFsFtpProtocolConfigurationGetMethod method = new FluidFsFtpProtocolConfigurationGetMethod(s, InstanceId);
-            this.CloneAttributes((FluidFsFtpProtocolConfiguration)method.RunMethod());
+            this.CloneAttributes(method.RunMethod());
         }
         public DraneVioApiObjectInstance<FluidFsFtpProtocolConfiguration> GetInstance() {
             return new DraneVioApiObjectInstance<FluidFsFtpProtocolConfiguration>(this.InstanceId, this.InstanceName, this.ObjectType);

@@ -82,8 +82,8 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             // The refetch goes by this object's own InstanceId, and its attributes are then copied
             // onto this instance, so references held elsewhere see the refreshed values without
             // being replaced.
-            var refreshedObject = method.RunMethod() as FluidFsGpoConfiguration;
-            CloneAttributes(refreshedObject as DraneVioApiObject);
+            var refreshedObject = method.RunMethod();
+            CloneAttributes(refreshedObject);
         }
 
         /// <summary>

@@ -119,7 +119,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			{
 				// The generic call already yields this type; the cast only narrows the declared
 				// return.
-				return (FluidFsGroupAccountInfo) RunObjectMethod<FluidFsGroupAccountInfo>();
+				return RunObjectMethod<FluidFsGroupAccountInfo>();
 			}
 			 
 			public string InstanceId 
@@ -338,14 +338,14 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 		public static FluidFsGroupAccountInfo Get(BaseDraneVioApiService s, string instanceId)
 		{
 			FluidFsGroupAccountInfoGetMethod m = new FluidFsGroupAccountInfoGetMethod(s, instanceId); 
-			return (FluidFsGroupAccountInfo)m.RunMethod(); 
+			return m.RunMethod(); 
 		} 
 		
 		public static FluidFsGroupAccountInfo[] GetList(BaseDraneVioApiService s, GetListFilter filter)
 		{
 			FluidFsGroupAccountInfoGetListMethod m = new FluidFsGroupAccountInfoGetListMethod(s, filter); 
 			// The array is built by RunMethod; the cast adds nothing.
-			return (FluidFsGroupAccountInfo[]) m.RunMethod(); 
+			return m.RunMethod(); 
 		} 
 	}
 }

@@ -99,7 +99,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			
 			public FluidFsGroupQuotaEffectiveRule RunMethod()
 			{
-				return (FluidFsGroupQuotaEffectiveRule) RunObjectMethod<FluidFsGroupQuotaEffectiveRule>();
+				return RunObjectMethod<FluidFsGroupQuotaEffectiveRule>();
 			}
 			 
 			public string InstanceId 
@@ -286,7 +286,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 		public static FluidFsGroupQuotaEffectiveRule Get(BaseDraneVioApiService s, string instanceId)
 		{
 			FluidFsGroupQuotaEffectiveRuleGetMethod m = new FluidFsGroupQuotaEffectiveRuleGetMethod(s, instanceId); 
-			return (FluidFsGroupQuotaEffectiveRule)m.RunMethod(); 
+			return m.RunMethod(); 
 		} 
 		
 		/// <summary>
@@ -295,7 +295,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 		public static FluidFsGroupQuotaEffectiveRule[] GetList(BaseDraneVioApiService s, GetListFilter filter)
 		{
 			FluidFsGroupQuotaEffectiveRuleGetListMethod m = new FluidFsGroupQuotaEffectiveRuleGetListMethod(s, filter); 
-			return (FluidFsGroupQuotaEffectiveRule[]) m.RunMethod(); 
+			return m.RunMethod(); 
 		} 
 	}
 }

@@ -26,19 +26,19 @@ return objectName;
 }
 public bool AutomaticMappingEnabled
 {
-    get { return (Boolean)gAutomaticMappingEnabled.ParseString(GetStringDirect(gAutomaticMappingEnabled.GetName())); }
+    get { return gAutomaticMappingEnabled.ParseString(GetStringDirect(gAutomaticMappingEnabled.GetName())); }
 }
 public string ClusterId
 {
-    get { return (String)gClusterId.ParseString(GetStringDirect(gClusterId.GetName())); }
+    get { return gClusterId.ParseString(GetStringDirect(gClusterId.GetName())); }
 }
 public bool TenantId
 {
-    get { return (Boolean)gTenantId.ParseString(GetStringDirect(gTenantId.GetName())); }
+    get { return gTenantId.ParseString(GetStringDirect(gTenantId.GetName())); }
 }
 public string TenantName
 {
-    get { return (String)gTenantName.ParseString(GetStringDirect(gTenantName.GetName())); }
+    get { return gTenantName.ParseString(GetStringDirect(gTenantName.GetName())); }
 }
 /// <summary>
 /// Returns an unsent request bound to this object's instance id; set AutomaticMappingEnabled on it
@@ -134,11 +134,11 @@ return StartMethodAsyncPrivate();
 }
 public String InstanceId
 {
-get { return (String)DraneVioApiObject.gInstanceId.ParseString(GetStringDirect(DraneVioApiObject.gInstanceId.GetName())); }
+get { return DraneVioApiObject.gInstanceId.ParseString(GetStringDirect(DraneVioApiObject.gInstanceId.GetName())); }
 }
 public bool AutomaticMappingEnabled
 {
-    get { return (Boolean)gAutomaticMappingEnabled.ParseString(GetStringDirect(gAutomaticMappingEnabled.GetName())); }
+    get { return gAutomaticMappingEnabled.ParseString(GetStringDirect(gAutomaticMappingEnabled.GetName())); }
     set { PutStringDirect(gAutomaticMappingEnabled.GetName(), gAutomaticMappingEnabled.ToString(value)); }
 }
 public static readonly string methodName = "Modify";
@@ -171,7 +171,7 @@ return RunObjectMethod<FluidFsMappingPolicy>();
 }
 public String InstanceId
 {
-    get { return (String)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
+    get { return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
     set { PutStringDirect(gInstanceId.GetName(), gInstanceId.ToString(value)); }
 }
 public static readonly string methodName = "Get";

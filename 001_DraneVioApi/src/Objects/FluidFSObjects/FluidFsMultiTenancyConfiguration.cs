@@ -26,11 +26,11 @@ return objectName;
 }
 public string ClusterId
 {
-    get { return (String)gClusterId.ParseString(GetStringDirect(gClusterId.GetName())); }
+    get { return gClusterId.ParseString(GetStringDirect(gClusterId.GetName())); }
 }
 public bool Enabled
 {
-    get { return (Boolean)gEnabled.ParseString(GetStringDirect(gEnabled.GetName())); }
+    get { return gEnabled.ParseString(GetStringDirect(gEnabled.GetName())); }
 }
 public FluidFsMultiTenancyConfiguration Get(BaseDraneVioApiService s)
 {
@@ -91,7 +91,7 @@ return RunObjectMethod<FluidFsMultiTenancyConfiguration>();
 }
 public String InstanceId
 {
-    get { return (String)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
+    get { return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
     set { PutStringDirect(gInstanceId.GetName(), gInstanceId.ToString(value)); }
 }
 public static readonly string methodName = "Get";
@@ -135,11 +135,11 @@ return StartMethodAsyncPrivate();
 }
 public String InstanceId
 {
-    get { return (String)DraneVioApiObject.gInstanceId.ParseString(GetStringDirect(DraneVioApiObject.gInstanceId.GetName())); }
+    get { return DraneVioApiObject.gInstanceId.ParseString(GetStringDirect(DraneVioApiObject.gInstanceId.GetName())); }
 }
 public bool Enabled
 {
-    get { return (Boolean)gEnabled.ParseString(GetStringDirect(gEnabled.GetName())); }
+    get { return gEnabled.ParseString(GetStringDirect(gEnabled.GetName())); }
     set { PutStringDirect(gEnabled.GetName(), gEnabled.ToString(value)); }
 }
 public static readonly string methodName = "Modify";

@@ -27,11 +27,11 @@ return objectName;
 }
 public bool ApplianceClean
 {
-    get { return (Boolean)gApplianceClean.ParseString(GetStringDirect(gApplianceClean.GetName())); }
+    get { return gApplianceClean.ParseString(GetStringDirect(gApplianceClean.GetName())); }
 }
 public string ClusterId
 {
-    get { return (String)gClusterId.ParseString(GetStringDirect(gClusterId.GetName())); }
+    get { return gClusterId.ParseString(GetStringDirect(gClusterId.GetName())); }
 }
 /// <summary>
 /// Marked obsolete but still listed in columns, so the value is still parsed; the attribute flag is
@@ -40,7 +40,7 @@ public string ClusterId
 [Obsolete]
 public bool CompatibleWithCluster
 {
-    get { return (Boolean)gCompatibleWithCluster.ParseString(GetStringDirect(gCompatibleWithCluster.GetName())); }
+    get { return gCompatibleWithCluster.ParseString(GetStringDirect(gCompatibleWithCluster.GetName())); }
 }
 /// <summary>
 /// Older form of the controller list; DiscoveredControllers holds the newer element type.
@@ -48,23 +48,23 @@ public bool CompatibleWithCluster
 [Obsolete]
 public FluidFsControllers[] Controllers
 {
-    get { return (FluidFsControllers[])gControllers.ParseString(GetStringDirect(gControllers.GetName())); }
+    get { return gControllers.ParseString(GetStringDirect(gControllers.GetName())); }
 }
 public FluidFsDiscoveredController[] DiscoveredControllers
 {
-    get { return (FluidFsDiscoveredController[])gDiscoveredControllers.ParseString(GetStringDirect(gDiscoveredControllers.GetName())); }
+    get { return gDiscoveredControllers.ParseString(GetStringDirect(gDiscoveredControllers.GetName())); }
 }
 public DateTime DiscoveryTime
 {
-    get { return (DateTime)gDiscoveryTime.ParseString(GetStringDirect(gDiscoveryTime.GetName())); }
+    get { return gDiscoveryTime.ParseString(GetStringDirect(gDiscoveryTime.GetName())); }
 }
 public string Id
 {
-    get { return (String)gId.ParseString(GetStringDirect(gId.GetName())); }
+    get { return gId.ParseString(GetStringDirect(gId.GetName())); }
 }
 public FluidFsMemberModelEnum Model
 {
-    get { return (FluidFsMemberModelEnum)gModel.ParseString(GetStringDirect(gModel.GetName())); }
+    get { return gModel.ParseString(GetStringDirect(gModel.GetName())); }
 }
 public FluidFsNasApplianceDiscovery Get(BaseDraneVioApiService s)
 {
@@ -137,7 +137,7 @@ return RunObjectMethod<FluidFsNasApplianceDiscovery>();
 }
 public String InstanceId
 {
-    get { return (String)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
+    get { return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
     set { PutStringDirect(gInstanceId.GetName(), gInstanceId.ToString(value)); }
 }
 public static readonly string methodName = "Get";
@@ -174,19 +174,19 @@ return result;
 }
 public GetListPagination Pagination
 {
-    get { return (GetListPagination)gPagination.ParseString(GetStringDirect(gPagination.GetName())); }
+    get { return gPagination.ParseString(GetStringDirect(gPagination.GetName())); }
     set { PutStringDirect(gPagination.GetName(), gPagination.ToString(value)); }
 }
 public GetListSort Sort
 {
-    get { return (GetListSort)gSort.ParseString(GetStringDirect(gSort.GetName())); }
+    get { return gSort.ParseString(GetStringDirect(gSort.GetName())); }
     set { PutStringDirect(gSort.GetName(), gSort.ToString(value)); }
 }
 public override GetListFilter GetFilter()
 {
 // The filter is checked on the way out as well, because it can reach the store without going
 // through SetFilter.
-GetListFilter theFilter = (GetListFilter)gFilter.ParseString(GetStringDirect(gFilter.GetName()));
+GetListFilter theFilter = gFilter.ParseString(GetStringDirect(gFilter.GetName()));
 if (theFilter != null)
     CheckFilterList(theFilter, columns);
 return theFilter;

@@ -382,7 +382,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             { 
                 // The cast restates the generic type argument, so the result is always a
                 // FluidFsNasVolume or null.
-                return (FluidFsNasVolume) this.RunObjectMethod<FluidFsNasVolume>();
+                return this.RunObjectMethod<FluidFsNasVolume>();
             }
             /// <summary>
             /// Runs the FluidFsNasVolume.Create method asynchronously
@@ -405,7 +405,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             public FluidFsNasVolume FinishMethodAsync(ApiAsyncControl control) 
             { 
                 // Returns the created volume for the request tracked by this control.
-                return (FluidFsNasVolume) this.CompleteTaskObject<FluidFsNasVolume>(control);
+                return this.CompleteTaskObject<FluidFsNasVolume>(control);
             }
             /// <summary>
             /// Starts an asynchronous FluidFsNasVolume.Create command

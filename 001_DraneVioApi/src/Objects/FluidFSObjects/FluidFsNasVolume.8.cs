@@ -40,46 +40,46 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             public static readonly string methodName = "CreateNfsExport";
 
             /// <summary>Access Details<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly MethodObjectArrayApiAttribute<FluidFsAccessDetails> gAccessDetails = new MethodObjectArrayApiAttribute<FluidFsAccessDetails>("AccessDetails", (int)20, false, "Access Details");
+            public static readonly MethodObjectArrayApiAttribute<FluidFsAccessDetails> gAccessDetails = new MethodObjectArrayApiAttribute<FluidFsAccessDetails>("AccessDetails", 20, false, "Access Details");
 
             /// <summary>Create Folder If It Does Not Exist<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly BooleanApiAttribute gCreateFolder = new BooleanApiAttribute("CreateFolder", (int)20, false, "Create Folder If It Does Not Exist");
+            public static readonly BooleanApiAttribute gCreateFolder = new BooleanApiAttribute("CreateFolder", 20, false, "Create Folder If It Does Not Exist");
 
             /// <summary>Export Name<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly StringApiAttribute gExportName = new StringApiAttribute("ExportName", (int)20, false, 0, 255, "^[\\w_]{0,255}$", "Export Name");
+            public static readonly StringApiAttribute gExportName = new StringApiAttribute("ExportName", 20, false, 0, 255, "^[\\w_]{0,255}$", "Export Name");
 
             /// <summary>32 bit File ID compatibility<p><b>Port:</b> 24</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly BooleanApiAttribute gFileIdCompatibility32Bit = new BooleanApiAttribute("FileIdCompatibility32Bit", (int)24, false, "32 bit File ID compatibility");
+            public static readonly BooleanApiAttribute gFileIdCompatibility32Bit = new BooleanApiAttribute("FileIdCompatibility32Bit", 24, false, "32 bit File ID compatibility");
 
             /// <summary>Folder Path<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly StringApiAttribute gFolderPath = new StringApiAttribute("FolderPath", (int)20, false, 1, -1, "", "Folder Path");
+            public static readonly StringApiAttribute gFolderPath = new StringApiAttribute("FolderPath", 20, false, 1, -1, "", "Folder Path");
 
             /// <summary>Kerberos v5<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly BooleanApiAttribute gKerberosV5 = new BooleanApiAttribute("KerberosV5", (int)20, false, "Kerberos v5");
+            public static readonly BooleanApiAttribute gKerberosV5 = new BooleanApiAttribute("KerberosV5", 20, false, "Kerberos v5");
 
             /// <summary>Kerberos v5 Integrity<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly BooleanApiAttribute gKerberosV5Integrity = new BooleanApiAttribute("KerberosV5Integrity", (int)20, false, "Kerberos v5 Integrity");
+            public static readonly BooleanApiAttribute gKerberosV5Integrity = new BooleanApiAttribute("KerberosV5Integrity", 20, false, "Kerberos v5 Integrity");
 
             /// <summary>Kerberos v5 Privacy<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly BooleanApiAttribute gKerberosV5Privacy = new BooleanApiAttribute("KerberosV5Privacy", (int)20, false, "Kerberos v5 Privacy");
+            public static readonly BooleanApiAttribute gKerberosV5Privacy = new BooleanApiAttribute("KerberosV5Privacy", 20, false, "Kerberos v5 Privacy");
 
             /// <summary>Limit Reported Size<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly SizeApiAttribute gLimitReportedSize = new SizeApiAttribute("LimitReportedSize", (int)20, false, "Limit Reported Size");
+            public static readonly SizeApiAttribute gLimitReportedSize = new SizeApiAttribute("LimitReportedSize", 20, false, "Limit Reported Size");
 
             /// <summary>Limit Reported Size Enabled<p><b>Port:</b> 24</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly BooleanApiAttribute gLimitReportedSizeEnabled = new BooleanApiAttribute("LimitReportedSizeEnabled", (int)24, false, "Limit Reported Size Enabled");
+            public static readonly BooleanApiAttribute gLimitReportedSizeEnabled = new BooleanApiAttribute("LimitReportedSizeEnabled", 24, false, "Limit Reported Size Enabled");
 
             /// <summary>Notes<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly StringApiAttribute gNotes = new StringApiAttribute("Notes", (int)20, false, 0, 1024, "", "Notes");
+            public static readonly StringApiAttribute gNotes = new StringApiAttribute("Notes", 20, false, 0, 1024, "", "Notes");
 
             /// <summary>Folder Path<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly StringApiAttribute gPath = new StringApiAttribute("Path", (int)20, false, 1, -1, "^(^$)|(^/.*$)$", "Folder Path");
+            public static readonly StringApiAttribute gPath = new StringApiAttribute("Path", 20, false, 1, -1, "^(^$)|(^/.*$)$", "Folder Path");
 
             /// <summary>Require Secure Port<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly BooleanApiAttribute gRequireSecurePort = new BooleanApiAttribute("RequireSecurePort", (int)20, false, "Require Secure Port");
+            public static readonly BooleanApiAttribute gRequireSecurePort = new BooleanApiAttribute("RequireSecurePort", 20, false, "Require Secure Port");
 
             /// <summary>UNIX Style<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly BooleanApiAttribute gUnixStyle = new BooleanApiAttribute("UnixStyle", (int)20, false, "UNIX Style");
+            public static readonly BooleanApiAttribute gUnixStyle = new BooleanApiAttribute("UnixStyle", 20, false, "UNIX Style");
         }
         #endregion
 
@@ -199,7 +199,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             public static readonly string methodName = "CreateSnapshotSchedule";
 
             /// <summary>Days<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly EnumMaskApiAttribute<DayOfWeekEnum> gDays = new EnumMaskApiAttribute<DayOfWeekEnum>("Days", (int)20, false, DayOfWeekEnum.GetList(), "Days");
+            public static readonly EnumMaskApiAttribute<DayOfWeekEnum> gDays = new EnumMaskApiAttribute<DayOfWeekEnum>("Days", 20, false, DayOfWeekEnum.GetList(), "Days");
             /// <summary>
             /// Get the value of the Days associated with this FluidFsNasVolumeCreateSnapshotScheduleMethod.
             /// </summary>
@@ -212,7 +212,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             }
 
             /// <summary>Hours<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly IntArrayApiAttribute gHours = new IntArrayApiAttribute("Hours", (int)20, false, 0, 23, "Hours");
+            public static readonly IntArrayApiAttribute gHours = new IntArrayApiAttribute("Hours", 20, false, 0, 23, "Hours");
             /// <summary>
             /// Get the value of the Hours associated with this FluidFsNasVolumeCreateSnapshotScheduleMethod.
             /// </summary>
@@ -225,7 +225,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             }
 
             /// <summary>Minutes<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly IntApiAttribute gMinutes = new IntApiAttribute("Minutes", (int)20, false, 0, 59, "Minutes");
+            public static readonly IntApiAttribute gMinutes = new IntApiAttribute("Minutes", 20, false, 0, 59, "Minutes");
             /// <summary>
             /// Get the value of the Minutes associated with this FluidFsNasVolumeCreateSnapshotScheduleMethod.
             /// </summary>
@@ -238,7 +238,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             }
 
             /// <summary>Period<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly IntApiAttribute gPeriod = new IntApiAttribute("Period", (int)20, false, 0, -1, "Period");
+            public static readonly IntApiAttribute gPeriod = new IntApiAttribute("Period", 20, false, 0, -1, "Period");
             /// <summary>
             /// Get the value of the Period associated with this FluidFsNasVolumeCreateSnapshotScheduleMethod.
             /// </summary>
@@ -251,7 +251,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             }
 
             /// <summary>Retention Enabled<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly BooleanApiAttribute gRetentionEnabled = new BooleanApiAttribute("RetentionEnabled", (int)20, false, "Retention Enabled");
+            public static readonly BooleanApiAttribute gRetentionEnabled = new BooleanApiAttribute("RetentionEnabled", 20, false, "Retention Enabled");
             /// <summary>
             /// Get the value of the RetentionEnabled associated with this FluidFsNasVolumeCreateSnapshotScheduleMethod.
             /// </summary>
@@ -262,7 +262,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             }
 
             /// <summary>Retention Period (Seconds)<p><b>Port:</b> 22</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly IntApiAttribute gRetentionPeriodSeconds = new IntApiAttribute("RetentionPeriodSeconds", (int)22, false, 0, -1, "Retention Period (Seconds)");
+            public static readonly IntApiAttribute gRetentionPeriodSeconds = new IntApiAttribute("RetentionPeriodSeconds", 22, false, 0, -1, "Retention Period (Seconds)");
             /// <summary>
             /// Get the value of the RetentionPeriodSeconds associated with this FluidFsNasVolumeCreateSnapshotScheduleMethod.
             /// </summary>
@@ -275,7 +275,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             }
 
             /// <summary>Schedule Name<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly StringApiAttribute gScheduleName = new StringApiAttribute("ScheduleName", (int)20, false, 1, 230, "^[\\w_]+$", "Schedule Name");
+            public static readonly StringApiAttribute gScheduleName = new StringApiAttribute("ScheduleName", 20, false, 1, 230, "^[\\w_]+$", "Schedule Name");
             /// <summary>
             /// Get the value of the ScheduleName associated with this FluidFsNasVolumeCreateSnapshotScheduleMethod.
             /// </summary>
@@ -288,7 +288,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             }
 
             /// <summary>Schedule Type<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly EnumApiAttribute<FluidFsTimerScheduleEnum> gScheduleType = new EnumApiAttribute<FluidFsTimerScheduleEnum>("ScheduleType", (int)20, false, FluidFsTimerScheduleEnum.GetList(), "Schedule Type");
+            public static readonly EnumApiAttribute<FluidFsTimerScheduleEnum> gScheduleType = new EnumApiAttribute<FluidFsTimerScheduleEnum>("ScheduleType", 20, false, FluidFsTimerScheduleEnum.GetList(), "Schedule Type");
             /// <summary>
             /// Get the value of the ScheduleType associated with this FluidFsNasVolumeCreateSnapshotScheduleMethod.
             /// </summary>
@@ -443,16 +443,16 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             public static readonly string methodName = "CreateSnapshot";
 
             /// <summary>Enable Expiration<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly BooleanApiAttribute gEnableExpiration = new BooleanApiAttribute("EnableExpiration", (int)20, false, "Enable Expiration");
+            public static readonly BooleanApiAttribute gEnableExpiration = new BooleanApiAttribute("EnableExpiration", 20, false, "Enable Expiration");
 
             /// <summary>Expiration<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly DateTimeApiAttribute gExpiration = new DateTimeApiAttribute("Expiration", (int)20, false, "Expiration");
+            public static readonly DateTimeApiAttribute gExpiration = new DateTimeApiAttribute("Expiration", 20, false, "Expiration");
 
             /// <summary>NDMP Lock<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly BooleanApiAttribute gNdmpLock = new BooleanApiAttribute("NdmpLock", (int)20, false, "NDMP Lock");
+            public static readonly BooleanApiAttribute gNdmpLock = new BooleanApiAttribute("NdmpLock", 20, false, "NDMP Lock");
 
             /// <summary>Snapshot Name<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly StringApiAttribute gSnapshotName = new StringApiAttribute("SnapshotName", (int)20, false, 1, 230, "^[\\w_ \\-\\.:@~]+$", "Snapshot Name");
+            public static readonly StringApiAttribute gSnapshotName = new StringApiAttribute("SnapshotName", 20, false, 1, 230, "^[\\w_ \\-\\.:@~]+$", "Snapshot Name");
         }
         #endregion
 
@@ -561,7 +561,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             public static readonly string methodName = "GetList";
 
             /// <summary>Filter<p><b>Port:</b> 25</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", (int)25, false, "Filter");
+            public static readonly GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute("Filter", 25, false, "Filter");
 
             /// <summary>Pagination<p><b>Port:</b> 25</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
             public static readonly MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>("Pagination", 25, false, "Pagination");
@@ -633,7 +633,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             public static readonly string methodName = "Get";
 
             /// <summary>Instance Id<p><b>Port:</b> 25</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public new static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", (int)25, false, "Instance Id");
+            public new static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false, "Instance Id");
         }
         #endregion
 
@@ -761,10 +761,10 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             public static readonly string methodName = "Replicate";
 
             /// <summary>Remote Cluster ID<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly StringApiAttribute gRemoteClusterId = new StringApiAttribute("RemoteClusterId", (int)20, false, 0, -1, "", "Remote Cluster ID");
+            public static readonly StringApiAttribute gRemoteClusterId = new StringApiAttribute("RemoteClusterId", 20, false, 0, -1, "", "Remote Cluster ID");
 
             /// <summary>Remote NAS Volume ID<p><b>Port:</b> 20</p><p><b>DefaultValue:</b> </p><p><b>Optional:</b> False</p></summary>
-            public static readonly IntApiAttribute gRemoteVolumeId = new IntApiAttribute("RemoteVolumeId", (int)20, false, 0, -1, "Remote NAS Volume ID");
+            public static readonly IntApiAttribute gRemoteVolumeId = new IntApiAttribute("RemoteVolumeId", 20, false, 0, -1, "Remote NAS Volume ID");
         }
         #endregion
 
@@ -893,7 +893,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
             {
                 // Returns a single share rather than a list, since a volume has one SMB home
                 // share.
-                return (FluidFsSmbHomeShare)GetObject<FluidFsSmbHomeShare>();
+                return GetObject<FluidFsSmbHomeShare>();
             }
         }
 

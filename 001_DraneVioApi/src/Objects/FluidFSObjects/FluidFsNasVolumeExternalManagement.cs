@@ -111,7 +111,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
          public override String GetMethodName() { return methodName; }
 
          public FluidFsNasVolumeExternalManagement RunMethod() {
-            return (FluidFsNasVolumeExternalManagement)this.RunObjectMethod<FluidFsNasVolumeExternalManagement>();
+            return this.RunObjectMethod<FluidFsNasVolumeExternalManagement>();
          }
 
          public String InstanceId {
@@ -140,7 +140,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
          public new FluidFsNasVolumeExternalManagement[] RunMethod() {
             ICollection<FluidFsNasVolumeExternalManagement> setMem = this.RunObjectListMethod<FluidFsNasVolumeExternalManagement>();
             FluidFsNasVolumeExternalManagement[] a = new FluidFsNasVolumeExternalManagement[setMem.Count]; int ai = 0;
-            foreach (FluidFsNasVolumeExternalManagement o in setMem) a[ai++] = (FluidFsNasVolumeExternalManagement)o;
+            foreach (FluidFsNasVolumeExternalManagement o in setMem) a[ai++] = o;
             return a;
          }
 
@@ -195,7 +195,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
          public override String GetMethodName() { return methodName; }
 
          public FluidFsNasVolumeExternalManagement RunMethod() {
-            return (FluidFsNasVolumeExternalManagement)this.RunObjectMethod<FluidFsNasVolumeExternalManagement>();
+            return this.RunObjectMethod<FluidFsNasVolumeExternalManagement>();
          }
 
          /// <summary>
@@ -213,7 +213,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects {
          /// completion is resolved through it.
          /// </summary>
          public FluidFsNasVolumeExternalManagement FinishMethodAsync(ApiAsyncControl control) {
-            return (FluidFsNasVolumeExternalManagement)this.CompleteTaskObject<FluidFsNasVolumeExternalManagement>(control);
+            return this.CompleteTaskObject<FluidFsNasVolumeExternalManagement>(control);
          }
 
          public ApiAsyncControl StartMethodAsync() {

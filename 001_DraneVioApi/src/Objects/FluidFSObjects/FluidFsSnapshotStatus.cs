@@ -180,7 +180,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			
 			public FluidFsSnapshotStatus RunMethod()
 			{
-				return (FluidFsSnapshotStatus)RunObjectMethod<FluidFsSnapshotStatus>();
+				return RunObjectMethod<FluidFsSnapshotStatus>();
 			}
 
 			public string InstanceId {

@@ -113,7 +113,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			
 			public FluidFsSnmpConfiguration RunMethod()
 			{
-				return (FluidFsSnmpConfiguration)RunObjectMethod<FluidFsSnmpConfiguration>();
+				return RunObjectMethod<FluidFsSnmpConfiguration>();
 			}
 
 			public string InstanceId {
@@ -156,7 +156,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			
 			public FluidFsSnmpConfiguration RunMethod()
 			{
-				return (FluidFsSnmpConfiguration)RunObjectMethod<FluidFsSnmpConfiguration>();
+				return RunObjectMethod<FluidFsSnmpConfiguration>();
 			}
 			
 			
@@ -175,7 +175,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			/// </summary>
 			public  FluidFsSnmpConfiguration FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (FluidFsSnmpConfiguration)CompleteTaskObject<FluidFsSnmpConfiguration>(control);
+				return CompleteTaskObject<FluidFsSnmpConfiguration>(control);
 			}
 
 			public  ApiAsyncControl StartMethodAsync()

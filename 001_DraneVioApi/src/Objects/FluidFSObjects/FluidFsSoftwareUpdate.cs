@@ -153,7 +153,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			
 			public FluidFsSoftwareUpdate RunMethod()
 			{
-				return (FluidFsSoftwareUpdate)RunObjectMethod<FluidFsSoftwareUpdate>();
+				return RunObjectMethod<FluidFsSoftwareUpdate>();
 			}
 
 			public string InstanceId {

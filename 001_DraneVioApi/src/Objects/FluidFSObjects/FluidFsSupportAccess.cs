@@ -161,7 +161,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public FluidFsSupportAccess FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (FluidFsSupportAccess) CompleteTaskObject<FluidFsSupportAccess>(control);
+				return CompleteTaskObject<FluidFsSupportAccess>(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{

@@ -247,7 +247,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public FluidFsSupportAssistSettings FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (FluidFsSupportAssistSettings) CompleteTaskObject<FluidFsSupportAssistSettings>(control);
+				return CompleteTaskObject<FluidFsSupportAssistSettings>(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{

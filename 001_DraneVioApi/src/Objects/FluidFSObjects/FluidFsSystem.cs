@@ -245,7 +245,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public FluidFsSystem RunMethod()
 			{
-				return (FluidFsSystem)RunObjectMethod<FluidFsSystem>();
+				return RunObjectMethod<FluidFsSystem>();
 			}
 
 
@@ -316,7 +316,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			{
 				// A filter read back from the request is checked against this object's columns
 				// again. This catches a filter that was stored without passing through SetFilter.
-				var filter = (GetListFilter)gFilter.ParseString(GetStringDirect(gFilter.GetName()));
+				var filter = gFilter.ParseString(GetStringDirect(gFilter.GetName()));
 				if (filter != null)
 				{
 					DraneVioApiObject.CheckFilterList(filter, columns);
@@ -337,7 +337,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			{
 				get
 				{
-					return (GetListPagination)gPagination.ParseString(GetStringDirect(gPagination.GetName()));
+					return gPagination.ParseString(GetStringDirect(gPagination.GetName()));
 				}
 				set
 				{
@@ -348,7 +348,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			{
 				get
 				{
-					return (GetListSort)gSort.ParseString(GetStringDirect(gSort.GetName()));
+					return gSort.ParseString(GetStringDirect(gSort.GetName()));
 				}
 				set
 				{
@@ -398,7 +398,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public FluidFsSystem RunMethod()
 			{
-				return (FluidFsSystem)RunObjectMethod<FluidFsSystem>();
+				return RunObjectMethod<FluidFsSystem>();
 			}
 			public FluidFsSystem RunMethodAsync()
 			{
@@ -410,11 +410,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public FluidFsSystem FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (FluidFsSystem)CompleteTaskObject<FluidFsSystem>(control);
+				return CompleteTaskObject<FluidFsSystem>(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -515,7 +515,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public bool RunMethod()
 			{
-				return (bool)RunBooleanMethod();
+				return RunBooleanMethod();
 			}
 			public bool RunMethodAsync()
 			{
@@ -526,11 +526,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public bool FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (bool)CompleteTaskBoolean(control);
+				return CompleteTaskBoolean(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -602,7 +602,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public FluidFsSystem RunMethod()
 			{
-				return (FluidFsSystem)RunObjectMethod<FluidFsSystem>();
+				return RunObjectMethod<FluidFsSystem>();
 			}
 			public FluidFsSystem RunMethodAsync()
 			{
@@ -611,11 +611,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public FluidFsSystem FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (FluidFsSystem)CompleteTaskObject<FluidFsSystem>(control);
+				return CompleteTaskObject<FluidFsSystem>(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -713,7 +713,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public bool RunMethod()
 			{
-				return (bool)RunBooleanMethod();
+				return RunBooleanMethod();
 			}
 			public bool RunMethodAsync()
 			{
@@ -722,11 +722,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public bool FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (bool)CompleteTaskBoolean(control);
+				return CompleteTaskBoolean(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -795,7 +795,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public StorageSize RunMethod()
 			{
-				return (StorageSize)RunSizeMethod();
+				return RunSizeMethod();
 			}
 			public StorageSize RunMethodAsync()
 			{
@@ -804,11 +804,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public StorageSize FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (StorageSize)CompleteTaskSize(control);
+				return CompleteTaskSize(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -864,7 +864,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public StorageSize RunMethod()
 			{
-				return (StorageSize)RunSizeMethod();
+				return RunSizeMethod();
 			}
 			public StorageSize RunMethodAsync()
 			{
@@ -873,11 +873,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public StorageSize FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (StorageSize)CompleteTaskSize(control);
+				return CompleteTaskSize(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -1031,7 +1031,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public StorageSize RunMethod()
 			{
-				return (StorageSize)RunSizeMethod();
+				return RunSizeMethod();
 			}
 			public StorageSize RunMethodAsync()
 			{
@@ -1040,11 +1040,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public StorageSize FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (StorageSize)CompleteTaskSize(control);
+				return CompleteTaskSize(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -1193,7 +1193,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -1369,7 +1369,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -1485,7 +1485,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -1583,7 +1583,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -1670,7 +1670,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public string RunMethod()
 			{
-				return (string)RunStringMethod();
+				return RunStringMethod();
 			}
 			public string RunMethodAsync()
 			{
@@ -1679,11 +1679,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public string FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (string)CompleteTaskString(control);
+				return CompleteTaskString(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -1748,7 +1748,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public string RunMethod()
 			{
-				return (string)RunStringMethod();
+				return RunStringMethod();
 			}
 			public string RunMethodAsync()
 			{
@@ -1757,11 +1757,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public string FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (string)CompleteTaskString(control);
+				return CompleteTaskString(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -1919,7 +1919,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public string RunMethod()
 			{
-				return (string)RunStringMethod();
+				return RunStringMethod();
 			}
 			public string RunMethodAsync()
 			{
@@ -1928,11 +1928,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public string FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (string)CompleteTaskString(control);
+				return CompleteTaskString(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -1997,7 +1997,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public string RunMethod()
 			{
-				return (string)RunStringMethod();
+				return RunStringMethod();
 			}
 			public string RunMethodAsync()
 			{
@@ -2006,11 +2006,11 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 			}
 			public string FinishMethodAsync(ApiAsyncControl control)
 			{
-				return (string)CompleteTaskString(control);
+				return CompleteTaskString(control);
 			}
 			public ApiAsyncControl StartMethodAsync()
 			{
-				return (ApiAsyncControl)base.StartMethodAsyncPrivate();
+				return base.StartMethodAsyncPrivate();
 			}
 
 
@@ -2067,7 +2067,7 @@ namespace DraneVio.Api.Objects.FluidFSObjects
 
 			public FluidFsUpgradeDeliveryTask RunMethod()
 			{
-				return (FluidFsUpgradeDeliveryTask)RunObjectMethod<FluidFsUpgradeDeliveryTask>();
+				return RunObjectMethod<FluidFsUpgradeDeliveryTask>();
 			}
 
 

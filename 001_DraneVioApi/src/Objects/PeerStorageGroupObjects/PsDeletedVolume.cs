@@ -129,7 +129,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 		public void Update(BaseDraneVioApiService s)
 		{
 			PsDeletedVolumeGetMethod method = new PsDeletedVolumeGetMethod(s, InstanceId);
-			CloneAttributes((DraneVioApiObject)method.RunMethod());
+			CloneAttributes(method.RunMethod());
 		}
 
 		/// <summary>

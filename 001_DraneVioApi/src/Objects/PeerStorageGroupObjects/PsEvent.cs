@@ -134,7 +134,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
 		public void Update(BaseDraneVioApiService s)
 		{
 			PsEventGetMethod method = new PsEventGetMethod(s, InstanceId);
-			CloneAttributes((DraneVioApiObject)method.RunMethod());
+			CloneAttributes(method.RunMethod());
 		}
 
 		public DraneVioApiObjectInstance<PsEvent> GetInstance()

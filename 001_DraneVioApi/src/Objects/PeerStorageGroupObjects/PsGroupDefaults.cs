@@ -390,7 +390,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             public PsGroup RunMethod()
             {
                 // The result is cast to PsGroup, the type this association returns.
-                return (PsGroup)this.GetObject<PsGroup>();
+                return this.GetObject<PsGroup>();
             }
         }
         

@@ -32,16 +32,16 @@ public class PsGroupPartner : DraneVioApiBasePsObject {
 		return objectName;
 	}
 
-	public static readonly StringApiAttribute gBidirectionalChapSecret = new StringApiAttribute("BidirectionalChapSecret", 23, false, (int)Int32.MinValue, (int)-1, "", "Bidirectional CHAP Secret ");
+	public static readonly StringApiAttribute gBidirectionalChapSecret = new StringApiAttribute("BidirectionalChapSecret", 23, false, int.MinValue, -1, "", "Bidirectional CHAP Secret ");
 	public static readonly BooleanApiAttribute gBlockReplicationEnabled = new BooleanApiAttribute("BlockReplicationEnabled", 23, false, "Block Replication Enabled");
-	public static readonly StringApiAttribute gChapName = new StringApiAttribute("ChapName", 20, false, (int)Int32.MinValue, (int)-1, "", "CHAP Name");
-	public static readonly StringApiAttribute gChapSecret = new StringApiAttribute("ChapSecret", 20, false, (int)Int32.MinValue, (int)-1, "", "CHAP Secret");
-	public static readonly StringApiAttribute gContactAlternatePhoneNumber = new StringApiAttribute("ContactAlternatePhoneNumber", 27, false, (int)1, (int)-1, "", "Contact Alternate Phone Number");
-	public static readonly StringApiAttribute gContactEmailAddress = new StringApiAttribute("ContactEmailAddress", 20, false, (int)0, (int)-1, "", "Contact Email Address");
-	public static readonly StringApiAttribute gContactFullName = new StringApiAttribute("ContactFullName", 20, false, (int)1, (int)-1, "", "Contact Full Name");
-	public static readonly StringApiAttribute gContactPhoneNumber = new StringApiAttribute("ContactPhoneNumber", 20, false, (int)0, (int)-1, "", "Contact Phone Number");
-	public static readonly StringApiAttribute gControlTarget = new StringApiAttribute("ControlTarget", 20, false, (int)0, (int)-1, "", "Control Target");
-	public static readonly StringApiAttribute gDescription = new StringApiAttribute("Description", 20, false, (int)0, (int)-1, "", "Description");
+	public static readonly StringApiAttribute gChapName = new StringApiAttribute("ChapName", 20, false, int.MinValue, -1, "", "CHAP Name");
+	public static readonly StringApiAttribute gChapSecret = new StringApiAttribute("ChapSecret", 20, false, int.MinValue, -1, "", "CHAP Secret");
+	public static readonly StringApiAttribute gContactAlternatePhoneNumber = new StringApiAttribute("ContactAlternatePhoneNumber", 27, false, 1, -1, "", "Contact Alternate Phone Number");
+	public static readonly StringApiAttribute gContactEmailAddress = new StringApiAttribute("ContactEmailAddress", 20, false, 0, -1, "", "Contact Email Address");
+	public static readonly StringApiAttribute gContactFullName = new StringApiAttribute("ContactFullName", 20, false, 1, -1, "", "Contact Full Name");
+	public static readonly StringApiAttribute gContactPhoneNumber = new StringApiAttribute("ContactPhoneNumber", 20, false, 0, -1, "", "Contact Phone Number");
+	public static readonly StringApiAttribute gControlTarget = new StringApiAttribute("ControlTarget", 20, false, 0, -1, "", "Control Target");
+	public static readonly StringApiAttribute gDescription = new StringApiAttribute("Description", 20, false, 0, -1, "", "Description");
 	public static readonly SizeApiAttribute gFailbackReplicationSpace = new SizeApiAttribute("FailbackReplicationSpace", 24, false, "Failback Replication Space");
 	/// <summary>
 	/// Every property below is read-only and parses the stored string again on each access, so the
@@ -85,8 +85,8 @@ public class PsGroupPartner : DraneVioApiBasePsObject {
 		get { return gFailbackReplicationSpace.ParseString(GetStringDirect(gFailbackReplicationSpace.GetName())); }
 	}
 	public static readonly EnumApiAttribute<PsReplicantSiteAdminStatusEnum> gInboundAdminStatus = new EnumApiAttribute<PsReplicantSiteAdminStatusEnum>("InboundAdminStatus", 20, false, PsReplicantSiteAdminStatusEnum.GetList(), "Inbound Administration Status");
-	public static readonly StringApiAttribute gInboundChapSecret = new StringApiAttribute("InboundChapSecret", 20, false, (int)0, (int)-1, "", "Inbound CHAP Secret");
-	public static readonly StringApiAttribute gInboundChapUsername = new StringApiAttribute("InboundChapUsername", 20, false, (int)1, (int)-1, "", "Inbound CHAP Username");
+	public static readonly StringApiAttribute gInboundChapSecret = new StringApiAttribute("InboundChapSecret", 20, false, 0, -1, "", "Inbound CHAP Secret");
+	public static readonly StringApiAttribute gInboundChapUsername = new StringApiAttribute("InboundChapUsername", 20, false, 1, -1, "", "Inbound CHAP Username");
 	public static readonly EnumApiAttribute<PsReplicantSiteControlChannelStatusEnum> gInboundOperStatus = new EnumApiAttribute<PsReplicantSiteControlChannelStatusEnum>("InboundOperStatus", 20, false, PsReplicantSiteControlChannelStatusEnum.GetList(), "Inbound Operational Status");
 	public PsReplicantSiteAdminStatusEnum InboundAdminStatus { 
 		get { return gInboundAdminStatus.ParseString(GetStringDirect(gInboundAdminStatus.GetName())); }
@@ -104,20 +104,20 @@ public class PsGroupPartner : DraneVioApiBasePsObject {
 	public static readonly SizeApiAttribute gLocalReplicaReserveSpace = new SizeApiAttribute("LocalReplicaReserveSpace", 24, false, "Local Replica Reserve Space");
 	public static readonly SizeApiAttribute gLocalReplicaReserveSubscribedSpace = new SizeApiAttribute("LocalReplicaReserveSubscribedSpace", 34, false, "Local Replica Reserve Subscribed Space");
 	public static readonly SizeApiAttribute gLocalReplicaReserveUsedSpace = new SizeApiAttribute("LocalReplicaReserveUsedSpace", 28, false, "Local Replica Reserve Used Space ");
-	public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, (int)0, (int)-1, "", "Name");
+	public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, 0, -1, "", "Name");
 	public static readonly BooleanApiAttribute gNasReplicationEnabled = new BooleanApiAttribute("NasReplicationEnabled", 21, false, "NAS Replication Enabled");
-	public static readonly StringApiAttribute gOperationInstance = new StringApiAttribute("OperationInstance", 20, false, (int)1, (int)-1, "", "Operation Instance");
+	public static readonly StringApiAttribute gOperationInstance = new StringApiAttribute("OperationInstance", 20, false, 1, -1, "", "Operation Instance");
 	public static readonly EnumApiAttribute<PsReplicationSiteAdminStatusEnum> gPartnerAdminStatus = new EnumApiAttribute<PsReplicationSiteAdminStatusEnum>("PartnerAdminStatus", 20, false, PsReplicationSiteAdminStatusEnum.GetList(), "Partner Administrative Status");
-	public static readonly StringApiAttribute gPartnerChapSecret = new StringApiAttribute("PartnerChapSecret", 20, false, (int)0, (int)-1, "", "Partner CHAP Secret");
-	public static readonly StringApiAttribute gPartnerChapUsername = new StringApiAttribute("PartnerChapUsername", 20, false, (int)0, (int)-1, "", "Partner CHAP Username");
+	public static readonly StringApiAttribute gPartnerChapSecret = new StringApiAttribute("PartnerChapSecret", 20, false, 0, -1, "", "Partner CHAP Secret");
+	public static readonly StringApiAttribute gPartnerChapUsername = new StringApiAttribute("PartnerChapUsername", 20, false, 0, -1, "", "Partner CHAP Username");
 	public static readonly EnumApiAttribute<PsReplicantSiteOpsOperationEnum> gPartnerOperation = new EnumApiAttribute<PsReplicantSiteOpsOperationEnum>("PartnerOperation", 20, false, PsReplicantSiteOpsOperationEnum.GetList(), "Partner Operation");
-	public static readonly StringApiAttribute gPoolInstance = new StringApiAttribute("PoolInstance", 20, false, (int)1, (int)-1, "", "PoolInstance");
-	public static readonly StringApiAttribute gRemoteSystemUuid = new StringApiAttribute("RemoteSystemUuid", 20, false, (int)Int32.MinValue, (int)-1, "", "Remote System Uuid");
+	public static readonly StringApiAttribute gPoolInstance = new StringApiAttribute("PoolInstance", 20, false, 1, -1, "", "PoolInstance");
+	public static readonly StringApiAttribute gRemoteSystemUuid = new StringApiAttribute("RemoteSystemUuid", 20, false, int.MinValue, -1, "", "Remote System Uuid");
 	public static readonly SizeApiAttribute gReplicaSpace = new SizeApiAttribute("ReplicaSpace", 20, false, "Replica Space");
 	public static readonly SizeApiAttribute gReplicaSubscribedSpace = new SizeApiAttribute("ReplicaSubscribedSpace", 22, false, "Replica Subscribed Space");
 	public static readonly SizeApiAttribute gReplicaUsedSpace = new SizeApiAttribute("ReplicaUsedSpace", 20, false, "Replica Used Space");
-	public static readonly StringApiAttribute gSandboxTarget = new StringApiAttribute("SandboxTarget", 20, false, (int)1, (int)-1, "", "Sandbox Target");
-	public static readonly StringApiAttribute gSnmpCommunity = new StringApiAttribute("SnmpCommunity", 20, false, (int)1, (int)-1, "", "Snmp Community");
+	public static readonly StringApiAttribute gSandboxTarget = new StringApiAttribute("SandboxTarget", 20, false, 1, -1, "", "Sandbox Target");
+	public static readonly StringApiAttribute gSnmpCommunity = new StringApiAttribute("SnmpCommunity", 20, false, 1, -1, "", "Snmp Community");
 	public static readonly EnumApiAttribute<PsGroupPartnerTypeEnum> gType = new EnumApiAttribute<PsGroupPartnerTypeEnum>("Type", 20, false, PsGroupPartnerTypeEnum.GetList(), "Type");
 	public static readonly SizeApiAttribute gUnmanagedSpace = new SizeApiAttribute("UnmanagedSpace", 20, false, "Unmanaged Space");
 	/// <summary>
@@ -318,14 +318,14 @@ public class PsGroupPartner : DraneVioApiBasePsObject {
 		/// fields of the same name, so a change to an outer attribute's settings does not reach
 		/// Create.
 		/// </summary>
-		public static readonly StringApiAttribute gBidirectionalChapSecret = new StringApiAttribute("BidirectionalChapSecret", 23, false, (int)Int32.MinValue, (int)-1, "", "Bidirectional CHAP Secret ");
-		public static readonly StringApiAttribute gChapName = new StringApiAttribute("ChapName", 20, false, (int)Int32.MinValue, (int)-1, "", "CHAP Name");
-		public static readonly StringApiAttribute gChapSecret = new StringApiAttribute("ChapSecret", 20, false, (int)Int32.MinValue, (int)-1, "", "CHAP Secret");
+		public static readonly StringApiAttribute gBidirectionalChapSecret = new StringApiAttribute("BidirectionalChapSecret", 23, false, int.MinValue, -1, "", "Bidirectional CHAP Secret ");
+		public static readonly StringApiAttribute gChapName = new StringApiAttribute("ChapName", 20, false, int.MinValue, -1, "", "CHAP Name");
+		public static readonly StringApiAttribute gChapSecret = new StringApiAttribute("ChapSecret", 20, false, int.MinValue, -1, "", "CHAP Secret");
 		public static readonly SizeApiAttribute gDelegatedSpaceAllocated = new SizeApiAttribute("DelegatedSpaceAllocated", 23, false, "Delegated Space Allocated ");
 		public static readonly ObjectApiAttribute<PsPool> gDestinationPool = new ObjectApiAttribute<PsPool>("DestinationPool", 20, false, "DestinationPool");
 		public static readonly ObjectApiAttribute<SanArrayInterface> gDestinationSanArray = new ObjectApiAttribute<SanArrayInterface>("DestinationSanArray", 20, false, "Destination San Array");
 		public static readonly SizeApiAttribute gLocalReplicaReserveSpace = new SizeApiAttribute("LocalReplicaReserveSpace", 24, false, "Local Replica Reserve Space");
-		public static readonly StringApiAttribute gPoolInstance = new StringApiAttribute("PoolInstance", 20, false, (int)1, (int)-1, "", "PoolInstance");
+		public static readonly StringApiAttribute gPoolInstance = new StringApiAttribute("PoolInstance", 20, false, 1, -1, "", "PoolInstance");
 		public static readonly MethodObjectArrayApiAttribute<ScRemoteIscsiConnectionPort> gRemoteIscsiConnectionPorts = new MethodObjectArrayApiAttribute<ScRemoteIscsiConnectionPort>("RemoteIscsiConnectionPorts", 26, false, "Remote iSCSI Connection Ports ");
 		public static readonly SizeApiAttribute gReplicaSpace = new SizeApiAttribute("ReplicaSpace", 20, false, "Replica Space");
 		public static readonly ObjectApiAttribute<PsPool> gSourcePool = new ObjectApiAttribute<PsPool>("SourcePool", 20, false, "SourcePool");

@@ -174,7 +174,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects {
 			// Copies the freshly fetched attributes into this instance, so code already holding
 			// this object sees the new values. Get returns a separate object and leaves this one
 			// unchanged. The result is passed as the base type that CloneAttributes works with.
-			this.CloneAttributes((DraneVioApiObject)method.RunMethod());
+			this.CloneAttributes(method.RunMethod());
 		}
 		#endregion
 

@@ -27,22 +27,22 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     #region Sent to all callers
 
     // Static instances of the Attributes List
-    public static readonly IntApiAttribute gAverageInboundReplicationLatency = new IntApiAttribute("AverageInboundReplicationLatency", 32, false, (long)0, (long)-1, "Average Inbound Replication Latency");
+    public static readonly IntApiAttribute gAverageInboundReplicationLatency = new IntApiAttribute("AverageInboundReplicationLatency", 32, false, 0, -1, "Average Inbound Replication Latency");
     /// <summary>
     /// Each attribute pairs a wire name with its parser. The wire name must match the service's
     /// field exactly, because each getter looks its value up by GetName().
     /// </summary>
     public static readonly SizeApiAttribute gAverageIoSize = new SizeApiAttribute("AverageIoSize", 20, false, "Average IO Size");
-    public static readonly IntApiAttribute gAverageQueueDepth = new IntApiAttribute("AverageQueueDepth", 20, false, (long)0, (long)-1, "Average Queue Depth");
-    public static readonly IntApiAttribute gAverageReadIops = new IntApiAttribute("AverageReadIops", 20, false, (long)0, (long)-1, "Average Read IOPS");
+    public static readonly IntApiAttribute gAverageQueueDepth = new IntApiAttribute("AverageQueueDepth", 20, false, 0, -1, "Average Queue Depth");
+    public static readonly IntApiAttribute gAverageReadIops = new IntApiAttribute("AverageReadIops", 20, false, 0, -1, "Average Read IOPS");
     public static readonly DoubleApiAttribute gAverageReadKbPerSecond = new DoubleApiAttribute("AverageReadKbPerSecond", 22, false, 0, -1, "Average Read Kb Per Second");
-    public static readonly IntApiAttribute gAverageReadLatency = new IntApiAttribute("AverageReadLatency", 20, false, (long)0, (long)-1, "Average Read Latency");
+    public static readonly IntApiAttribute gAverageReadLatency = new IntApiAttribute("AverageReadLatency", 20, false, 0, -1, "Average Read Latency");
     public static readonly SizeApiAttribute gAverageReadSize = new SizeApiAttribute("AverageReadSize", 20, false, "Average Read Size");
     public static readonly SizeApiAttribute gAverageWeightedIoSize = new SizeApiAttribute("AverageWeightedIoSize", 21, false, "Average Weighted IO Size");
-    public static readonly IntApiAttribute gAverageWeightedLatency = new IntApiAttribute("AverageWeightedLatency", 22, false, (long)0, (long)-1, "Average Weighted Latency");
-    public static readonly IntApiAttribute gAverageWriteIops = new IntApiAttribute("AverageWriteIops", 20, false, (long)0, (long)-1, "Average Write IOPS");
+    public static readonly IntApiAttribute gAverageWeightedLatency = new IntApiAttribute("AverageWeightedLatency", 22, false, 0, -1, "Average Weighted Latency");
+    public static readonly IntApiAttribute gAverageWriteIops = new IntApiAttribute("AverageWriteIops", 20, false, 0, -1, "Average Write IOPS");
     public static readonly DoubleApiAttribute gAverageWriteKbPerSecond = new DoubleApiAttribute("AverageWriteKbPerSecond", 23, false, 0, -1, "Average Write Kb Per Second");
-    public static readonly IntApiAttribute gAverageWriteLatency = new IntApiAttribute("AverageWriteLatency", 20, false, (long)0, (long)-1, "Average Write Latency");
+    public static readonly IntApiAttribute gAverageWriteLatency = new IntApiAttribute("AverageWriteLatency", 20, false, 0, -1, "Average Write Latency");
     public static readonly SizeApiAttribute gAverageWriteSize = new SizeApiAttribute("AverageWriteSize", 20, false, "Average Write Size");
     /// <summary>
     /// The allowed values come from the enum's own list, so parsing is checked against
@@ -50,13 +50,13 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     /// </summary>
     public static readonly EnumApiAttribute<PsSanHqEstimatedIoLoadIndicatorEnum> gEstimatedIoLoadIndicator = new EnumApiAttribute<PsSanHqEstimatedIoLoadIndicatorEnum>("EstimatedIoLoadIndicator", 24, false, PsSanHqEstimatedIoLoadIndicatorEnum.GetList(), "Estimated IO Load Indicator");
     public static readonly SizeApiAttribute gInboundReplicationIoSize = new SizeApiAttribute("InboundReplicationIoSize", 24, false, "Inbound Replication IO Size");
-    public static readonly IntApiAttribute gInboundReplicationIops = new IntApiAttribute("InboundReplicationIops", 22, false, (long)0, (long)-1, "Inbound Replication IOPS");
+    public static readonly IntApiAttribute gInboundReplicationIops = new IntApiAttribute("InboundReplicationIops", 22, false, 0, -1, "Inbound Replication IOPS");
     public static readonly DoubleApiAttribute gInboundReplicationKbPerSecond = new DoubleApiAttribute("InboundReplicationKbPerSecond", 29, false, 0, -1, "Inbound Replication Kb Per Second");
     /// <summary>
     /// The same wire name "Name" is declared again in PsSanHqGroupNetworkUsage. Each class parses
     /// through its own static instance.
     /// </summary>
-    public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, (long)0, (long)-1, "", "Name");
+    public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, 0, -1, "", "Name");
     public static readonly DateTimeApiAttribute gNextEstimatedPollTime = new DateTimeApiAttribute("NextEstimatedPollTime", 21, false, "Next Estimated Poll Time");
     public static readonly DoubleApiAttribute gReadPercent = new DoubleApiAttribute("ReadPercent", 20, false, 0, -1, "Read Percent");
     /// <summary>
@@ -64,7 +64,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     /// time-zone conversion of its own.
     /// </summary>
     public static readonly DateTimeApiAttribute gTime = new DateTimeApiAttribute("Time", 25, false, "Time");
-    public static readonly IntApiAttribute gTotalIops = new IntApiAttribute("TotalIops", 20, false, (long)0, (long)-1, "Total IOPS");
+    public static readonly IntApiAttribute gTotalIops = new IntApiAttribute("TotalIops", 20, false, 0, -1, "Total IOPS");
     public static readonly DoubleApiAttribute gWritePercent = new DoubleApiAttribute("WritePercent", 20, false, 0, -1, "Write Percent");
 
     #endregion
@@ -151,7 +151,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
             // cast must match the attribute's parse type: long for IntApiAttribute, double for
             // DoubleApiAttribute, StorageSize for SizeApiAttribute. Otherwise the read throws
             // InvalidCastException.
-            return (long)gAverageInboundReplicationLatency.ParseString(GetStringDirect(gAverageInboundReplicationLatency.GetName()));
+            return gAverageInboundReplicationLatency.ParseString(GetStringDirect(gAverageInboundReplicationLatency.GetName()));
         }
     }
 
@@ -162,7 +162,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (StorageSize)gAverageIoSize.ParseString(GetStringDirect(gAverageIoSize.GetName()));
+            return gAverageIoSize.ParseString(GetStringDirect(gAverageIoSize.GetName()));
         }
     }
 
@@ -173,7 +173,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (long)gAverageQueueDepth.ParseString(GetStringDirect(gAverageQueueDepth.GetName()));
+            return gAverageQueueDepth.ParseString(GetStringDirect(gAverageQueueDepth.GetName()));
         }
     }
 
@@ -184,7 +184,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (long)gAverageReadIops.ParseString(GetStringDirect(gAverageReadIops.GetName()));
+            return gAverageReadIops.ParseString(GetStringDirect(gAverageReadIops.GetName()));
         }
     }
 
@@ -208,7 +208,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (long)gAverageReadLatency.ParseString(GetStringDirect(gAverageReadLatency.GetName()));
+            return gAverageReadLatency.ParseString(GetStringDirect(gAverageReadLatency.GetName()));
         }
     }
 
@@ -219,7 +219,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (StorageSize)gAverageReadSize.ParseString(GetStringDirect(gAverageReadSize.GetName()));
+            return gAverageReadSize.ParseString(GetStringDirect(gAverageReadSize.GetName()));
         }
     }
 
@@ -230,7 +230,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (StorageSize)gAverageWeightedIoSize.ParseString(GetStringDirect(gAverageWeightedIoSize.GetName()));
+            return gAverageWeightedIoSize.ParseString(GetStringDirect(gAverageWeightedIoSize.GetName()));
         }
     }
 
@@ -241,7 +241,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (long)gAverageWeightedLatency.ParseString(GetStringDirect(gAverageWeightedLatency.GetName()));
+            return gAverageWeightedLatency.ParseString(GetStringDirect(gAverageWeightedLatency.GetName()));
         }
     }
 
@@ -252,7 +252,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (long)gAverageWriteIops.ParseString(GetStringDirect(gAverageWriteIops.GetName()));
+            return gAverageWriteIops.ParseString(GetStringDirect(gAverageWriteIops.GetName()));
         }
     }
 
@@ -274,7 +274,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (long)gAverageWriteLatency.ParseString(GetStringDirect(gAverageWriteLatency.GetName()));
+            return gAverageWriteLatency.ParseString(GetStringDirect(gAverageWriteLatency.GetName()));
         }
     }
 
@@ -285,7 +285,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (StorageSize)gAverageWriteSize.ParseString(GetStringDirect(gAverageWriteSize.GetName()));
+            return gAverageWriteSize.ParseString(GetStringDirect(gAverageWriteSize.GetName()));
         }
     }
 
@@ -298,7 +298,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
         {
             // Unboxes to the enum type, so ParseString must return the enum value itself and not
             // its name or number.
-            return (PsSanHqEstimatedIoLoadIndicatorEnum)gEstimatedIoLoadIndicator.ParseString(GetStringDirect(gEstimatedIoLoadIndicator.GetName()));
+            return gEstimatedIoLoadIndicator.ParseString(GetStringDirect(gEstimatedIoLoadIndicator.GetName()));
         }
     }
 
@@ -309,7 +309,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (StorageSize)gInboundReplicationIoSize.ParseString(GetStringDirect(gInboundReplicationIoSize.GetName()));
+            return gInboundReplicationIoSize.ParseString(GetStringDirect(gInboundReplicationIoSize.GetName()));
         }
     }
 
@@ -320,7 +320,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (long)gInboundReplicationIops.ParseString(GetStringDirect(gInboundReplicationIops.GetName()));
+            return gInboundReplicationIops.ParseString(GetStringDirect(gInboundReplicationIops.GetName()));
         }
     }
 
@@ -342,7 +342,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (string)gName.ParseString(GetStringDirect(gName.GetName()));
+            return gName.ParseString(GetStringDirect(gName.GetName()));
         }
     }
 
@@ -353,7 +353,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (DateTime)gNextEstimatedPollTime.ParseString(GetStringDirect(gNextEstimatedPollTime.GetName()));
+            return gNextEstimatedPollTime.ParseString(GetStringDirect(gNextEstimatedPollTime.GetName()));
         }
     }
 
@@ -375,7 +375,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (DateTime)gTime.ParseString(GetStringDirect(gTime.GetName()));
+            return gTime.ParseString(GetStringDirect(gTime.GetName()));
         }
     }
 
@@ -386,7 +386,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (long)gTotalIops.ParseString(GetStringDirect(gTotalIops.GetName()));
+            return gTotalIops.ParseString(GetStringDirect(gTotalIops.GetName()));
         }
     }
 
@@ -492,7 +492,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
             {
                // The filter is read back by parsing its stored string, so each get builds a new
                // value and does not return the object that was set.
-               return (HistoricalFilter)gHistoricalFilter.ParseString( GetStringDirect(gHistoricalFilter.GetName()));
+               return gHistoricalFilter.ParseString(GetStringDirect(gHistoricalFilter.GetName()));
             }
             set
             {
@@ -505,7 +505,7 @@ public class PsSanHqGroupIoUsage : DraneVioApiBasePsObject
         {
             get
             {
-               return (string)gObjectInstanceId.ParseString( GetStringDirect(gObjectInstanceId.GetName()));
+               return gObjectInstanceId.ParseString(GetStringDirect(gObjectInstanceId.GetName()));
             }
             set
             {

@@ -23,19 +23,19 @@ public class PsSanHqGroupNetworkUsage : DraneVioApiBasePsObject
     #region Sent to all callers
 
     // Static instances of the Attributes List
-    public static readonly IntApiAttribute gActivePortCount = new IntApiAttribute("ActivePortCount", 20, false, (long)0, (long)-1, "Active Port Count");
+    public static readonly IntApiAttribute gActivePortCount = new IntApiAttribute("ActivePortCount", 20, false, 0, -1, "Active Port Count");
     /// <summary>
     /// Wire names here must match the service exactly, because each getter looks its value up by
     /// GetName().
     /// </summary>
-    public static readonly IntApiAttribute gIscsiConnectionCount = new IntApiAttribute("IscsiConnectionCount", 20, false, (long)0, (long)-1, "iSCSI Connection Count");
+    public static readonly IntApiAttribute gIscsiConnectionCount = new IntApiAttribute("IscsiConnectionCount", 20, false, 0, -1, "iSCSI Connection Count");
     public static readonly DoubleApiAttribute gLinkLoadPercent = new DoubleApiAttribute("LinkLoadPercent", 20, false, 0, -1, "Link Load Percent");
     /// <summary>
     /// Parsed as a bool by BooleanApiAttribute. The getter's cast to bool depends on that parse
     /// type.
     /// </summary>
     public static readonly BooleanApiAttribute gManagementNetworkEnabled = new BooleanApiAttribute("ManagementNetworkEnabled", 24, false, "Management Network Enabled");
-    public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, (long)0, (long)-1, "", "Name");
+    public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, 0, -1, "", "Name");
     public static readonly DateTimeApiAttribute gNextEstimatedPollTime = new DateTimeApiAttribute("NextEstimatedPollTime", 21, false, "Next Estimated Poll Time");
     public static readonly DateTimeApiAttribute gTime = new DateTimeApiAttribute("Time", 20, false, "Time");
 
@@ -102,7 +102,7 @@ public class PsSanHqGroupNetworkUsage : DraneVioApiBasePsObject
         {
             // Counts are IntApiAttribute values, so they are unboxed as long, not int. Casting to
             // int would throw InvalidCastException.
-            return (long)gActivePortCount.ParseString(GetStringDirect(gActivePortCount.GetName()));
+            return gActivePortCount.ParseString(GetStringDirect(gActivePortCount.GetName()));
         }
     }
 
@@ -113,7 +113,7 @@ public class PsSanHqGroupNetworkUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (long)gIscsiConnectionCount.ParseString(GetStringDirect(gIscsiConnectionCount.GetName()));
+            return gIscsiConnectionCount.ParseString(GetStringDirect(gIscsiConnectionCount.GetName()));
         }
     }
 
@@ -136,7 +136,7 @@ public class PsSanHqGroupNetworkUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (bool)gManagementNetworkEnabled.ParseString(GetStringDirect(gManagementNetworkEnabled.GetName()));
+            return gManagementNetworkEnabled.ParseString(GetStringDirect(gManagementNetworkEnabled.GetName()));
         }
     }
 
@@ -147,7 +147,7 @@ public class PsSanHqGroupNetworkUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (string)gName.ParseString(GetStringDirect(gName.GetName()));
+            return gName.ParseString(GetStringDirect(gName.GetName()));
         }
     }
 
@@ -158,7 +158,7 @@ public class PsSanHqGroupNetworkUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (DateTime)gNextEstimatedPollTime.ParseString(GetStringDirect(gNextEstimatedPollTime.GetName()));
+            return gNextEstimatedPollTime.ParseString(GetStringDirect(gNextEstimatedPollTime.GetName()));
         }
     }
 
@@ -169,7 +169,7 @@ public class PsSanHqGroupNetworkUsage : DraneVioApiBasePsObject
     {
         get
         {
-            return (DateTime)gTime.ParseString(GetStringDirect(gTime.GetName()));
+            return gTime.ParseString(GetStringDirect(gTime.GetName()));
         }
     }
 

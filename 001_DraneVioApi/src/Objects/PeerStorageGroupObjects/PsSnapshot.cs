@@ -38,7 +38,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// <summary>
         /// Connection Count.
         /// </summary>
-        public static readonly IntApiAttribute gConnectionCount = new IntApiAttribute("ConnectionCount", 20, false, (long)-2147483648, (long)-1, "Connection Count");
+        public static readonly IntApiAttribute gConnectionCount = new IntApiAttribute("ConnectionCount", 20, false, -2147483648, -1, "Connection Count");
         /// <summary>
         /// Created On.
         /// </summary>
@@ -46,15 +46,15 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// <summary>
         /// Description of the snapshot.
         /// </summary>
-        public static readonly StringApiAttribute gDescription = new StringApiAttribute("Description", 20, false, (long)-2147483648, (long)-1, "", "Description");
+        public static readonly StringApiAttribute gDescription = new StringApiAttribute("Description", 20, false, -2147483648, -1, "", "Description");
         /// <summary>
         /// iSCSI Target.
         /// </summary>
-        public static readonly StringApiAttribute gIscsiTarget = new StringApiAttribute("IscsiTarget", 20, false, (long)-2147483648, (long)-1, "", "iSCSI Target");
+        public static readonly StringApiAttribute gIscsiTarget = new StringApiAttribute("IscsiTarget", 20, false, -2147483648, -1, "", "iSCSI Target");
         /// <summary>
         /// Name of the snapshot.
         /// </summary>
-        public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, (long)0, (long)-1, "", "Name");
+        public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, 0, -1, "", "Name");
         /// <summary>
         /// Online Status.
         /// </summary>
@@ -62,11 +62,11 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// <summary>
         /// Public Alias.
         /// </summary>
-        public static readonly StringApiAttribute gPublicAlias = new StringApiAttribute("PublicAlias", 20, false, (long)-2147483648, (long)-1, "", "Public Alias");
+        public static readonly StringApiAttribute gPublicAlias = new StringApiAttribute("PublicAlias", 20, false, -2147483648, -1, "", "Public Alias");
         /// <summary>
         /// Schedule Name.
         /// </summary>
-        public static readonly StringApiAttribute gScheduleName = new StringApiAttribute("ScheduleName", 20, false, (long)-2147483648, (long)-1, "", "Schedule Name");
+        public static readonly StringApiAttribute gScheduleName = new StringApiAttribute("ScheduleName", 20, false, -2147483648, -1, "", "Schedule Name");
         /// <summary>
         /// Shared Access.
         /// </summary>
@@ -74,7 +74,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// <summary>
         /// Site Name .
         /// </summary>
-        public static readonly StringApiAttribute gSiteName = new StringApiAttribute("SiteName", 20, false, (long)-2147483648, (long)-1, "", "Site Name ");
+        public static readonly StringApiAttribute gSiteName = new StringApiAttribute("SiteName", 20, false, -2147483648, -1, "", "Site Name ");
         /// <summary>
         /// Size of the snapshot.
         /// </summary>
@@ -82,11 +82,11 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
         /// <summary>
         /// Snapshot Set Index.
         /// </summary>
-        public static readonly IntApiAttribute gSnapshotSetIndex = new IntApiAttribute("SnapshotSetIndex", 20, false, (long)-2147483648, (long)-1, "Snapshot Set Index");
+        public static readonly IntApiAttribute gSnapshotSetIndex = new IntApiAttribute("SnapshotSetIndex", 20, false, -2147483648, -1, "Snapshot Set Index");
         /// <summary>
         /// Snapshot Set Name.
         /// </summary>
-        public static readonly StringApiAttribute gSnapshotSetName = new StringApiAttribute("SnapshotSetName", 20, false, (long)0, (long)-1, "", "Snapshot Set Name");
+        public static readonly StringApiAttribute gSnapshotSetName = new StringApiAttribute("SnapshotSetName", 20, false, 0, -1, "", "Snapshot Set Name");
 
         /// <summary>
         /// All the attribute names contained in this object.
@@ -640,15 +640,15 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             /// <summary>
             /// Description of the snapshot.
             /// </summary>
-            public static readonly StringApiAttribute gDescription = new StringApiAttribute("Description", 20, false, (long)-2147483648, (long)-1, "", "Description");
+            public static readonly StringApiAttribute gDescription = new StringApiAttribute("Description", 20, false, -2147483648, -1, "", "Description");
             /// <summary>
             /// iSCSI Target.
             /// </summary>
-            public static readonly StringApiAttribute gIscsiTarget = new StringApiAttribute("IscsiTarget", 20, false, (long)-2147483648, (long)-1, "", "iSCSI Target");
+            public static readonly StringApiAttribute gIscsiTarget = new StringApiAttribute("IscsiTarget", 20, false, -2147483648, -1, "", "iSCSI Target");
             /// <summary>
             /// Name of the snapshot.
             /// </summary>
-            public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, (long)0, (long)-1, "", "Name");
+            public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, 0, -1, "", "Name");
             /// <summary>
             /// Online Status.
             /// </summary>
@@ -656,7 +656,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             /// <summary>
             /// Public Alias.
             /// </summary>
-            public static readonly StringApiAttribute gPublicAlias = new StringApiAttribute("PublicAlias", 20, false, (long)-2147483648, (long)-1, "", "Public Alias");
+            public static readonly StringApiAttribute gPublicAlias = new StringApiAttribute("PublicAlias", 20, false, -2147483648, -1, "", "Public Alias");
             /// <summary>
             /// Shared Access.
             /// </summary>

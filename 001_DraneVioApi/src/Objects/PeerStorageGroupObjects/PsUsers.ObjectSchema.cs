@@ -205,7 +205,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             {
                 // The result is cast to PsUser, so RunObjectMethod must yield a PsUser for this
                 // cast to succeed.
-                return (PsUser)RunObjectMethod<PsUser>();
+                return RunObjectMethod<PsUser>();
             }
 
 
@@ -374,7 +374,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             // This builds the request from this object's own InstanceId. The fetched copy is
             // returned as a new object, and this instance is left unchanged.
             PsUser.PsUserGetMethod getMethod = new PsUser.PsUserGetMethod(s, InstanceId);
-            return (PsUser)getMethod.RunMethod();
+            return getMethod.RunMethod();
         }
 
         //
@@ -386,7 +386,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             // instance with CloneAttributes. No local values are passed to the server by this
             // call; the only request made is the Get.
             PsUser.PsUserGetMethod getMethod = new PsUser.PsUserGetMethod(s, InstanceId);
-            CloneAttributes((DraneVioApiObject)(getMethod.RunMethod()));
+            CloneAttributes(getMethod.RunMethod());
         }
 
         //
@@ -409,7 +409,7 @@ namespace DraneVio.Api.Objects.PeerStorageGroupObjects
             // This is the static form of the instance Get, for when only the id is known and no
             // object exists yet.
             PsUser.PsUserGetMethod method = new PsUser.PsUserGetMethod(s, instanceId);
-            return (PsUser)(method.RunMethod());
+            return method.RunMethod();
         }
 
         //

@@ -30,7 +30,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             get { return gCluster.ParseString(GetStringDirect(gCluster.GetName())); }
         }
 
-        public static readonly IntApiAttribute gClusterIndex = new IntApiAttribute("ClusterIndex", 20, Boolean.Parse("False"), (Int64)1, (Int64)(-1), "Cluster Index");
+        public static readonly IntApiAttribute gClusterIndex = new IntApiAttribute("ClusterIndex", 20, Boolean.Parse("False"), 1, -1, "Cluster Index");
         public Int64 ClusterIndex
         {
             get { return gClusterIndex.ParseString(GetStringDirect(gClusterIndex.GetName())); }
@@ -48,7 +48,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             get { return gInQuorum.ParseString(GetStringDirect(gInQuorum.GetName())); }
         }
 
-        public static readonly StringApiAttribute gLabel = new StringApiAttribute("Label", 20, Boolean.Parse("False"), (Int64)1, (Int64)(-1), new Char[] {'/', '?', '<', '>', ':', '*', '|', '\"', '^', '\\'}, "Label");
+        public static readonly StringApiAttribute gLabel = new StringApiAttribute("Label", 20, Boolean.Parse("False"), 1, -1, new Char[] {'/', '?', '<', '>', ':', '*', '|', '\"', '^', '\\'}, "Label");
         public String Label
         {
             get { return gLabel.ParseString(GetStringDirect(gLabel.GetName())); }
@@ -60,7 +60,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             get { return gOwner.ParseString(GetStringDirect(gOwner.GetName())); }
         }
 
-        public static readonly IntApiAttribute gOwnerIndex = new IntApiAttribute("OwnerIndex", 20, Boolean.Parse("False"), (Int64)1, (Int64)(-1), "Owner Index");
+        public static readonly IntApiAttribute gOwnerIndex = new IntApiAttribute("OwnerIndex", 20, Boolean.Parse("False"), 1, -1, "Owner Index");
         public Int64 OwnerIndex
         {
             get { return gOwnerIndex.ParseString(GetStringDirect(gOwnerIndex.GetName())); }
@@ -162,7 +162,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
                 set { PutStringDirect(gFormatType.GetName(), gFormatType.ToString(value)); }
             }
 
-            public static readonly StringApiAttribute gLabel = new StringApiAttribute("Label", 20, false, (Int64)1, (Int64)(-1), new Char[] {'/', '?', '<', '>', ':', '*', '|', '\"', '^', '\\'}, "Label");
+            public static readonly StringApiAttribute gLabel = new StringApiAttribute("Label", 20, false, 1, -1, new Char[] {'/', '?', '<', '>', ':', '*', '|', '\"', '^', '\\'}, "Label");
             public String Label
             {
                 get { return gLabel.ParseString(GetStringDirect(gLabel.GetName())); }
@@ -326,7 +326,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             {
                 ICollection<SaWindowsClusterVolume> list = this.RunObjectListMethod<SaWindowsClusterVolume>();
                 SaWindowsClusterVolume[] resultList = new SaWindowsClusterVolume[list.Count];
-                Int32 index = (Int32) (0);
+                Int32 index = 0;
                 foreach (SaWindowsClusterVolume obj in list)
                 {
                     resultList[index++] = obj;

@@ -271,19 +271,19 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 		/// </summary>
 		public static SaWindowsServer RunAdd(BaseDraneVioApiService s, string hostOrIpAddress)
 		{
-			SaWindowsServerAddMethod method = (SaWindowsServerAddMethod)(new SaWindowsServerAddMethod(s, hostOrIpAddress));
+			SaWindowsServerAddMethod method = new SaWindowsServerAddMethod(s, hostOrIpAddress);
 			return method.RunMethod();
 		}
 
 		public static SaWindowsServerAddMethod GetAddMethod(BaseDraneVioApiService s, string hostOrIpAddress)
 		{
-			SaWindowsServerAddMethod method = (SaWindowsServerAddMethod)(new SaWindowsServerAddMethod(s, hostOrIpAddress));
+			SaWindowsServerAddMethod method = new SaWindowsServerAddMethod(s, hostOrIpAddress);
 			return method;
 		}
 
 		public static SaWindowsServer RunAddAsync(BaseDraneVioApiService s, string hostOrIpAddress)
 		{
-			SaWindowsServerAddMethod method = (SaWindowsServerAddMethod)(new SaWindowsServerAddMethod(s, hostOrIpAddress));
+			SaWindowsServerAddMethod method = new SaWindowsServerAddMethod(s, hostOrIpAddress);
 			return method.RunMethodAsync();
 		}
 
@@ -363,19 +363,19 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 		/// </summary>
 		public bool RunCheckIfMountPointAvailable(BaseDraneVioApiService s, string folderName)
 		{
-			SaWindowsServerCheckIfMountPointAvailableMethod method = (SaWindowsServerCheckIfMountPointAvailableMethod)(new SaWindowsServerCheckIfMountPointAvailableMethod(s, this.InstanceId, folderName));
+			SaWindowsServerCheckIfMountPointAvailableMethod method = new SaWindowsServerCheckIfMountPointAvailableMethod(s, this.InstanceId, folderName);
 			return method.RunMethod();
 		}
 
 		public SaWindowsServerCheckIfMountPointAvailableMethod GetCheckIfMountPointAvailableMethod(BaseDraneVioApiService s, string folderName)
 		{
-			SaWindowsServerCheckIfMountPointAvailableMethod method = (SaWindowsServerCheckIfMountPointAvailableMethod)(new SaWindowsServerCheckIfMountPointAvailableMethod(s, this.InstanceId, folderName));
+			SaWindowsServerCheckIfMountPointAvailableMethod method = new SaWindowsServerCheckIfMountPointAvailableMethod(s, this.InstanceId, folderName);
 			return method;
 		}
 
 		public bool RunCheckIfMountPointAvailableAsync(BaseDraneVioApiService s, string folderName)
 		{
-			SaWindowsServerCheckIfMountPointAvailableMethod method = (SaWindowsServerCheckIfMountPointAvailableMethod)(new SaWindowsServerCheckIfMountPointAvailableMethod(s, this.InstanceId, folderName));
+			SaWindowsServerCheckIfMountPointAvailableMethod method = new SaWindowsServerCheckIfMountPointAvailableMethod(s, this.InstanceId, folderName);
 			return method.RunMethodAsync();
 		}
 
@@ -431,19 +431,19 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 		public bool RunDelete(BaseDraneVioApiService s)
 		{
-			SaWindowsServerDeleteMethod method = (SaWindowsServerDeleteMethod)(new SaWindowsServerDeleteMethod(s, this.InstanceId));
+			SaWindowsServerDeleteMethod method = new SaWindowsServerDeleteMethod(s, this.InstanceId);
 			return method.RunMethod();
 		}
 
 		public SaWindowsServerDeleteMethod GetDeleteMethod(BaseDraneVioApiService s)
 		{
-			SaWindowsServerDeleteMethod method = (SaWindowsServerDeleteMethod)(new SaWindowsServerDeleteMethod(s, this.InstanceId));
+			SaWindowsServerDeleteMethod method = new SaWindowsServerDeleteMethod(s, this.InstanceId);
 			return method;
 		}
 
 		public bool RunDeleteAsync(BaseDraneVioApiService s)
 		{
-			SaWindowsServerDeleteMethod method = (SaWindowsServerDeleteMethod)(new SaWindowsServerDeleteMethod(s, this.InstanceId));
+			SaWindowsServerDeleteMethod method = new SaWindowsServerDeleteMethod(s, this.InstanceId);
 			return method.RunMethodAsync();
 		}
 
@@ -489,7 +489,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 		public SaWindowsServer Get(BaseDraneVioApiService s)
 		{
-			SaWindowsServerGetMethod method = (SaWindowsServerGetMethod)(new SaWindowsServerGetMethod(s, this.InstanceId));
+			SaWindowsServerGetMethod method = new SaWindowsServerGetMethod(s, this.InstanceId);
 			return method.RunMethod();
 		}
 
@@ -499,7 +499,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 		/// </summary>
 		public override void Update(BaseDraneVioApiService s)
 		{
-			SaWindowsServerGetMethod method = (SaWindowsServerGetMethod)(new SaWindowsServerGetMethod(s, this.InstanceId));
+			SaWindowsServerGetMethod method = new SaWindowsServerGetMethod(s, this.InstanceId);
 			CloneAttributes(method.RunMethod());
 		}
 
@@ -514,7 +514,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 		public static SaWindowsServer Get(BaseDraneVioApiService s, string instanceId)
 		{
-			SaWindowsServerGetMethod method = (SaWindowsServerGetMethod)(new SaWindowsServerGetMethod(s, instanceId));
+			SaWindowsServerGetMethod method = new SaWindowsServerGetMethod(s, instanceId);
 			return method.RunMethod();
 		}
 
@@ -582,19 +582,19 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 		public string RunGetAvailableDriveList(BaseDraneVioApiService s, bool forceUpdate)
 		{
-			SaWindowsServerGetAvailableDriveListMethod method = (SaWindowsServerGetAvailableDriveListMethod)(new SaWindowsServerGetAvailableDriveListMethod(s, this.InstanceId, forceUpdate));
+			SaWindowsServerGetAvailableDriveListMethod method = new SaWindowsServerGetAvailableDriveListMethod(s, this.InstanceId, forceUpdate);
 			return method.RunMethod();
 		}
 
 		public SaWindowsServerGetAvailableDriveListMethod GetGetAvailableDriveListMethod(BaseDraneVioApiService s, bool forceUpdate)
 		{
-			SaWindowsServerGetAvailableDriveListMethod method = (SaWindowsServerGetAvailableDriveListMethod)(new SaWindowsServerGetAvailableDriveListMethod(s, this.InstanceId, forceUpdate));
+			SaWindowsServerGetAvailableDriveListMethod method = new SaWindowsServerGetAvailableDriveListMethod(s, this.InstanceId, forceUpdate);
 			return method;
 		}
 
 		public string RunGetAvailableDriveListAsync(BaseDraneVioApiService s, bool forceUpdate)
 		{
-			SaWindowsServerGetAvailableDriveListMethod method = (SaWindowsServerGetAvailableDriveListMethod)(new SaWindowsServerGetAvailableDriveListMethod(s, this.InstanceId, forceUpdate));
+			SaWindowsServerGetAvailableDriveListMethod method = new SaWindowsServerGetAvailableDriveListMethod(s, this.InstanceId, forceUpdate);
 			return method.RunMethodAsync();
 		}
 
@@ -681,7 +681,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 		}
 		public static SaWindowsServer[] GetList(BaseDraneVioApiService s, GetListFilter filter)
 		{
-			SaWindowsServerGetListMethod method = (SaWindowsServerGetListMethod)(new SaWindowsServerGetListMethod(s, filter));
+			SaWindowsServerGetListMethod method = new SaWindowsServerGetListMethod(s, filter);
 			return method.RunMethod();
 		}
 
@@ -790,7 +790,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 		public SaWindowsServerModifyMethod GetModifyMethod(BaseDraneVioApiService s)
 		{
-			SaWindowsServerModifyMethod method = (SaWindowsServerModifyMethod)(new SaWindowsServerModifyMethod(s, this.InstanceId));
+			SaWindowsServerModifyMethod method = new SaWindowsServerModifyMethod(s, this.InstanceId);
 			return method;
 		}
 
@@ -866,19 +866,19 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 		public void RunReconnect(BaseDraneVioApiService s, string hostOrIpAddress, long port)
 		{
-			SaWindowsServerReconnectMethod method = (SaWindowsServerReconnectMethod)(new SaWindowsServerReconnectMethod(s, this.InstanceId, hostOrIpAddress, port));
+			SaWindowsServerReconnectMethod method = new SaWindowsServerReconnectMethod(s, this.InstanceId, hostOrIpAddress, port);
 			method.RunMethod();
 		}
 
 		public SaWindowsServerReconnectMethod GetReconnectMethod(BaseDraneVioApiService s, string hostOrIpAddress, long port)
 		{
-			SaWindowsServerReconnectMethod method = (SaWindowsServerReconnectMethod)(new SaWindowsServerReconnectMethod(s, this.InstanceId, hostOrIpAddress, port));
+			SaWindowsServerReconnectMethod method = new SaWindowsServerReconnectMethod(s, this.InstanceId, hostOrIpAddress, port);
 			return method;
 		}
 
 		public void RunReconnectAsync(BaseDraneVioApiService s, string hostOrIpAddress, long port)
 		{
-			SaWindowsServerReconnectMethod method = (SaWindowsServerReconnectMethod)(new SaWindowsServerReconnectMethod(s, this.InstanceId, hostOrIpAddress, port));
+			SaWindowsServerReconnectMethod method = new SaWindowsServerReconnectMethod(s, this.InstanceId, hostOrIpAddress, port);
 			method.RunMethodAsync();
 		}
 
@@ -934,19 +934,19 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 		public void RunRescan(BaseDraneVioApiService s)
 		{
-			SaWindowsServerRescanMethod method = (SaWindowsServerRescanMethod)(new SaWindowsServerRescanMethod(s, this.InstanceId));
+			SaWindowsServerRescanMethod method = new SaWindowsServerRescanMethod(s, this.InstanceId);
 			method.RunMethod();
 		}
 
 		public SaWindowsServerRescanMethod GetRescanMethod(BaseDraneVioApiService s)
 		{
-			SaWindowsServerRescanMethod method = (SaWindowsServerRescanMethod)(new SaWindowsServerRescanMethod(s, this.InstanceId));
+			SaWindowsServerRescanMethod method = new SaWindowsServerRescanMethod(s, this.InstanceId);
 			return method;
 		}
 
 		public void RunRescanAsync(BaseDraneVioApiService s)
 		{
-			SaWindowsServerRescanMethod method = (SaWindowsServerRescanMethod)(new SaWindowsServerRescanMethod(s, this.InstanceId));
+			SaWindowsServerRescanMethod method = new SaWindowsServerRescanMethod(s, this.InstanceId);
 			method.RunMethodAsync();
 		}
 
@@ -1002,19 +1002,19 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 		public bool RunSupportsVolumeCreate(BaseDraneVioApiService s)
 		{
-			SaWindowsServerSupportsVolumeCreateMethod method = (SaWindowsServerSupportsVolumeCreateMethod)(new SaWindowsServerSupportsVolumeCreateMethod(s, this.InstanceId));
+			SaWindowsServerSupportsVolumeCreateMethod method = new SaWindowsServerSupportsVolumeCreateMethod(s, this.InstanceId);
 			return method.RunMethod();
 		}
 
 		public SaWindowsServerSupportsVolumeCreateMethod GetSupportsVolumeCreateMethod(BaseDraneVioApiService s)
 		{
-			SaWindowsServerSupportsVolumeCreateMethod method = (SaWindowsServerSupportsVolumeCreateMethod)(new SaWindowsServerSupportsVolumeCreateMethod(s, this.InstanceId));
+			SaWindowsServerSupportsVolumeCreateMethod method = new SaWindowsServerSupportsVolumeCreateMethod(s, this.InstanceId);
 			return method;
 		}
 
 		public bool RunSupportsVolumeCreateAsync(BaseDraneVioApiService s)
 		{
-			SaWindowsServerSupportsVolumeCreateMethod method = (SaWindowsServerSupportsVolumeCreateMethod)(new SaWindowsServerSupportsVolumeCreateMethod(s, this.InstanceId));
+			SaWindowsServerSupportsVolumeCreateMethod method = new SaWindowsServerSupportsVolumeCreateMethod(s, this.InstanceId);
 			return method.RunMethodAsync();
 		}
 
@@ -1082,19 +1082,19 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 		public void RunAddManualScServer(BaseDraneVioApiService s, DraneVioApiObjectInstance<ScServer> server)
 		{
-			SaWindowsServerAddManualScServerMethod method = (SaWindowsServerAddManualScServerMethod)(new SaWindowsServerAddManualScServerMethod(s, this.InstanceId, server));
+			SaWindowsServerAddManualScServerMethod method = new SaWindowsServerAddManualScServerMethod(s, this.InstanceId, server);
 			method.RunMethod();
 		}
 
 		public SaWindowsServerAddManualScServerMethod GetAddManualScServerMethod(BaseDraneVioApiService s, DraneVioApiObjectInstance<ScServer> server)
 		{
-			SaWindowsServerAddManualScServerMethod method = (SaWindowsServerAddManualScServerMethod)(new SaWindowsServerAddManualScServerMethod(s, this.InstanceId, server));
+			SaWindowsServerAddManualScServerMethod method = new SaWindowsServerAddManualScServerMethod(s, this.InstanceId, server);
 			return method;
 		}
 
 		public void RunAddManualScServerAsync(BaseDraneVioApiService s, DraneVioApiObjectInstance<ScServer> server)
 		{
-			SaWindowsServerAddManualScServerMethod method = (SaWindowsServerAddManualScServerMethod)(new SaWindowsServerAddManualScServerMethod(s, this.InstanceId, server));
+			SaWindowsServerAddManualScServerMethod method = new SaWindowsServerAddManualScServerMethod(s, this.InstanceId, server);
 			method.RunMethodAsync();
 		}
 
@@ -1158,19 +1158,19 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 		public void RunRemoveManualScServer(BaseDraneVioApiService s, DraneVioApiObjectInstance<ScServer> server)
 		{
-			SaWindowsServerRemoveManualScServerMethod method = (SaWindowsServerRemoveManualScServerMethod)(new SaWindowsServerRemoveManualScServerMethod(s, this.InstanceId, server));
+			SaWindowsServerRemoveManualScServerMethod method = new SaWindowsServerRemoveManualScServerMethod(s, this.InstanceId, server);
 			method.RunMethod();
 		}
 
 		public SaWindowsServerRemoveManualScServerMethod GetRemoveManualScServerMethod(BaseDraneVioApiService s, DraneVioApiObjectInstance<ScServer> server)
 		{
-			SaWindowsServerRemoveManualScServerMethod method = (SaWindowsServerRemoveManualScServerMethod)(new SaWindowsServerRemoveManualScServerMethod(s, this.InstanceId, server));
+			SaWindowsServerRemoveManualScServerMethod method = new SaWindowsServerRemoveManualScServerMethod(s, this.InstanceId, server);
 			return method;
 		}
 
 		public void RunRemoveManualScServerAsync(BaseDraneVioApiService s, DraneVioApiObjectInstance<ScServer> server)
 		{
-			SaWindowsServerRemoveManualScServerMethod method = (SaWindowsServerRemoveManualScServerMethod)(new SaWindowsServerRemoveManualScServerMethod(s, this.InstanceId, server));
+			SaWindowsServerRemoveManualScServerMethod method = new SaWindowsServerRemoveManualScServerMethod(s, this.InstanceId, server);
 			method.RunMethodAsync();
 		}
 
@@ -1226,19 +1226,19 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
 		public StorageCenter RunGetRecommendedStorageCenter(BaseDraneVioApiService s)
 		{
-			SaWindowsServerGetRecommendedStorageCenterMethod method = (SaWindowsServerGetRecommendedStorageCenterMethod)(new SaWindowsServerGetRecommendedStorageCenterMethod(s, this.InstanceId));
+			SaWindowsServerGetRecommendedStorageCenterMethod method = new SaWindowsServerGetRecommendedStorageCenterMethod(s, this.InstanceId);
 			return method.RunMethod();
 		}
 
 		public SaWindowsServerGetRecommendedStorageCenterMethod GetGetRecommendedStorageCenterMethod(BaseDraneVioApiService s)
 		{
-			SaWindowsServerGetRecommendedStorageCenterMethod method = (SaWindowsServerGetRecommendedStorageCenterMethod)(new SaWindowsServerGetRecommendedStorageCenterMethod(s, this.InstanceId));
+			SaWindowsServerGetRecommendedStorageCenterMethod method = new SaWindowsServerGetRecommendedStorageCenterMethod(s, this.InstanceId);
 			return method;
 		}
 
 		public StorageCenter RunGetRecommendedStorageCenterAsync(BaseDraneVioApiService s)
 		{
-			SaWindowsServerGetRecommendedStorageCenterMethod method = (SaWindowsServerGetRecommendedStorageCenterMethod)(new SaWindowsServerGetRecommendedStorageCenterMethod(s, this.InstanceId));
+			SaWindowsServerGetRecommendedStorageCenterMethod method = new SaWindowsServerGetRecommendedStorageCenterMethod(s, this.InstanceId);
 			return method.RunMethodAsync();
 		}
 

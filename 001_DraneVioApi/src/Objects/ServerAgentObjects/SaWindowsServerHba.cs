@@ -21,7 +21,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         {
             get
             {
-                return (string)gDriverVersion.ParseString(GetStringDirect(gDriverVersion.GetName()));
+                return gDriverVersion.ParseString(GetStringDirect(gDriverVersion.GetName()));
             }
         }
         public static readonly StringApiAttribute gFirmwareVersion = new StringApiAttribute("FirmwareVersion", 15, false, 0, -1, "", "Firmware Version");
@@ -29,7 +29,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         {
             get
             {
-                return (string)gFirmwareVersion.ParseString(GetStringDirect(gFirmwareVersion.GetName()));
+                return gFirmwareVersion.ParseString(GetStringDirect(gFirmwareVersion.GetName()));
             }
         }
         public static readonly StringApiAttribute gManufacturer = new StringApiAttribute("Manufacturer", 20, false, 0, -1, "", "Manufacturer");
@@ -37,7 +37,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         {
             get
             {
-                return (string)gManufacturer.ParseString(GetStringDirect(gManufacturer.GetName()));
+                return gManufacturer.ParseString(GetStringDirect(gManufacturer.GetName()));
             }
         }
         public static readonly ObjectApiAttribute<SaWindowsServerHba> gNpivPhysicalPort = new ObjectApiAttribute<SaWindowsServerHba>("NpivPhysicalPort", 32, false, "NPIV Physical Port");
@@ -45,7 +45,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         {
             get
             {
-                return (DraneVioApiObjectInstance<SaWindowsServerHba>)gNpivPhysicalPort.ParseString(GetStringDirect(gNpivPhysicalPort.GetName()));
+                return gNpivPhysicalPort.ParseString(GetStringDirect(gNpivPhysicalPort.GetName()));
             }
         }
         public static readonly IntApiAttribute gNpivPhysicalPortIndex = new IntApiAttribute("NpivPhysicalPortIndex", 21, false, 1, -1, "NPIV Physical Port Index");
@@ -53,7 +53,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         {
             get
             {
-                return (long)gNpivPhysicalPortIndex.ParseString(GetStringDirect(gNpivPhysicalPortIndex.GetName()));
+                return gNpivPhysicalPortIndex.ParseString(GetStringDirect(gNpivPhysicalPortIndex.GetName()));
             }
         }
         public static readonly BooleanApiAttribute gNpivPort = new BooleanApiAttribute("NpivPort", 8, false, "NPIV Port");
@@ -61,7 +61,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         {
             get
             {
-                return (bool)gNpivPort.ParseString(GetStringDirect(gNpivPort.GetName()));
+                return gNpivPort.ParseString(GetStringDirect(gNpivPort.GetName()));
             }
         }
         public static readonly IntApiAttribute gPortSpeed = new IntApiAttribute("PortSpeed", 9, false, 0, -1, "Port Speed");
@@ -69,7 +69,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         {
             get
             {
-                return (long)gPortSpeed.ParseString(GetStringDirect(gPortSpeed.GetName()));
+                return gPortSpeed.ParseString(GetStringDirect(gPortSpeed.GetName()));
             }
         }
         public static readonly ObjectApiAttribute<SaWindowsServer> gServer = new ObjectApiAttribute<SaWindowsServer>("Server", 64, false, "Server");
@@ -77,7 +77,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         {
             get
             {
-                return (DraneVioApiObjectInstance<SaWindowsServer>)gServer.ParseString(GetStringDirect(gServer.GetName()));
+                return gServer.ParseString(GetStringDirect(gServer.GetName()));
             }
         }
         public static readonly string[] methodNameList = { SaWindowsServerHbaGetMethod.methodName, SaWindowsServerHbaGetListMethod.methodName };
@@ -96,13 +96,13 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             }
             public override string GetObjectName() { return objectName; }
             public override string GetMethodName() { return methodName; }
-            public SaWindowsServerHba RunMethod() { return (SaWindowsServerHba)RunObjectMethod<SaWindowsServerHba>(); }
+            public SaWindowsServerHba RunMethod() { return RunObjectMethod<SaWindowsServerHba>(); }
 
             public string InstanceId
             {
                 get
                 {
-                    return (string)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
+                    return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
                 }
                 set
                 {
@@ -153,7 +153,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
             public override GetListFilter GetFilter()
             {
-                GetListFilter f = (GetListFilter)gFilter.ParseString(GetStringDirect(gFilter.GetName()));
+                GetListFilter f = gFilter.ParseString(GetStringDirect(gFilter.GetName()));
                 if (f != null) CheckFilterList(f, columns);
                 return f;
             }
@@ -169,7 +169,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             {
                 get
                 {
-                    return (GetListPagination)gPagination.ParseString(GetStringDirect(gPagination.GetName()));
+                    return gPagination.ParseString(GetStringDirect(gPagination.GetName()));
                 }
 
                 set
@@ -181,7 +181,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             {
                 get
                 {
-                    return (GetListSort)gSort.ParseString(GetStringDirect(gSort.GetName()));
+                    return gSort.ParseString(GetStringDirect(gSort.GetName()));
                 }
 
                 set

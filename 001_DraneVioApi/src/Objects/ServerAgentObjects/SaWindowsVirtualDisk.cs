@@ -21,7 +21,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         {
             get
             {
-                return (DraneVioApiObjectInstance<SaWindowsVirtualMachine>)gVirtualMachine.ParseString(GetStringDirect(gVirtualMachine.GetName()));
+                return gVirtualMachine.ParseString(GetStringDirect(gVirtualMachine.GetName()));
             }
         }
         public static readonly ObjectApiAttribute<SaWindowsVolume> gVolume = new ObjectApiAttribute<SaWindowsVolume>("Volume", 64, false, "Volume");
@@ -29,7 +29,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         {
             get
             {
-                return (DraneVioApiObjectInstance<SaWindowsVolume>)gVolume.ParseString(GetStringDirect(gVolume.GetName()));
+                return gVolume.ParseString(GetStringDirect(gVolume.GetName()));
             }
         }
         public static readonly string[] methodNameList = { SaWindowsVirtualDiskGetMethod.methodName, SaWindowsVirtualDiskGetListMethod.methodName };
@@ -48,13 +48,13 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             }
             public override string GetObjectName() { return objectName; }
             public override string GetMethodName() { return methodName; }
-            public SaWindowsVirtualDisk RunMethod() { return (SaWindowsVirtualDisk)RunObjectMethod<SaWindowsVirtualDisk>(); }
+            public SaWindowsVirtualDisk RunMethod() { return RunObjectMethod<SaWindowsVirtualDisk>(); }
 
             public string InstanceId
             {
                 get
                 {
-                    return (string)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
+                    return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));
                 }
                 set
                 {
@@ -105,7 +105,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
 
             public override GetListFilter GetFilter()
             {
-                GetListFilter f = (GetListFilter)gFilter.ParseString(GetStringDirect(gFilter.GetName()));
+                GetListFilter f = gFilter.ParseString(GetStringDirect(gFilter.GetName()));
                 if (f != null) CheckFilterList(f, columns);
                 return f;
             }
@@ -121,7 +121,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             {
                 get
                 {
-                    return (GetListPagination)gPagination.ParseString(GetStringDirect(gPagination.GetName()));
+                    return gPagination.ParseString(GetStringDirect(gPagination.GetName()));
                 }
 
                 set
@@ -133,7 +133,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             {
                 get
                 {
-                    return (GetListSort)gSort.ParseString(GetStringDirect(gSort.GetName()));
+                    return gSort.ParseString(GetStringDirect(gSort.GetName()));
                 }
 
                 set

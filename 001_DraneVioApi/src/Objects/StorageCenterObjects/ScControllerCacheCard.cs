@@ -381,7 +381,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             // existing references see the new values. The cast is needed because CloneAttributes
             // takes the base object type.
             ScControllerCacheCardGetMethod method = new ScControllerCacheCardGetMethod(s, InstanceId);
-            CloneAttributes((DraneVioApiObject) method.RunMethod());
+            CloneAttributes(method.RunMethod());
         }
     
         /// <summary>

@@ -141,7 +141,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             // The fetched copy's attributes are cloned into this instance, so existing references
             // see the refreshed status. The cast matches the CloneAttributes parameter type.
             ScControllerCacheCardPortGetMethod method = new ScControllerCacheCardPortGetMethod(s, InstanceId);
-            CloneAttributes((DraneVioApiObject) method.RunMethod());
+            CloneAttributes(method.RunMethod());
         }
     
         /// <summary>

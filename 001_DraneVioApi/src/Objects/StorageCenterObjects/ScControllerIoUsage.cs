@@ -296,7 +296,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
             public ScController RunMethod()
             {
-                return (ScController) this.GetObject<ScController>();
+                return this.GetObject<ScController>();
             }
         }
 
@@ -337,7 +337,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
             public StorageCenter RunMethod()
             {
-                return (StorageCenter) this.GetObject<StorageCenter>();
+                return this.GetObject<StorageCenter>();
             }
         }
 

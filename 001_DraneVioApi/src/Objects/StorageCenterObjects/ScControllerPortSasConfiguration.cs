@@ -109,7 +109,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				// The cast assumes RunObjectListMethod returns an ICollection of this type;
 				// anything else throws InvalidCastException here rather than returning a partial
 				// result.
-				ICollection<ScControllerPortSasConfiguration> c = (ICollection<ScControllerPortSasConfiguration>)RunObjectListMethod<ScControllerPortSasConfiguration>();
+				ICollection<ScControllerPortSasConfiguration> c = RunObjectListMethod<ScControllerPortSasConfiguration>();
 				// The array is sized from Count before copying, so an empty result gives a
 				// zero-length array, not null.
 				ScControllerPortSasConfiguration[] arr = new ScControllerPortSasConfiguration[c.Count];

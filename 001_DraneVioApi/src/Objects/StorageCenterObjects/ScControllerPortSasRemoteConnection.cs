@@ -102,7 +102,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			{
 				// The cast assumes the list call returns an ICollection of this type; any other
 				// result fails with InvalidCastException.
-				ICollection<ScControllerPortSasRemoteConnection> c = (ICollection<ScControllerPortSasRemoteConnection>)RunObjectListMethod<ScControllerPortSasRemoteConnection>();
+				ICollection<ScControllerPortSasRemoteConnection> c = RunObjectListMethod<ScControllerPortSasRemoteConnection>();
 				// Sized from Count, so no matches gives an empty array rather than null.
 				ScControllerPortSasRemoteConnection[] arr = new ScControllerPortSasRemoteConnection[c.Count];
 				int index = 0;

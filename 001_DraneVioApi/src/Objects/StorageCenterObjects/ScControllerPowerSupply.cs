@@ -428,7 +428,7 @@ MethodObjectApiAttribute<GetListPagination>(
         // The list result is cast straight to ICollection, so a result that does not implement it
         // throws InvalidCastException here instead of being copied.
         ICollection<ScControllerPowerSupply> genericRes =
-          (System.Collections.Generic.ICollection<ScControllerPowerSupply>)RunObjectListMethod<ScControllerPowerSupply>();
+          RunObjectListMethod<ScControllerPowerSupply>();
         // The array is sized from Count before the loop, so the collection must not change while
         // it is copied. An empty result gives an empty array, not null.
         var results = new ScControllerPowerSupply[genericRes.Count];

@@ -198,11 +198,11 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// The last two numbers of each numeric attribute are passed as a pair; Index uses 1 where
         /// the others use Int32.MinValue, and every attribute uses -1 for the second.
         /// </summary>
-        public static readonly IntApiAttribute gControllerIndex = new IntApiAttribute("ControllerIndex", 20, false, (long)Int32.MinValue, (long)-1, "Controller Index");
+        public static readonly IntApiAttribute gControllerIndex = new IntApiAttribute("ControllerIndex", 20, false, int.MinValue, -1, "Controller Index");
 
         public static readonly DoubleApiAttribute gCurrentVoltage = new DoubleApiAttribute("CurrentVoltage", 20, false, Int32.MinValue, -1, "Current Voltage");
 
-        public static readonly IntApiAttribute gIndex = new IntApiAttribute("Index", 10, false, (long)1, (long)-1, "Index");
+        public static readonly IntApiAttribute gIndex = new IntApiAttribute("Index", 10, false, 1, -1, "Index");
 
         /// <summary>
         /// Each threshold is declared with a current wire name and an older one; the getters pass
@@ -218,11 +218,11 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// Name carries the characters '&lt;', '&gt;' and '&amp;' as an argument, while
         /// StatusMessage passes an empty string in that place.
         /// </summary>
-        public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, (long)1, (long)-1, new char[] {'<', '>', '&'}, "Name");
+        public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, 1, -1, new char[] {'<', '>', '&'}, "Name");
 
         public static readonly EnumApiAttribute<StatusEnum> gStatus = new EnumApiAttribute<StatusEnum>("Status", 25, false, StatusEnum.GetList(), "Status");
 
-        public static readonly StringApiAttribute gStatusMessage = new StringApiAttribute("StatusMessage", 25, false, (long)-1, (long)-1, "", "Status Message");
+        public static readonly StringApiAttribute gStatusMessage = new StringApiAttribute("StatusMessage", 25, false, -1, -1, "", "Status Message");
 
         public static readonly DoubleApiAttribute gUpperCriticalThreshold = new DoubleApiAttribute("UpperCriticalThreshold", "CriticalUpperThreshold", 22, false, Int32.MinValue, -1, "Upper Critical Threshold");
 

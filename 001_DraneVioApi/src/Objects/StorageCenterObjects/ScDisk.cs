@@ -777,7 +777,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects {
 			}
 
 			public ScDisk RunMethod() {
-				return (ScDisk)RunObjectMethod<ScDisk>();
+				return RunObjectMethod<ScDisk>();
 			}
 
 			public string InstanceId {

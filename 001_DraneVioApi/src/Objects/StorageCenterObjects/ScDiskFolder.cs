@@ -113,7 +113,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 			if (value == null)
 			{
 				// The cast picks the array overload of ToString for the null case.
-				PutStringDirect(gDisks.GetName(), gDisks.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gDisks.GetName(), gDisks.ToString(null));
 			}
 			else
 			{
@@ -137,7 +137,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 		{
 			if (value == null)
 			{
-				PutStringDirect(gDisks.GetName(), gDisks.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gDisks.GetName(), gDisks.ToString(null));
 			}
 			else
 			{
@@ -160,7 +160,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 		{
 			if (value == null)
 			{
-				PutStringDirect(gDisks.GetName(), gDisks.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gDisks.GetName(), gDisks.ToString(null));
 			}
 			else
 			{
@@ -319,7 +319,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 		{
 			if (value == null)
 			{
-				PutStringDirect(gDiskList.GetName(), gDiskList.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gDiskList.GetName(), gDiskList.ToString(null));
 			}
 			else
 			{
@@ -338,7 +338,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 		{
 			if (value == null)
 			{
-				PutStringDirect(gDiskList.GetName(), gDiskList.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gDiskList.GetName(), gDiskList.ToString(null));
 			}
 			else
 			{
@@ -357,7 +357,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 		{
 			if (value == null)
 			{
-				PutStringDirect(gDiskList.GetName(), gDiskList.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gDiskList.GetName(), gDiskList.ToString(null));
 			}
 			else
 			{
@@ -847,7 +847,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 		{
 			if (value == null)
 			{
-				PutStringDirect(gDisks.GetName(), gDisks.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gDisks.GetName(), gDisks.ToString(null));
 			}
 			else
 			{
@@ -866,7 +866,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 		{
 			if (value == null)
 			{
-				PutStringDirect(gDisks.GetName(), gDisks.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gDisks.GetName(), gDisks.ToString(null));
 			}
 			else
 			{
@@ -885,7 +885,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 		{
 			if (value == null)
 			{
-				PutStringDirect(gDisks.GetName(), gDisks.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gDisks.GetName(), gDisks.ToString(null));
 			}
 			else
 			{
@@ -975,7 +975,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 		{
 			if (value == null)
 			{
-				PutStringDirect(gUnmanagedDisks.GetName(), gUnmanagedDisks.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gUnmanagedDisks.GetName(), gUnmanagedDisks.ToString(null));
 			}
 			else
 			{
@@ -994,7 +994,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 		{
 			if (value == null)
 			{
-				PutStringDirect(gUnmanagedDisks.GetName(), gUnmanagedDisks.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gUnmanagedDisks.GetName(), gUnmanagedDisks.ToString(null));
 			}
 			else
 			{
@@ -1013,7 +1013,7 @@ public class ScDiskFolder : DraneVioApiBaseStorageCenterObject
 		{
 			if (value == null)
 			{
-				PutStringDirect(gUnmanagedDisks.GetName(), gUnmanagedDisks.ToString((DraneVioApiObjectInstance<ScDisk>[])null));
+				PutStringDirect(gUnmanagedDisks.GetName(), gUnmanagedDisks.ToString(null));
 			}
 			else
 			{

@@ -182,7 +182,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				{
 					// The cast is a no-op because the collection is already typed; an empty
 					// collection gives a zero-length array, not null.
-					items_array[i++] = (ScEnclosureIoModule)api;
+					items_array[i++] = api;
 				}
 				
 				return items_array;
@@ -374,7 +374,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				int i = 0;
 				foreach(ScEnclosureIoPort api in items)
 				{
-					items_array[i++] = (ScEnclosureIoPort)api;
+					items_array[i++] = api;
 				}
 				
 				return items_array;
@@ -452,7 +452,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			ScEnclosureIoModuleGetMethod methodObj = new ScEnclosureIoModuleGetMethod(s, InstanceId);
 
 			//execute the method and update this object with the results
-			CloneAttributes((DraneVioApiObject)methodObj.RunMethod());
+			CloneAttributes(methodObj.RunMethod());
 		}
 		
 		//GetList Method
@@ -599,7 +599,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			GetListFilter filter = new GetListFilter();
 
 			//add the column filters to search for the object you are interested in
-			filter.AddAttributeFilter(DraneVioApiBaseStorageCenterObject.gScSerialNumber, (Int64)ScSerialNumber);
+			filter.AddAttributeFilter(DraneVioApiBaseStorageCenterObject.gScSerialNumber, ScSerialNumber);
 
 			// Goes through GetList, so the filter passes the same column check as any other
 			// filter.

@@ -172,7 +172,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				int i = 0;
 				foreach(ScEnclosureIoPort api in items)
 				{
-					items_array[i++] = (ScEnclosureIoPort)api;
+					items_array[i++] = api;
 				}
 				
 				return items_array;
@@ -297,7 +297,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			ScEnclosureIoPortGetMethod methodObj = new ScEnclosureIoPortGetMethod(s, InstanceId);
 
 			//execute the method and update this object with the results
-			CloneAttributes((DraneVioApiObject)methodObj.RunMethod());
+			CloneAttributes(methodObj.RunMethod());
 		}
 		
 		//GetList Method
@@ -397,7 +397,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			GetListFilter filter = new GetListFilter();
 
 			//add the column filters to search for the object you are interested in
-			filter.AddAttributeFilter(DraneVioApiBaseStorageCenterObject.gScSerialNumber, (Int64)ScSerialNumber);
+			filter.AddAttributeFilter(DraneVioApiBaseStorageCenterObject.gScSerialNumber, ScSerialNumber);
 
 			return GetList(s, filter);
 		}

@@ -166,7 +166,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 			// This returns a new object built from the server response. The current instance keeps
 			// its old values; use Update to refresh it in place.
 			ScFaultDomainGetMethod method = new ScFaultDomainGetMethod(s, InstanceId);
-			ScFaultDomain result = (ScFaultDomain)method.RunMethod();
+			ScFaultDomain result = method.RunMethod();
 
 			return result;
 		}

@@ -169,7 +169,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             {
                 // The value round-trips through the attribute's string form, so the getter returns
                 // whatever gInstanceId.ParseString makes of the stored text, not a cached field.
-                get { return (String)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
+                get { return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
 
                 set { PutStringDirect(gInstanceId.GetName(), gInstanceId.ToString(value)); }
             }
@@ -260,7 +260,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                 // The stored filter is checked against the column list every time it is read, so a
                 // filter naming an attribute outside columns is caught here as well as in
                 // SetFilter.
-                GetListFilter filter = (GetListFilter)gFilter.ParseString(GetStringDirect(gFilter.GetName()));
+                GetListFilter filter = gFilter.ParseString(GetStringDirect(gFilter.GetName()));
                 // A null filter skips the column check and is returned as null, meaning no
                 // filtering.
                 if (filter != null)
@@ -287,7 +287,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             {
                 // Pagination is not held as a field; each read parses the stored string again and
                 // returns a fresh object.
-                get { return (GetListPagination)gPagination.ParseString(GetStringDirect(gPagination.GetName())); }
+                get { return gPagination.ParseString(GetStringDirect(gPagination.GetName())); }
 
                 set { PutStringDirect(gPagination.GetName(), gPagination.ToString(value)); }
             }
@@ -296,7 +296,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             {
                 // Like Pagination, Sort is parsed from its stored string on every read, so changes
                 // to a returned object only take effect once it is assigned back.
-                get { return (GetListSort)gSort.ParseString(GetStringDirect(gSort.GetName())); }
+                get { return gSort.ParseString(GetStringDirect(gSort.GetName())); }
 
                 set { PutStringDirect(gSort.GetName(), gSort.ToString(value)); }
             }
@@ -382,7 +382,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         {
             // The cast to bool assumes ParseString returns a boxed bool for this attribute; a
             // missing value that parses to null would throw on unboxing.
-            get { return (bool)gBidirectionalAuthenticationEnabled.ParseString(GetStringDirect(gBidirectionalAuthenticationEnabled.GetName())); }
+            get { return gBidirectionalAuthenticationEnabled.ParseString(GetStringDirect(gBidirectionalAuthenticationEnabled.GetName())); }
         }
         /// <summary>
         /// Integer attributes are unboxed as long here, so IntApiAttribute.ParseString must yield a
@@ -390,98 +390,98 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// </summary>
         public long BootIndex
         {
-            get { return (long)gBootIndex.ParseString(GetStringDirect(gBootIndex.GetName())); }
+            get { return gBootIndex.ParseString(GetStringDirect(gBootIndex.GetName())); }
         }
         public bool ChapEnabled
         {
-            get { return (bool)gChapEnabled.ParseString(GetStringDirect(gChapEnabled.GetName())); }
+            get { return gChapEnabled.ParseString(GetStringDirect(gChapEnabled.GetName())); }
         }
         public String ChapSecret
         {
             // The CHAP secret is returned as whatever text the service sent; this class applies no
             // masking to it.
-            get { return (String)gChapSecret.ParseString(GetStringDirect(gChapSecret.GetName())); }
+            get { return gChapSecret.ParseString(GetStringDirect(gChapSecret.GetName())); }
         }
         public StatusEnum ChildStatus
         {
-            get { return (StatusEnum)gChildStatus.ParseString(GetStringDirect(gChildStatus.GetName())); }
+            get { return gChildStatus.ParseString(GetStringDirect(gChildStatus.GetName())); }
         }
         public DraneVioApiObjectInstance<ScControllerPort> ControllerPort
         {
             // The controller port comes back as an instance reference carrying id, name and type,
             // not a loaded ScControllerPort.
-            get { return (DraneVioApiObjectInstance<ScControllerPort>)gControllerPort.ParseString(GetStringDirect(gControllerPort.GetName())); }
+            get { return gControllerPort.ParseString(GetStringDirect(gControllerPort.GetName())); }
         }
         public long ControllerPortIndex
         {
-            get { return (long)gControllerPortIndex.ParseString(GetStringDirect(gControllerPortIndex.GetName())); }
+            get { return gControllerPortIndex.ParseString(GetStringDirect(gControllerPortIndex.GetName())); }
         }
         public bool DataDigestEnabled
         {
-            get { return (bool)gDataDigestEnabled.ParseString(GetStringDirect(gDataDigestEnabled.GetName())); }
+            get { return gDataDigestEnabled.ParseString(GetStringDirect(gDataDigestEnabled.GetName())); }
         }
         public bool HeaderDigestEnabled
         {
-            get { return (bool)gHeaderDigestEnabled.ParseString(GetStringDirect(gHeaderDigestEnabled.GetName())); }
+            get { return gHeaderDigestEnabled.ParseString(GetStringDirect(gHeaderDigestEnabled.GetName())); }
         }
         public bool ImmediateDataEnabled
         {
-            get { return (bool)gImmediateDataEnabled.ParseString(GetStringDirect(gImmediateDataEnabled.GetName())); }
+            get { return gImmediateDataEnabled.ParseString(GetStringDirect(gImmediateDataEnabled.GetName())); }
         }
         public String IpAddress
         {
-            get { return (String)gIpAddress.ParseString(GetStringDirect(gIpAddress.GetName())); }
+            get { return gIpAddress.ParseString(GetStringDirect(gIpAddress.GetName())); }
         }
         public String Ipv6Address
         {
-            get { return (String)gIpv6Address.ParseString(GetStringDirect(gIpv6Address.GetName())); }
+            get { return gIpv6Address.ParseString(GetStringDirect(gIpv6Address.GetName())); }
         }
         public String IscsiName
         {
-            get { return (String)gIscsiName.ParseString(GetStringDirect(gIscsiName.GetName())); }
+            get { return gIscsiName.ParseString(GetStringDirect(gIscsiName.GetName())); }
         }
         public IscsiNetworkTypeEnum IscsiNetworkType
         {
-            get { return (IscsiNetworkTypeEnum)gIscsiNetworkType.ParseString(GetStringDirect(gIscsiNetworkType.GetName())); }
+            get { return gIscsiNetworkType.ParseString(GetStringDirect(gIscsiNetworkType.GetName())); }
         }
         public IscsiConnectionTimeoutEnum KeepAliveTimeout
         {
-            get { return (IscsiConnectionTimeoutEnum)gKeepAliveTimeout.ParseString(GetStringDirect(gKeepAliveTimeout.GetName())); }
+            get { return gKeepAliveTimeout.ParseString(GetStringDirect(gKeepAliveTimeout.GetName())); }
         }
         public long PortNumber
         {
-            get { return (long)gPortNumber.ParseString(GetStringDirect(gPortNumber.GetName())); }
+            get { return gPortNumber.ParseString(GetStringDirect(gPortNumber.GetName())); }
         }
         public long RPortIndex
         {
-            get { return (long)gRPortIndex.ParseString(GetStringDirect(gRPortIndex.GetName())); }
+            get { return gRPortIndex.ParseString(GetStringDirect(gRPortIndex.GetName())); }
         }
         [System.Obsolete]
         public long RemoteScSerialNumber
         {
             // The obsolete attribute for this property was declared with the third constructor
             // argument set to true, unlike every other attribute in this class.
-            get { return (long)gRemoteScSerialNumber.ParseString(GetStringDirect(gRemoteScSerialNumber.GetName())); }
+            get { return gRemoteScSerialNumber.ParseString(GetStringDirect(gRemoteScSerialNumber.GetName())); }
         }
         public IscsiConnectionTimeoutEnum ScsiCommandDataTimeout
         {
-            get { return (IscsiConnectionTimeoutEnum)gScsiCommandDataTimeout.ParseString(GetStringDirect(gScsiCommandDataTimeout.GetName())); }
+            get { return gScsiCommandDataTimeout.ParseString(GetStringDirect(gScsiCommandDataTimeout.GetName())); }
         }
         public StatusEnum Status
         {
-            get { return (StatusEnum)gStatus.ParseString(GetStringDirect(gStatus.GetName())); }
+            get { return gStatus.ParseString(GetStringDirect(gStatus.GetName())); }
         }
         public String StatusDescription
         {
-            get { return (String)gStatusDescription.ParseString(GetStringDirect(gStatusDescription.GetName())); }
+            get { return gStatusDescription.ParseString(GetStringDirect(gStatusDescription.GetName())); }
         }
         public String StatusMessage
         {
-            get { return (String)gStatusMessage.ParseString(GetStringDirect(gStatusMessage.GetName())); }
+            get { return gStatusMessage.ParseString(GetStringDirect(gStatusMessage.GetName())); }
         }
         public IscsiConnectionWindowSizeEnum WindowSize
         {
-            get { return (IscsiConnectionWindowSizeEnum)gWindowSize.ParseString(GetStringDirect(gWindowSize.GetName())); }
+            get { return gWindowSize.ParseString(GetStringDirect(gWindowSize.GetName())); }
         }
 
         /**

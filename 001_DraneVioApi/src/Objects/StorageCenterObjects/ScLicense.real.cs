@@ -66,7 +66,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             }
             public String InstanceId
             {
-                get { return (String)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
+                get { return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
 
                 set { PutStringDirect(gInstanceId.GetName(), gInstanceId.ToString(value)); }
             }
@@ -140,7 +140,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             {
                 // Filters are validated against ScLicense.columns, so only the six listed
                 // attributes may be filtered on.
-                GetListFilter filter = (GetListFilter)gFilter.ParseString(GetStringDirect(gFilter.GetName()));
+                GetListFilter filter = gFilter.ParseString(GetStringDirect(gFilter.GetName()));
                 if (filter != null)
                 {
                     CheckFilterList(filter, ScLicense.columns);
@@ -161,14 +161,14 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
             public GetListPagination Pagination
             {
-                get { return (GetListPagination)gPagination.ParseString(GetStringDirect(gPagination.GetName())); }
+                get { return gPagination.ParseString(GetStringDirect(gPagination.GetName())); }
 
                 set { PutStringDirect(gPagination.GetName(), gPagination.ToString(value)); }
             }
 
             public GetListSort Sort
             {
-                get { return (GetListSort)gSort.ParseString(GetStringDirect(gSort.GetName())); }
+                get { return gSort.ParseString(GetStringDirect(gSort.GetName())); }
 
                 set { PutStringDirect(gSort.GetName(), gSort.ToString(value)); }
             }
@@ -181,7 +181,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         {
             // The bundles are an array of method objects parsed from one stored string; each read
             // parses it again.
-            get { return (LicensedBundle[])gLicensedBundles.ParseString(GetStringDirect(gLicensedBundles.GetName())); }
+            get { return gLicensedBundles.ParseString(GetStringDirect(gLicensedBundles.GetName())); }
         }
 
         /**

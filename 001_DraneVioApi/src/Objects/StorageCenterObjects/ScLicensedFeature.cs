@@ -21,7 +21,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
         [Obsolete]
         public static readonly IntApiAttribute gCount =
-                new IntApiAttribute("Count", 20, true, 0, unchecked((Int64)(-1)), "Count");
+                new IntApiAttribute("Count", 20, true, 0, unchecked(-1), "Count");
 
         /// <summary>
         /// Unlike Count, Enabled is not obsolete and is read through the same string store as every
@@ -41,14 +41,14 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// 20; both feature and limit Index share the minimum of 1 passed here.
         /// </summary>
         public static readonly IntApiAttribute gIndex =
-                new IntApiAttribute("Index", 5, false, 1, (long)-1, "Index");
+                new IntApiAttribute("Index", 5, false, 1, -1, "Index");
 
         /// <summary>
         /// The character array lists the characters Name rejects; the limit's Name passes an empty
         /// string in that slot instead.
         /// </summary>
         public static readonly StringApiAttribute gName =
-                new StringApiAttribute("Name", 20, false, 1, (long)-1, new char[] { '<', '>', '&' }, "Name");
+                new StringApiAttribute("Name", 20, false, 1, -1, new char[] { '<', '>', '&' }, "Name");
 
         #endregion
         ////////////////////////////////////////////////////////////////////////////////////////

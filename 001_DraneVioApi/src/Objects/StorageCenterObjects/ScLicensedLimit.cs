@@ -19,20 +19,20 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 		#region Static Attribute Parameter Declarations
 
         public static readonly IntApiAttribute gIndex =
-                new IntApiAttribute("Index", 20, false, 1, (long)-1, "Index");
+                new IntApiAttribute("Index", 20, false, 1, -1, "Index");
 
         /// <summary>
         /// Limit allows 0 as its minimum, while Index and Name start at 1.
         /// </summary>
         public static readonly IntApiAttribute gLimit =
-                new IntApiAttribute("Limit", 20, false, 0, (long)-1, "Limit");
+                new IntApiAttribute("Limit", 20, false, 0, -1, "Limit");
 
         /// <summary>
         /// An empty string here means no characters are listed for Name to reject, unlike the
         /// feature's Name.
         /// </summary>
         public static readonly StringApiAttribute gName =
-                new StringApiAttribute("Name", 20, false, 1, (long)-1, "", "Name");
+                new StringApiAttribute("Name", 20, false, 1, -1, "", "Name");
 
         #endregion
         ////////////////////////////////////////////////////////////////////////////////////////

@@ -140,7 +140,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                 // StartMethodAsync and FinishMethodAsync separately.
                 ApiAsyncControl control = StartMethodAsync();
                 // FinishMethodAsync already returns ScServerHba, so this cast cannot fail.
-                return (ScServerHba)(FinishMethodAsync(control));
+                return FinishMethodAsync(control);
             }
 
             /// <summary>
@@ -602,7 +602,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                 // The call blocks until the task completes. Use StartMethodAsync and
                 // FinishMethodAsync to overlap other work.
                 ApiAsyncControl control = StartMethodAsync();
-                return (ScVirtualServer)(FinishMethodAsync(control));
+                return FinishMethodAsync(control);
             }
 
             /// <summary>
@@ -750,7 +750,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                 // This blocks until the server is created. The result is typed by
                 // FinishMethodAsync, so the cast only restates it.
                 ApiAsyncControl control = StartMethodAsync();
-                return (ScPhysicalServer)(FinishMethodAsync(control));
+                return FinishMethodAsync(control);
             }
 
             /// <summary>
@@ -1227,7 +1227,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             {
                 // This blocks until the modify task completes.
                 ApiAsyncControl control = StartMethodAsync();
-                return (ScPhysicalServer)(FinishMethodAsync(control));
+                return FinishMethodAsync(control);
             }
 
             /// <summary>

@@ -91,7 +91,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects {
          // Only the InstanceId of this object is sent. Any other local values play no part in
          // which record is fetched.
          ScReplicationQosNodeProgressGetMethod c = new ScReplicationQosNodeProgressGetMethod (s, this.InstanceId);
-         return (ScReplicationQosNodeProgress)c.RunMethod ();
+         return c.RunMethod();
       }
 
       public void Update(BaseDraneVioApiService s) {
@@ -111,7 +111,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects {
       public static ScReplicationQosNodeProgress Get(BaseDraneVioApiService s, string instanceId) {
          ScReplicationQosNodeProgressGetMethod c = new ScReplicationQosNodeProgressGetMethod (s, instanceId);
          // The cast relies on the Get method returning this object type for the given id.
-         return (ScReplicationQosNodeProgress)c.RunMethod ();
+         return c.RunMethod();
       }
 
       public static ScReplicationQosNodeProgress[] GetList(BaseDraneVioApiService s, GetListFilter filter) {
@@ -150,7 +150,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects {
             return methodName;
          }
          public ScReplicationQosNodeProgress RunMethod() {
-            return (ScReplicationQosNodeProgress)this.RunObjectMethod<ScReplicationQosNodeProgress>();
+            return this.RunObjectMethod<ScReplicationQosNodeProgress>();
          }
          public string InstanceId {
             get {
@@ -257,7 +257,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects {
             return methodName;
          }
          public StorageCenter RunMethod() {
-            return (StorageCenter)this.GetObject<StorageCenter>();
+            return this.GetObject<StorageCenter>();
          }
       }
    }

@@ -44,29 +44,29 @@ public class ScStorageTypeClassStorageUsage : DraneVioApiBaseStorageCenterObject
   }
   public StorageSize AllocatedSpace
   {
-    get {return (StorageSize)gAllocatedSpace.ParseString(GetStringDirect(gAllocatedSpace.GetName()));}
+    get {return gAllocatedSpace.ParseString(GetStringDirect(gAllocatedSpace.GetName())); }
   }
   public StorageSize FreeSpace
   {
-    get {return (StorageSize)gFreeSpace.ParseString(GetStringDirect(gFreeSpace.GetName()));}
+    get {return gFreeSpace.ParseString(GetStringDirect(gFreeSpace.GetName())); }
   }
   public long Index
   {
     // The attribute is an IntApiAttribute but the property exposes long, so the cast depends on
     // ParseString returning a boxed long; a boxed int would throw InvalidCastException.
-    get {return (long)gIndex.ParseString(GetStringDirect(gIndex.GetName()));}
+    get {return gIndex.ParseString(GetStringDirect(gIndex.GetName())); }
   }
   public StorageSize TierNonAllocated
   {
-    get {return (StorageSize)gTierNonAllocated.ParseString(GetStringDirect(gTierNonAllocated.GetName()));}
+    get {return gTierNonAllocated.ParseString(GetStringDirect(gTierNonAllocated.GetName())); }
   }
   public System.DateTime Time
   {
-    get {return (System.DateTime)gTime.ParseString(GetStringDirect(gTime.GetName()));}
+    get {return gTime.ParseString(GetStringDirect(gTime.GetName())); }
   }
   public StorageSize UsedSpace
   {
-    get {return (StorageSize)gUsedSpace.ParseString(GetStringDirect(gUsedSpace.GetName()));}
+    get {return gUsedSpace.ParseString(GetStringDirect(gUsedSpace.GetName())); }
   }
   /// <summary>
   /// Fetches one record by instance ID; the ID is held in the method's own attribute store, not in
@@ -75,7 +75,7 @@ public class ScStorageTypeClassStorageUsage : DraneVioApiBaseStorageCenterObject
   public class ScStorageTypeClassStorageUsageGetMethod : DraneVioApiMethod {
     public string InstanceId
     {
-      get {return (string)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));}
+      get {return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
       set { PutStringDirect(gInstanceId.GetName(), gInstanceId.ToString(value));}
     }
     public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false, "Instance ID");
@@ -104,12 +104,12 @@ public class ScStorageTypeClassStorageUsage : DraneVioApiBaseStorageCenterObject
   public class ScStorageTypeClassStorageUsageGetFilterMethod : DraneVioApiMethod {
     public HistoricalFilter HistoricalFilter
     {
-      get {return (HistoricalFilter)gHistoricalFilter.ParseString(GetStringDirect(gHistoricalFilter.GetName()));}
+      get {return gHistoricalFilter.ParseString(GetStringDirect(gHistoricalFilter.GetName())); }
       set { PutStringDirect(gHistoricalFilter.GetName(), gHistoricalFilter.ToString(value));}
     }
     public string ObjectInstanceId
     {
-      get {return (string)gObjectInstanceId.ParseString(GetStringDirect(gObjectInstanceId.GetName()));}
+      get {return gObjectInstanceId.ParseString(GetStringDirect(gObjectInstanceId.GetName())); }
       set { PutStringDirect(gObjectInstanceId.GetName(), gObjectInstanceId.ToString(value));}
     }
     public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 25, false, "Historical Filter");

@@ -52,25 +52,25 @@ public class ScStorageTypeStorageUsage : DraneVioApiBaseStorageCenterObject {
   }
   public StorageSize AllocatedSpace
   {
-    get {return (StorageSize)gAllocatedSpace.ParseString(GetStringDirect(gAllocatedSpace.GetName()));}
+    get {return gAllocatedSpace.ParseString(GetStringDirect(gAllocatedSpace.GetName())); }
   }
   public StorageSize DiskSpaceSavedByCompression
   {
-    get {return (StorageSize)gDiskSpaceSavedByCompression.ParseString(GetStringDirect(gDiskSpaceSavedByCompression.GetName()));}
+    get {return gDiskSpaceSavedByCompression.ParseString(GetStringDirect(gDiskSpaceSavedByCompression.GetName())); }
   }
   public StorageSize DiskSpaceSavedByDeduplication
   {
-    get {return (StorageSize)gDiskSpaceSavedByDeduplication.ParseString(GetStringDirect(gDiskSpaceSavedByDeduplication.GetName()));}
+    get {return gDiskSpaceSavedByDeduplication.ParseString(GetStringDirect(gDiskSpaceSavedByDeduplication.GetName())); }
   }
   public StorageSize FreeSpace
   {
-    get {return (StorageSize)gFreeSpace.ParseString(GetStringDirect(gFreeSpace.GetName()));}
+    get {return gFreeSpace.ParseString(GetStringDirect(gFreeSpace.GetName())); }
   }
   public long Index
   {
     // The attribute is an IntApiAttribute exposed as long, so the cast depends on ParseString
     // returning a boxed long.
-    get {return (long)gIndex.ParseString(GetStringDirect(gIndex.GetName()));}
+    get {return gIndex.ParseString(GetStringDirect(gIndex.GetName())); }
   }
   public double NonDeduplicatedToDuplicatedPageRatio
   {
@@ -88,7 +88,7 @@ public class ScStorageTypeStorageUsage : DraneVioApiBaseStorageCenterObject {
   }
   public System.DateTime Time
   {
-    get {return (System.DateTime)gTime.ParseString(GetStringDirect(gTime.GetName()));}
+    get {return gTime.ParseString(GetStringDirect(gTime.GetName())); }
   }
   public double UncompressedToCompressedPageRatio
   {
@@ -96,7 +96,7 @@ public class ScStorageTypeStorageUsage : DraneVioApiBaseStorageCenterObject {
   }
   public StorageSize UsedSpace
   {
-    get {return (StorageSize)gUsedSpace.ParseString(GetStringDirect(gUsedSpace.GetName()));}
+    get {return gUsedSpace.ParseString(GetStringDirect(gUsedSpace.GetName())); }
   }
   /// <summary>
   /// Fetches one record by instance ID through the service.
@@ -104,7 +104,7 @@ public class ScStorageTypeStorageUsage : DraneVioApiBaseStorageCenterObject {
   public class ScStorageTypeStorageUsageGetMethod : DraneVioApiMethod {
     public string InstanceId
     {
-      get {return (string)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName()));}
+      get {return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
       set { PutStringDirect(gInstanceId.GetName(), gInstanceId.ToString(value));}
     }
     public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false, "Instance ID");
@@ -132,12 +132,12 @@ public class ScStorageTypeStorageUsage : DraneVioApiBaseStorageCenterObject {
   public class ScStorageTypeStorageUsageGetFilterMethod : DraneVioApiMethod {
     public HistoricalFilter HistoricalFilter
     {
-      get {return (HistoricalFilter)gHistoricalFilter.ParseString(GetStringDirect(gHistoricalFilter.GetName()));}
+      get {return gHistoricalFilter.ParseString(GetStringDirect(gHistoricalFilter.GetName())); }
       set { PutStringDirect(gHistoricalFilter.GetName(), gHistoricalFilter.ToString(value));}
     }
     public string ObjectInstanceId
     {
-      get {return (string)gObjectInstanceId.ParseString(GetStringDirect(gObjectInstanceId.GetName()));}
+      get {return gObjectInstanceId.ParseString(GetStringDirect(gObjectInstanceId.GetName())); }
       set { PutStringDirect(gObjectInstanceId.GetName(), gObjectInstanceId.ToString(value));}
     }
     public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 25, false, "Historical Filter");

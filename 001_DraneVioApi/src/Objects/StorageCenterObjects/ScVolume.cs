@@ -49,7 +49,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         public static readonly BooleanApiAttribute gMapped = new BooleanApiAttribute ( "Mapped", 20, false, "Mapped" );
         public static readonly BooleanApiAttribute gMigration = new BooleanApiAttribute ( "Migration", 20, false, "Migration" );
         public static readonly StringApiAttribute gMigrationInstanceId = new StringApiAttribute ( "MigrationInstanceId", 20, false, 0, -1, "", "Migration Instance ID" );
-        public static readonly StringApiAttribute gName = new StringApiAttribute ( "Name", 30, false, 1, 64, ( char[] )(new char[]{'<', '>', '&'}), "Name" );
+        public static readonly StringApiAttribute gName = new StringApiAttribute ( "Name", 30, false, 1, 64, new char[] { '<', '>', '&' }, "Name" );
         public static readonly BooleanApiAttribute gPortableVolumeDestination = new BooleanApiAttribute ( "PortableVolumeDestination", 25, false, "Portable Volume Destination" );
         public static readonly BooleanApiAttribute gReplayAllowed = new BooleanApiAttribute ( "ReplayAllowed", 20, false, "Snapshot Creation Allowed" );
         public static readonly BooleanApiAttribute gReplicationDestination = new BooleanApiAttribute ( "ReplicationDestination", 22, false, "Replication Destination" );
@@ -163,28 +163,28 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         {
             // Each getter parses the raw string stored for the attribute at the time of the call.
             // Values reflect the last Get or Update, not the live volume.
-            get { return ( ( BooleanApiAttribute )(gActive) ).ParseString ( GetStringDirect ( gActive.GetName () ) ); }
+            get { return gActive.ParseString ( GetStringDirect ( gActive.GetName () ) ); }
         }
         public string ApplicationSpecificData
         {
-            get { return ( (StringApiAttribute)(gApplicationSpecificData) ).ParseString ( GetStringDirect ( gApplicationSpecificData.GetName () ) ); }
+            get { return gApplicationSpecificData.ParseString ( GetStringDirect ( gApplicationSpecificData.GetName () ) ); }
         }
         public StatusEnum ChildStatus
         {
-            get { return ( ( EnumApiAttribute<StatusEnum> )(gChildStatus) ).ParseString ( GetStringDirect ( gChildStatus.GetName () ) ); }
+            get { return gChildStatus.ParseString ( GetStringDirect ( gChildStatus.GetName () ) ); }
         }
         public bool CmmDestination
         {
-            get { return ( ( BooleanApiAttribute )(gCmmDestination) ).ParseString ( GetStringDirect ( gCmmDestination.GetName () ) ); }
+            get { return gCmmDestination.ParseString ( GetStringDirect ( gCmmDestination.GetName () ) ); }
         }
         public bool CmmSource
         {
-            get { return ( ( BooleanApiAttribute )(gCmmSource) ).ParseString ( GetStringDirect ( gCmmSource.GetName () ) ); }
+            get { return gCmmSource.ParseString ( GetStringDirect ( gCmmSource.GetName () ) ); }
         }
         // only used for storage accounting.
         public StorageSize ConfiguredSize
         {
-            get { return ( ( SizeApiAttribute )(gConfiguredSize) ).ParseString ( GetStringDirect ( gConfiguredSize.GetName () ) ); }
+            get { return gConfiguredSize.ParseString ( GetStringDirect ( gConfiguredSize.GetName () ) ); }
         }
         /// <summary>
         /// Exists only for compatibility and is always True. Volumes can always be deleted or placed in the Recycle
@@ -193,7 +193,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// </summary>
         public bool DeleteAllowed
         {
-            get { return ( ( BooleanApiAttribute )(gDeleteAllowed) ).ParseString ( GetStringDirect ( gDeleteAllowed.GetName () ) ); }
+            get { return gDeleteAllowed.ParseString ( GetStringDirect ( gDeleteAllowed.GetName () ) ); }
         }
         /// <summary>
         /// A hexadecimal string value that uniquely identifies the volume. This value is the Device Identification VPD
@@ -202,40 +202,40 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// </summary>
         public string DeviceId
         {
-            get { return ( (StringApiAttribute)(gDeviceId) ).ParseString ( GetStringDirect ( gDeviceId.GetName () ) ); }
+            get { return gDeviceId.ParseString ( GetStringDirect ( gDeviceId.GetName () ) ); }
         }
         public bool FlashOptimized
         {
-            get { return ( ( BooleanApiAttribute )(gFlashOptimized) ).ParseString ( GetStringDirect ( gFlashOptimized.GetName () ) ); }
+            get { return gFlashOptimized.ParseString ( GetStringDirect ( gFlashOptimized.GetName () ) ); }
         }
         public long HistoryIndex
         {
-            get { return ( (IntApiAttribute)(gHistoryIndex) ).ParseString ( GetStringDirect ( gHistoryIndex.GetName () ) ); }
+            get { return gHistoryIndex.ParseString ( GetStringDirect ( gHistoryIndex.GetName () ) ); }
         }
         // iSCSI does not use a named resource for connection.  As such, HostCache should not be used / Depreciated.  It's use is to point down to the Named resource in question.
         [Obsolete]
         public bool HostCacheEnabled
         {
-            get { return ( ( BooleanApiAttribute )(gHostCacheEnabled) ).ParseString ( GetStringDirect ( gHostCacheEnabled.GetName () ) ); } 
+            get { return gHostCacheEnabled.ParseString ( GetStringDirect ( gHostCacheEnabled.GetName () ) ); } 
         }
         public bool ImportToLowestTier
         {
-            get { return ( ( BooleanApiAttribute )(gImportToLowestTier) ).ParseString ( GetStringDirect ( gImportToLowestTier.GetName () ) ); }
+            get { return gImportToLowestTier.ParseString ( GetStringDirect ( gImportToLowestTier.GetName () ) ); }
         }
         public bool InRecycleBin
         {
-            get { return ( ( BooleanApiAttribute )(gInRecycleBin) ).ParseString ( GetStringDirect ( gInRecycleBin.GetName () ) ); }
+            get { return gInRecycleBin.ParseString ( GetStringDirect ( gInRecycleBin.GetName () ) ); }
         }
         /// <summary>
         /// A number that uniquely identifies the Storage Center object.
         /// </summary>
         public long Index
         {
-            get { return ( (IntApiAttribute)(gIndex) ).ParseString ( GetStringDirect ( gIndex.GetName () ) ); }
+            get { return gIndex.ParseString ( GetStringDirect ( gIndex.GetName () ) ); }
         }
         public DateTime LastReductionTime
         {
-            get { return ( ( DateTimeApiAttribute )(gLastReductionTime) ).ParseString ( GetStringDirect ( gLastReductionTime.GetName () ) ); }
+            get { return gLastReductionTime.ParseString ( GetStringDirect ( gLastReductionTime.GetName () ) ); }
         }
         /// <summary>
         /// Live Volume In PS series arrays only.<br/>
@@ -244,124 +244,124 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// </summary>
         public bool LiveVolume
         {
-            get { return ( ( BooleanApiAttribute )(gLiveVolume) ).ParseString ( GetStringDirect ( gLiveVolume.GetName () ) ); }
+            get { return gLiveVolume.ParseString ( GetStringDirect ( gLiveVolume.GetName () ) ); }
         }
         public string LiveVolumeInstanceId
         {
-            get { return ( (StringApiAttribute)(gLiveVolumeInstanceId) ).ParseString ( GetStringDirect ( gLiveVolumeInstanceId.GetName () ) ); }
+            get { return gLiveVolumeInstanceId.ParseString ( GetStringDirect ( gLiveVolumeInstanceId.GetName () ) ); }
         }
         public string ManagementApplication
         {
-            get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+            get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
         }
         /// <summary>
         /// Indicates whether the volume is mapped to a server. The volume may be mapped to multiple servers.
         /// </summary>
         public bool Mapped
         {
-            get { return ( ( BooleanApiAttribute )(gMapped) ).ParseString ( GetStringDirect ( gMapped.GetName () ) ); }
+            get { return gMapped.ParseString ( GetStringDirect ( gMapped.GetName () ) ); }
         }
         public bool Migration
         {
-            get { return ( ( BooleanApiAttribute )(gMigration) ).ParseString ( GetStringDirect ( gMigration.GetName () ) ); }
+            get { return gMigration.ParseString ( GetStringDirect ( gMigration.GetName () ) ); }
         }
         public string MigrationInstanceId
         {
-            get { return ( (StringApiAttribute)(gMigrationInstanceId) ).ParseString ( GetStringDirect ( gMigrationInstanceId.GetName () ) ); }
+            get { return gMigrationInstanceId.ParseString ( GetStringDirect ( gMigrationInstanceId.GetName () ) ); }
         }
         public string Name
         {
-            get { return ( (StringApiAttribute)(gName) ).ParseString ( GetStringDirect ( gName.GetName () ) ); }
+            get { return gName.ParseString ( GetStringDirect ( gName.GetName () ) ); }
         }
         /// <summary>
         /// Indicates whether the volume is a portable volume destination.
         /// </summary>
         public bool PortableVolumeDestination
         {
-            get { return ( ( BooleanApiAttribute )(gPortableVolumeDestination) ).ParseString ( GetStringDirect ( gPortableVolumeDestination.GetName () ) ); }
+            get { return gPortableVolumeDestination.ParseString ( GetStringDirect ( gPortableVolumeDestination.GetName () ) ); }
         }
         public bool ReplayAllowed
         {
-            get { return ( ( BooleanApiAttribute )(gReplayAllowed) ).ParseString ( GetStringDirect ( gReplayAllowed.GetName () ) ); }
+            get { return gReplayAllowed.ParseString ( GetStringDirect ( gReplayAllowed.GetName () ) ); }
         }
         public bool ReplicationDestination
         {
-            get { return ( ( BooleanApiAttribute )(gReplicationDestination) ).ParseString ( GetStringDirect ( gReplicationDestination.GetName () ) ); }
+            get { return gReplicationDestination.ParseString ( GetStringDirect ( gReplicationDestination.GetName () ) ); }
         }
         public bool ReplicationSource
         {
-            get { return ( ( BooleanApiAttribute )(gReplicationSource) ).ParseString ( GetStringDirect ( gReplicationSource.GetName () ) ); }
+            get { return gReplicationSource.ParseString ( GetStringDirect ( gReplicationSource.GetName () ) ); }
         }
         /// <summary>
         /// Indicates whether a certificate was used to secure data on this volume.
         /// </summary>
         public bool SecureDataUsed
         {
-            get { return ( ( BooleanApiAttribute )(gSecureDataUsed) ).ParseString ( GetStringDirect ( gSecureDataUsed.GetName () ) ); }
+            get { return gSecureDataUsed.ParseString ( GetStringDirect ( gSecureDataUsed.GetName () ) ); }
         }
         public string SerialNumber
         {
-            get { return ( (StringApiAttribute)(gSerialNumber) ).ParseString ( GetStringDirect ( gSerialNumber.GetName () ) ); }
+            get { return gSerialNumber.ParseString ( GetStringDirect ( gSerialNumber.GetName () ) ); }
         }
         public StatusEnum Status
         {
-            get { return ( ( EnumApiAttribute<StatusEnum> )(gStatus) ).ParseString ( GetStringDirect ( gStatus.GetName () ) ); }
+            get { return gStatus.ParseString ( GetStringDirect ( gStatus.GetName () ) ); }
         }
         public string StatusMessage
         {
-            get { return ( (StringApiAttribute)(gStatusMessage) ).ParseString ( GetStringDirect ( gStatusMessage.GetName () ) ); }
+            get { return gStatusMessage.ParseString ( GetStringDirect ( gStatusMessage.GetName () ) ); }
         }
         /// <summary>
         /// A number that uniquely identifies the storage container in which the volume is created.
         /// </summary>
         public long StorageContainerIndex
         {
-            get { return ( (IntApiAttribute)(gStorageContainerIndex) ).ParseString ( GetStringDirect ( gStorageContainerIndex.GetName () ) ); }
+            get { return gStorageContainerIndex.ParseString ( GetStringDirect ( gStorageContainerIndex.GetName () ) ); }
         }
         /// <summary>
         /// The storage type of the volume.
         /// </summary>
         public DraneVioApiObjectInstance<ScStorageType> StorageType
         {
-            get { return ( (ObjectApiAttribute<ScStorageType>)(gStorageType) ).ParseString ( GetStringDirect ( gStorageType.GetName () ) ); }
+            get { return gStorageType.ParseString ( GetStringDirect ( gStorageType.GetName () ) ); }
         }
         /// <summary>
         /// Indicates whether the volume is used by a FluidFS NAS volume.
         /// </summary>
         public bool UsedByFluidFsNasVolume
         {
-            get { return ( ( BooleanApiAttribute )(gUsedByFluidFsNasVolume) ).ParseString ( GetStringDirect ( gUsedByFluidFsNasVolume.GetName () ) ); }
+            get { return gUsedByFluidFsNasVolume.ParseString ( GetStringDirect ( gUsedByFluidFsNasVolume.GetName () ) ); }
         }
         public string Uuid
         {
-            get { return ( (StringApiAttribute)(gUuid) ).ParseString ( GetStringDirect ( gUuid.GetName () ) ); }
+            get { return gUuid.ParseString ( GetStringDirect ( gUuid.GetName () ) ); }
         }
         public DraneVioApiObjectInstance<ScVolumeFolder> VolumeFolder
         {
-            get { return ( (ObjectApiAttribute<ScVolumeFolder>)(gVolumeFolder) ).ParseString ( GetStringDirect ( gVolumeFolder.GetName () ) ); }
+            get { return gVolumeFolder.ParseString ( GetStringDirect ( gVolumeFolder.GetName () ) ); }
         }
         /// <summary>
         /// The volume folder index pertaining to the volume.
         /// </summary>
         public long VolumeFolderIndex
         {
-            get { return ( (IntApiAttribute)(gVolumeFolderIndex) ).ParseString ( GetStringDirect ( gVolumeFolderIndex.GetName () ) ); }
+            get { return gVolumeFolderIndex.ParseString ( GetStringDirect ( gVolumeFolderIndex.GetName () ) ); }
         }
         /// <summary>
         /// The volume folder path pertaining to the volume.
         /// </summary>
         public string VolumeFolderPath
         {
-            get { return ( (StringApiAttribute)(gVolumeFolderPath) ).ParseString ( GetStringDirect ( gVolumeFolderPath.GetName () ) ); }
+            get { return gVolumeFolderPath.ParseString ( GetStringDirect ( gVolumeFolderPath.GetName () ) ); }
         }
         public long VpdId
         {
-            get { return ( (IntApiAttribute)(gVpdId) ).ParseString ( GetStringDirect ( gVpdId.GetName () ) ); }
+            get { return gVpdId.ParseString ( GetStringDirect ( gVpdId.GetName () ) ); }
         }
 
         public SanVolumeTypeEnum SanVolumeType
         {
-            get { return ( ( EnumApiAttribute<SanVolumeTypeEnum> )(gSanVolumeType) ).ParseString ( GetStringDirect(gSanVolumeType.GetName()) ); }
+            get { return gSanVolumeType.ParseString ( GetStringDirect(gSanVolumeType.GetName()) ); }
         }
 
         #endregion
@@ -486,8 +486,8 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             public static readonly ObjectApiAttribute<ScQosProfile> gGroupQosProfile = new ObjectApiAttribute<ScQosProfile> ( "GroupQosProfile", 20, false, "Group QoS Profile" );
             public static readonly BooleanApiAttribute gImportToLowestTier = new BooleanApiAttribute ( "ImportToLowestTier", 20, false, "Import To Lowest Tier" );
             public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute ( "ManagementApplication", 21, false, 0, 128, "", "Management Application" );
-            public static readonly StringApiAttribute gName = new StringApiAttribute ( "Name", 30, false, 1, 64, ( char[] )(new char[]{'<', '>', '&'}), "Name" );
-            public static readonly StringApiAttribute gNotes = new StringApiAttribute ( "Notes", 20, false, 0, 768, ( char[] )(new char[]{'<', '>', '&'}), "Notes" );
+            public static readonly StringApiAttribute gName = new StringApiAttribute ( "Name", 30, false, 1, 64, new char[] { '<', '>', '&' }, "Name" );
+            public static readonly StringApiAttribute gNotes = new StringApiAttribute ( "Notes", 20, false, 0, 768, new char[] { '<', '>', '&' }, "Notes" );
             public static readonly BooleanApiAttribute gReadCache = new BooleanApiAttribute ( "ReadCache", 10, false, "Read Cache" );
             public static readonly EnumApiAttribute<RedundancyEnum> gRedundancy = new EnumApiAttribute<RedundancyEnum> ( "Redundancy", 20, false, RedundancyEnum.GetList (), "Redundancy" );
             public static readonly ObjectArrayApiAttribute<ScReplayProfile> gReplayProfileList = new ObjectArrayApiAttribute<ScReplayProfile> ( "ReplayProfileList", 20, false, "Snapshot Profile List" );
@@ -559,7 +559,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public bool CompressionEnabled
             {
-                get { return ( ( BooleanApiAttribute )(gCompressionEnabled) ).ParseString ( GetStringDirect ( gCompressionEnabled.GetName () ) ); }
+                get { return gCompressionEnabled.ParseString ( GetStringDirect ( gCompressionEnabled.GetName () ) ); }
                 set { PutStringDirect ( gCompressionEnabled.GetName (), gCompressionEnabled.ToString ( value ) ); }
             }
             /// <summary>
@@ -567,7 +567,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DataPageSizeEnum DataPageSize
             {
-                get { return ( ( EnumApiAttribute<DataPageSizeEnum> )(gDataPageSize) ).ParseString ( GetStringDirect ( gDataPageSize.GetName () ) ); }
+                get { return gDataPageSize.ParseString ( GetStringDirect ( gDataPageSize.GetName () ) ); }
                 set { PutStringDirect ( gDataPageSize.GetName (), gDataPageSize.ToString ( value ) ); }
             }
             /// <summary>
@@ -584,7 +584,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScDataReductionProfile> DataReductionProfile
             {
-                get { return ( ( ObjectApiAttribute<ScDataReductionProfile> )(gDataReductionProfile) ).ParseString ( GetStringDirect ( gDataReductionProfile.GetName () ) ); }
+                get { return gDataReductionProfile.ParseString ( GetStringDirect ( gDataReductionProfile.GetName () ) ); }
                 set { PutStringDirect ( gDataReductionProfile.GetName (), gDataReductionProfile.ToString ( value ) ); }
             }
             /// <summary>
@@ -600,7 +600,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScDiskFolder> DiskFolder
             {
-                get { return ( ( ObjectApiAttribute<ScDiskFolder> )(gDiskFolder) ).ParseString ( GetStringDirect ( gDiskFolder.GetName () ) ); }
+                get { return gDiskFolder.ParseString ( GetStringDirect ( gDiskFolder.GetName () ) ); }
                 set { PutStringDirect ( gDiskFolder.GetName (), gDiskFolder.ToString ( value ) ); }
             }
             /// <summary>
@@ -608,7 +608,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScQosProfile> GroupQosProfile
             {
-                get { return ( ( ObjectApiAttribute<ScQosProfile> )(gGroupQosProfile) ).ParseString ( GetStringDirect ( gGroupQosProfile.GetName () ) ); }
+                get { return gGroupQosProfile.ParseString ( GetStringDirect ( gGroupQosProfile.GetName () ) ); }
                 set { PutStringDirect ( gGroupQosProfile.GetName (), gGroupQosProfile.ToString ( value ) ); }
             }
             /// <summary>
@@ -617,12 +617,12 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public bool ImportToLowestTier
             {
-                get { return ( ( BooleanApiAttribute )(gImportToLowestTier) ).ParseString ( GetStringDirect ( gImportToLowestTier.GetName () ) ); }
+                get { return gImportToLowestTier.ParseString ( GetStringDirect ( gImportToLowestTier.GetName () ) ); }
                 set { PutStringDirect ( gImportToLowestTier.GetName (), gImportToLowestTier.ToString ( value ) ); }
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
             /// <summary>
@@ -630,7 +630,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public string Name
             {
-                get { return ( (StringApiAttribute)(gName) ).ParseString ( GetStringDirect ( gName.GetName () ) ); }
+                get { return gName.ParseString ( GetStringDirect ( gName.GetName () ) ); }
                 set { PutStringDirect ( gName.GetName (), gName.ToString ( value ) ); }
             }
             /// <summary>
@@ -638,7 +638,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public string Notes
             {
-                get { return ( (StringApiAttribute)(gNotes) ).ParseString ( GetStringDirect ( gNotes.GetName () ) ); }
+                get { return gNotes.ParseString ( GetStringDirect ( gNotes.GetName () ) ); }
                 set { PutStringDirect ( gNotes.GetName (), gNotes.ToString ( value ) ); }
             }
             /// <summary>
@@ -646,12 +646,12 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public bool ReadCache
             {
-                get { return ( ( BooleanApiAttribute )(gReadCache) ).ParseString ( GetStringDirect ( gReadCache.GetName () ) ); }
+                get { return gReadCache.ParseString ( GetStringDirect ( gReadCache.GetName () ) ); }
                 set { PutStringDirect ( gReadCache.GetName (), gReadCache.ToString ( value ) ); }
             }
             public RedundancyEnum Redundancy
             {
-                get { return ( ( EnumApiAttribute<RedundancyEnum> )(gRedundancy) ).ParseString ( GetStringDirect ( gRedundancy.GetName () ) ); }
+                get { return gRedundancy.ParseString ( GetStringDirect ( gRedundancy.GetName () ) ); }
                 set { PutStringDirect ( gRedundancy.GetName (), gRedundancy.ToString ( value ) ); }
             }
             /// <summary>
@@ -659,7 +659,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScReplayProfile>[] ReplayProfileList
             {
-                get { return ( ( ObjectArrayApiAttribute<ScReplayProfile> )(gReplayProfileList) ).ParseString ( GetStringDirect ( gReplayProfileList.GetName () ) ); }
+                get { return gReplayProfileList.ParseString ( GetStringDirect ( gReplayProfileList.GetName () ) ); }
                 set { PutStringDirect ( gReplayProfileList.GetName (), gReplayProfileList.ToString ( value ) ); }
             }
             /// <summary>
@@ -760,7 +760,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public StorageSize Size
             {
-                get { return ( ( SizeApiAttribute )(gSize) ).ParseString ( GetStringDirect ( gSize.GetName () ) ); }
+                get { return gSize.ParseString ( GetStringDirect ( gSize.GetName () ) ); }
                 set { PutStringDirect ( gSize.GetName (), gSize.ToString ( value ) ); }
             }
             // gSize = SIZE: The exact amount of space for the volume.
@@ -769,7 +769,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<StorageCenter> StorageCenter
             {
-                get { return ( ( ObjectApiAttribute<StorageCenter> )(gStorageCenter) ).ParseString ( GetStringDirect ( gStorageCenter.GetName () ) ); }
+                get { return gStorageCenter.ParseString ( GetStringDirect ( gStorageCenter.GetName () ) ); }
                 set { PutStringDirect ( gStorageCenter.GetName (), gStorageCenter.ToString ( value ) ); }
             }
             /// <summary>
@@ -777,7 +777,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScStorageProfile> StorageProfile
             {
-                get { return ( ( ObjectApiAttribute<ScStorageProfile> )(gStorageProfile) ).ParseString ( GetStringDirect ( gStorageProfile.GetName () ) ); }
+                get { return gStorageProfile.ParseString ( GetStringDirect ( gStorageProfile.GetName () ) ); }
                 set { PutStringDirect ( gStorageProfile.GetName (), gStorageProfile.ToString ( value ) ); }
             }
             /// <summary>
@@ -785,7 +785,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScStorageType> StorageType
             {
-                get { return ( ( ObjectApiAttribute<ScStorageType> )(gStorageType) ).ParseString ( GetStringDirect ( gStorageType.GetName () ) ); }
+                get { return gStorageType.ParseString ( GetStringDirect ( gStorageType.GetName () ) ); }
                 set { PutStringDirect ( gStorageType.GetName (), gStorageType.ToString ( value ) ); }
             }
             /// <summary>
@@ -793,7 +793,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScVolumeFolder> VolumeFolder
             {
-                get { return ( ( ObjectApiAttribute<ScVolumeFolder> )(gVolumeFolder) ).ParseString ( GetStringDirect ( gVolumeFolder.GetName () ) ); }
+                get { return gVolumeFolder.ParseString ( GetStringDirect ( gVolumeFolder.GetName () ) ); }
                 set { PutStringDirect ( gVolumeFolder.GetName (), gVolumeFolder.ToString ( value ) ); }
             }
             /// <summary>
@@ -801,7 +801,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScQosProfile> VolumeQosProfile
             {
-                get { return ( ( ObjectApiAttribute<ScQosProfile> )(gVolumeQosProfile) ).ParseString ( GetStringDirect ( gVolumeQosProfile.GetName () ) ); }
+                get { return gVolumeQosProfile.ParseString ( GetStringDirect ( gVolumeQosProfile.GetName () ) ); }
                 set { PutStringDirect ( gVolumeQosProfile.GetName (), gVolumeQosProfile.ToString ( value ) ); }
             }
             /// <summary>
@@ -813,7 +813,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public bool WriteCache
             {
-                get { return ( ( BooleanApiAttribute )(gWriteCache) ).ParseString ( GetStringDirect ( gWriteCache.GetName () ) ); }
+                get { return gWriteCache.ParseString ( GetStringDirect ( gWriteCache.GetName () ) ); }
                 set { PutStringDirect ( gWriteCache.GetName (), gWriteCache.ToString ( value ) ); }
             }
 
@@ -864,7 +864,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
             public static readonly ObjectApiAttribute<ScQosProfile> gGroupQosProfile = new ObjectApiAttribute<ScQosProfile> ( "GroupQosProfile", 20, false, "Group QoS Profile" );
             public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute ( "ManagementApplication", 21, false, 0, 128, "", "Management Application" );
-            public static readonly StringApiAttribute gName = new StringApiAttribute ( "Name", 30, false, 1, 64, ( char[] )(new char[]{'<', '>', '&'}), "Name" );
+            public static readonly StringApiAttribute gName = new StringApiAttribute ( "Name", 30, false, 1, 64, new char[] { '<', '>', '&' }, "Name" );
             public static readonly StringApiAttribute gNotes = new StringApiAttribute ( "Notes", 20, false, 0, -1, "", "Notes" );
             public static readonly ObjectArrayApiAttribute<ScReplayProfile> gReplayProfileList = new ObjectArrayApiAttribute<ScReplayProfile> ( "ReplayProfileList", 20, false, "Snapshot Profile List" );
 
@@ -923,12 +923,12 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScQosProfile> GroupQosProfile
             {
-                get { return ( ( ObjectApiAttribute<ScQosProfile> )(gGroupQosProfile) ).ParseString ( GetStringDirect ( gGroupQosProfile.GetName () ) ); }
+                get { return gGroupQosProfile.ParseString ( GetStringDirect ( gGroupQosProfile.GetName () ) ); }
                 set { PutStringDirect ( gGroupQosProfile.GetName (), gGroupQosProfile.ToString ( value ) ); }
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
             /// <summary>
@@ -936,7 +936,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public string Name
             {
-                get { return ( (StringApiAttribute)(gName) ).ParseString ( GetStringDirect ( gName.GetName () ) ); }
+                get { return gName.ParseString ( GetStringDirect ( gName.GetName () ) ); }
                 set { PutStringDirect ( gName.GetName (), gName.ToString ( value ) ); }
             }
             /// <summary>
@@ -944,7 +944,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public string Notes
             {
-                get { return ( (StringApiAttribute)(gNotes) ).ParseString ( GetStringDirect ( gNotes.GetName () ) ); }
+                get { return gNotes.ParseString ( GetStringDirect ( gNotes.GetName () ) ); }
                 set { PutStringDirect ( gNotes.GetName (), gNotes.ToString ( value ) ); }
             }
 
@@ -953,7 +953,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScReplayProfile>[] ReplayProfileList
             {
-                get { return ( ( ObjectArrayApiAttribute<ScReplayProfile> )(gReplayProfileList) ).ParseString ( GetStringDirect ( gReplayProfileList.GetName () ) ); }
+                get { return gReplayProfileList.ParseString ( GetStringDirect ( gReplayProfileList.GetName () ) ); }
                 set { PutStringDirect ( gReplayProfileList.GetName (), gReplayProfileList.ToString ( value ) ); }
             }
             public void SetReplayProfileList ( ScReplayProfile[] value )
@@ -1035,7 +1035,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScVolumeFolder> VolumeFolder
             {
-                get { return ( ( ObjectApiAttribute<ScVolumeFolder> )(gVolumeFolder) ).ParseString ( GetStringDirect ( gVolumeFolder.GetName () ) ); }
+                get { return gVolumeFolder.ParseString ( GetStringDirect ( gVolumeFolder.GetName () ) ); }
                 set { PutStringDirect ( gVolumeFolder.GetName (), gVolumeFolder.ToString ( value ) ); }
             }
             /// <summary>
@@ -1043,7 +1043,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScQosProfile> VolumeQosProfile
             {
-                get { return ( ( ObjectApiAttribute<ScQosProfile> )(gVolumeQosProfile) ).ParseString ( GetStringDirect ( gVolumeQosProfile.GetName () ) ); }
+                get { return gVolumeQosProfile.ParseString ( GetStringDirect ( gVolumeQosProfile.GetName () ) ); }
                 set { PutStringDirect ( gVolumeQosProfile.GetName (), gVolumeQosProfile.ToString ( value ) ); }
             }
 
@@ -1115,7 +1115,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             public static readonly string methodName = "CreateReplay";
 
             public static readonly StringApiAttribute gAppIdStr = new StringApiAttribute ( "AppIdStr", 20, false, -2147483648, -1, "", "App Id Str" );
-            public static readonly StringApiAttribute gDescription = new StringApiAttribute ( "Description", 20, false, 1, -1, ( char[] )(new char[]{'<', '>', '&'}), "Description" );
+            public static readonly StringApiAttribute gDescription = new StringApiAttribute ( "Description", 20, false, 1, -1, new char[] { '<', '>', '&' }, "Description" );
             // DoNotExpire is Depreciated
             [Obsolete]
             public static readonly BooleanApiAttribute gDoNotExpire = new BooleanApiAttribute ( "DoNotExpire", 20, true, "Do Not Expire" );
@@ -1179,7 +1179,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public string AppIdStr
             {
-                get { return ( (StringApiAttribute)(gAppIdStr) ).ParseString ( GetStringDirect ( gAppIdStr.GetName () ) ); }
+                get { return gAppIdStr.ParseString ( GetStringDirect ( gAppIdStr.GetName () ) ); }
                 set { PutStringDirect ( gAppIdStr.GetName (), gAppIdStr.ToString ( value ) ); }
             }
             /// <summary>
@@ -1187,19 +1187,19 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public string Description
             {
-                get { return ( (StringApiAttribute)(gDescription) ).ParseString ( GetStringDirect ( gDescription.GetName () ) ); }
+                get { return gDescription.ParseString ( GetStringDirect ( gDescription.GetName () ) ); }
                 set { PutStringDirect ( gDescription.GetName (), gDescription.ToString ( value ) ); }
             }
             // DoNotExpire is Depreciated
             [Obsolete]
             public bool DoNotExpire
             {
-                get { return ( ( BooleanApiAttribute )(gDoNotExpire) ).ParseString ( GetStringDirect ( gDoNotExpire.GetName () ) ); }
+                get { return gDoNotExpire.ParseString ( GetStringDirect ( gDoNotExpire.GetName () ) ); }
                 set { PutStringDirect ( gDoNotExpire.GetName (), gDoNotExpire.ToString ( value ) ); }
             }
             public long ExpireTime
             {
-                get { return ( (IntApiAttribute)(gExpireTime) ).ParseString ( GetStringDirect ( gExpireTime.GetName () ) ); }
+                get { return gExpireTime.ParseString ( GetStringDirect ( gExpireTime.GetName () ) ); }
                 set { PutStringDirect ( gExpireTime.GetName (), gExpireTime.ToString ( value ) ); }
             }
             /// <summary>
@@ -1208,12 +1208,12 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public bool ExternalApplication
             {
-                get { return ( ( BooleanApiAttribute )(gExternalApplication) ).ParseString ( GetStringDirect ( gExternalApplication.GetName () ) ); }
+                get { return gExternalApplication.ParseString ( GetStringDirect ( gExternalApplication.GetName () ) ); }
                 set { PutStringDirect ( gExternalApplication.GetName (), gExternalApplication.ToString ( value ) ); }
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
             /// <summary>
@@ -1222,7 +1222,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public bool OneTimeReplicationCopy
             {
-                get { return ( ( BooleanApiAttribute )(gOneTimeReplicationCopy) ).ParseString ( GetStringDirect ( gOneTimeReplicationCopy.GetName () ) ); }
+                get { return gOneTimeReplicationCopy.ParseString ( GetStringDirect ( gOneTimeReplicationCopy.GetName () ) ); }
                 set { PutStringDirect ( gOneTimeReplicationCopy.GetName (), gOneTimeReplicationCopy.ToString ( value ) ); }
             }
             /// <summary>
@@ -1232,7 +1232,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public string ReplayUuid
             {
-                get { return ( (StringApiAttribute)(gReplayUuid) ).ParseString ( GetStringDirect ( gReplayUuid.GetName () ) ); }
+                get { return gReplayUuid.ParseString ( GetStringDirect ( gReplayUuid.GetName () ) ); }
                 set { PutStringDirect ( gReplayUuid.GetName (), gReplayUuid.ToString ( value ) ); }
             }
 
@@ -1293,7 +1293,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             public static readonly string methodName = "CreateReplayQuick";
 
             public static readonly StringApiAttribute gAppIdStr = new StringApiAttribute ( "AppIdStr", 20, false, -2147483648, -1, "", "App Id Str" );
-            public static readonly StringApiAttribute gDescription = new StringApiAttribute ( "Description", 20, false, 1, -1, ( char[] )(new char[]{'<', '>', '&'}), "Description" );
+            public static readonly StringApiAttribute gDescription = new StringApiAttribute ( "Description", 20, false, 1, -1, new char[] { '<', '>', '&' }, "Description" );
             // DoNotExpire is Depreciated
             [Obsolete]
             public static readonly BooleanApiAttribute gDoNotExpire = new BooleanApiAttribute ( "DoNotExpire", 20, true, "Do Not Expire" );
@@ -1351,7 +1351,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public string AppIdStr
             {
-                get { return ( (StringApiAttribute)(gAppIdStr) ).ParseString ( GetStringDirect ( gAppIdStr.GetName () ) ); }
+                get { return gAppIdStr.ParseString ( GetStringDirect ( gAppIdStr.GetName () ) ); }
                 set { PutStringDirect ( gAppIdStr.GetName (), gAppIdStr.ToString ( value ) ); }
             }
             /// <summary>
@@ -1359,19 +1359,19 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public string Description
             {
-                get { return ( (StringApiAttribute)(gDescription) ).ParseString ( GetStringDirect ( gDescription.GetName () ) ); }
+                get { return gDescription.ParseString ( GetStringDirect ( gDescription.GetName () ) ); }
                 set { PutStringDirect ( gDescription.GetName (), gDescription.ToString ( value ) ); }
             }
             // DoNotExpire is Depreciated
             [Obsolete]
             public bool DoNotExpire
             {
-                get { return ( ( BooleanApiAttribute )(gDoNotExpire) ).ParseString ( GetStringDirect ( gDoNotExpire.GetName () ) ); }
+                get { return gDoNotExpire.ParseString ( GetStringDirect ( gDoNotExpire.GetName () ) ); }
                 set { PutStringDirect ( gDoNotExpire.GetName (), gDoNotExpire.ToString ( value ) ); }
             }
             public long ExpireTime
             {
-                get { return ( (IntApiAttribute)(gExpireTime) ).ParseString ( GetStringDirect ( gExpireTime.GetName () ) ); }
+                get { return gExpireTime.ParseString ( GetStringDirect ( gExpireTime.GetName () ) ); }
                 set { PutStringDirect ( gExpireTime.GetName (), gExpireTime.ToString ( value ) ); }
             }
             /// <summary>
@@ -1380,12 +1380,12 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public bool ExternalApplication
             {
-                get { return ( ( BooleanApiAttribute )(gExternalApplication) ).ParseString ( GetStringDirect ( gExternalApplication.GetName () ) ); }
+                get { return gExternalApplication.ParseString ( GetStringDirect ( gExternalApplication.GetName () ) ); }
                 set { PutStringDirect ( gExternalApplication.GetName (), gExternalApplication.ToString ( value ) ); }
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
 
@@ -1477,7 +1477,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
 
@@ -1577,12 +1577,12 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public StorageSize ExpandAmount
             {
-                get { return ( ( SizeApiAttribute )(gExpandAmount) ).ParseString ( GetStringDirect ( gExpandAmount.GetName () ) ); }
+                get { return gExpandAmount.ParseString ( GetStringDirect ( gExpandAmount.GetName () ) ); }
                 set { PutStringDirect ( gExpandAmount.GetName (), gExpandAmount.ToString ( value ) ); }
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
 
@@ -1756,7 +1756,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public HistoricalFilter HistoricalFilter
             {
-                get { return ( ( MethodObjectApiAttribute<HistoricalFilter> )(gHistoricalFilter) ).ParseString ( GetStringDirect ( gHistoricalFilter.GetName () ) ); }
+                get { return gHistoricalFilter.ParseString ( GetStringDirect ( gHistoricalFilter.GetName () ) ); }
                 set { PutStringDirect ( gHistoricalFilter.GetName (), gHistoricalFilter.ToString ( value ) ); }
             }
 
@@ -1835,7 +1835,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public HistoricalFilter HistoricalFilter
             {
-                get { return ( ( MethodObjectApiAttribute<HistoricalFilter> )(gHistoricalFilter) ).ParseString ( GetStringDirect ( gHistoricalFilter.GetName () ) ); }
+                get { return gHistoricalFilter.ParseString ( GetStringDirect ( gHistoricalFilter.GetName () ) ); }
                 set { PutStringDirect ( gHistoricalFilter.GetName (), gHistoricalFilter.ToString ( value ) ); }
             }
 
@@ -1937,12 +1937,12 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 
             public GetListPagination Pagination
             {
-                get { return ( ( MethodObjectApiAttribute<GetListPagination> )(gPagination) ).ParseString ( GetStringDirect ( gPagination.GetName () ) ); }
+                get { return gPagination.ParseString ( GetStringDirect ( gPagination.GetName () ) ); }
                 set { PutStringDirect ( gPagination.GetName (), gPagination.ToString ( value ) ); }
             }
             public GetListSort Sort
             {
-                get { return ( ( MethodObjectApiAttribute<GetListSort> )(gSort) ).ParseString ( GetStringDirect ( gSort.GetName () ) ); }
+                get { return gSort.ParseString ( GetStringDirect ( gSort.GetName () ) ); }
                 set { PutStringDirect ( gSort.GetName (), gSort.ToString ( value ) ); }
             }
 
@@ -2067,12 +2067,12 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public ScAdvancedMapping Advanced
             {
-                get { return ( ( MethodObjectApiAttribute<ScAdvancedMapping> )(gAdvanced) ).ParseString ( GetStringDirect ( gAdvanced.GetName () ) ); }
+                get { return gAdvanced.ParseString ( GetStringDirect ( gAdvanced.GetName () ) ); }
                 set { PutStringDirect ( gAdvanced.GetName (), gAdvanced.ToString ( value ) ); }
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
             /// <summary>
@@ -2080,7 +2080,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScServer> Server
             {
-                get { return ( ( ObjectApiAttribute<ScServer> )(gServer) ).ParseString ( GetStringDirect ( gServer.GetName () ) ); }
+                get { return gServer.ParseString ( GetStringDirect ( gServer.GetName () ) ); }
                 set { PutStringDirect ( gServer.GetName (), gServer.ToString ( value ) ); }
             }
 
@@ -2115,7 +2115,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             public static readonly StringApiAttribute gApplicationSpecificData = new StringApiAttribute ( "ApplicationSpecificData", 23, false, 0, -1, "", "Application Specific Data" );
             public static readonly BooleanApiAttribute gImportToLowestTier = new BooleanApiAttribute ( "ImportToLowestTier", 20, false, "Import To Lowest Tier" );
             public static readonly StringApiAttribute gManagementApplication = new StringApiAttribute ( "ManagementApplication", 21, false, 0, 128, "", "Management Application" );
-            public static readonly StringApiAttribute gName = new StringApiAttribute ( "Name", 30, false, 1, 64, ( char[] )(new char[]{'<', '>', '&'}), "Name" );
+            public static readonly StringApiAttribute gName = new StringApiAttribute ( "Name", 30, false, 1, 64, new char[] { '<', '>', '&' }, "Name" );
             public static readonly ObjectApiAttribute<ScVolumeFolder> gVolumeFolder = new ObjectApiAttribute<ScVolumeFolder> ( "VolumeFolder", 30, false, "Volume Folder" );
 
             public ScVolumeModifyMethod ( BaseDraneVioApiService s, string instanceId ) : base ( s )
@@ -2162,17 +2162,17 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             }
             public string ApplicationSpecificData
             {
-                get { return ( (StringApiAttribute)(gApplicationSpecificData) ).ParseString ( GetStringDirect ( gApplicationSpecificData.GetName () ) ); }
+                get { return gApplicationSpecificData.ParseString ( GetStringDirect ( gApplicationSpecificData.GetName () ) ); }
                 set { PutStringDirect ( gApplicationSpecificData.GetName (), gApplicationSpecificData.ToString ( value ) ); }
             }
             public bool ImportToLowestTier
             {
-                get { return ( ( BooleanApiAttribute )(gImportToLowestTier) ).ParseString ( GetStringDirect ( gImportToLowestTier.GetName () ) ); }
+                get { return gImportToLowestTier.ParseString ( GetStringDirect ( gImportToLowestTier.GetName () ) ); }
                 set { PutStringDirect ( gImportToLowestTier.GetName (), gImportToLowestTier.ToString ( value ) ); }
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
             /// <summary>
@@ -2180,12 +2180,12 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public string Name
             {
-                get { return ( (StringApiAttribute)(gName) ).ParseString ( GetStringDirect ( gName.GetName () ) ); }
+                get { return gName.ParseString ( GetStringDirect ( gName.GetName () ) ); }
                 set { PutStringDirect ( gName.GetName (), gName.ToString ( value ) ); }
             }
             public DraneVioApiObjectInstance<ScVolumeFolder> VolumeFolder
             {
-                get { return ( ( ObjectApiAttribute<ScVolumeFolder> )(gVolumeFolder) ).ParseString ( GetStringDirect ( gVolumeFolder.GetName () ) ); }
+                get { return gVolumeFolder.ParseString ( GetStringDirect ( gVolumeFolder.GetName () ) ); }
                 set { PutStringDirect ( gVolumeFolder.GetName (), gVolumeFolder.ToString ( value ) ); }
             }
 
@@ -2276,7 +2276,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
 
@@ -2367,7 +2367,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
 
@@ -2458,7 +2458,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
 
@@ -2550,7 +2550,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
 
@@ -2644,7 +2644,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
             /// <summary>
@@ -2652,7 +2652,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public StorageSize NewSize
             {
-                get { return ( ( SizeApiAttribute )(gNewSize) ).ParseString ( GetStringDirect ( gNewSize.GetName () ) ); }
+                get { return gNewSize.ParseString ( GetStringDirect ( gNewSize.GetName () ) ); }
                 set { PutStringDirect ( gNewSize.GetName (), gNewSize.ToString ( value ) ); }
             }
 
@@ -2750,12 +2750,12 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public bool GenerateUuid
             {
-                get { return ( ( BooleanApiAttribute )(gGenerateUuid) ).ParseString ( GetStringDirect ( gGenerateUuid.GetName () ) ); }
+                get { return gGenerateUuid.ParseString ( GetStringDirect ( gGenerateUuid.GetName () ) ); }
                 set { PutStringDirect ( gGenerateUuid.GetName (), gGenerateUuid.ToString ( value ) ); }
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
 
@@ -2846,7 +2846,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
 
@@ -2950,7 +2950,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public long ScSerialNumber
             {
-                get { return ( (IntApiAttribute)(gScSerialNumber) ).ParseString ( GetStringDirect ( gScSerialNumber.GetName () ) ); }
+                get { return gScSerialNumber.ParseString ( GetStringDirect ( gScSerialNumber.GetName () ) ); }
                 set { PutStringDirect ( gScSerialNumber.GetName (), gScSerialNumber.ToString ( value ) ); }
             }
             /// <summary>
@@ -2958,7 +2958,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public long[] VolumeIndexes
             {
-                get { return ( ( IntArrayApiAttribute )(gVolumeIndexes) ).ParseString ( GetStringDirect ( gVolumeIndexes.GetName () ) ); }
+                get { return gVolumeIndexes.ParseString ( GetStringDirect ( gVolumeIndexes.GetName () ) ); }
                 set { PutStringDirect ( gVolumeIndexes.GetName (), gVolumeIndexes.ToString ( value ) ); }
             }
 
@@ -3054,7 +3054,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public long ScSerialNumber
             {
-                get { return ( (IntApiAttribute)(gScSerialNumber) ).ParseString ( GetStringDirect ( gScSerialNumber.GetName () ) ); }
+                get { return gScSerialNumber.ParseString ( GetStringDirect ( gScSerialNumber.GetName () ) ); }
                 set { PutStringDirect ( gScSerialNumber.GetName (), gScSerialNumber.ToString ( value ) ); }
             }
             /// <summary>
@@ -3062,7 +3062,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public long[] VolumeIndexes
             {
-                get { return ( ( IntArrayApiAttribute )(gVolumeIndexes) ).ParseString ( GetStringDirect ( gVolumeIndexes.GetName () ) ); }
+                get { return gVolumeIndexes.ParseString ( GetStringDirect ( gVolumeIndexes.GetName () ) ); }
                 set { PutStringDirect ( gVolumeIndexes.GetName (), gVolumeIndexes.ToString ( value ) ); }
             }
 
@@ -3168,7 +3168,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public long CheckUnitBlockCount
             {
-                get { return ( (IntApiAttribute)(gCheckUnitBlockCount) ).ParseString ( GetStringDirect ( gCheckUnitBlockCount.GetName () ) ); }
+                get { return gCheckUnitBlockCount.ParseString ( GetStringDirect ( gCheckUnitBlockCount.GetName () ) ); }
                 set { PutStringDirect ( gCheckUnitBlockCount.GetName (), gCheckUnitBlockCount.ToString ( value ) ); }
             }
             /// <summary>
@@ -3176,7 +3176,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public long NumberBlocksToCheck
             {
-                get { return ( (IntApiAttribute)(gNumberBlocksToCheck) ).ParseString ( GetStringDirect ( gNumberBlocksToCheck.GetName () ) ); }
+                get { return gNumberBlocksToCheck.ParseString ( GetStringDirect ( gNumberBlocksToCheck.GetName () ) ); }
                 set { PutStringDirect ( gNumberBlocksToCheck.GetName (), gNumberBlocksToCheck.ToString ( value ) ); }
             }
             /// <summary>
@@ -3184,7 +3184,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public long StartBlock
             {
-                get { return ( (IntApiAttribute)(gStartBlock) ).ParseString ( GetStringDirect ( gStartBlock.GetName () ) ); }
+                get { return gStartBlock.ParseString ( GetStringDirect ( gStartBlock.GetName () ) ); }
                 set { PutStringDirect ( gStartBlock.GetName (), gStartBlock.ToString ( value ) ); }
             }
             /// <summary>
@@ -3192,7 +3192,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScReplay> StartReplay
             {
-                get { return ( ( ObjectApiAttribute<ScReplay> )(gStartReplay) ).ParseString ( GetStringDirect ( gStartReplay.GetName () ) ); }
+                get { return gStartReplay.ParseString ( GetStringDirect ( gStartReplay.GetName () ) ); }
                 set { PutStringDirect ( gStartReplay.GetName (), gStartReplay.ToString ( value ) ); }
             }
 
@@ -3287,7 +3287,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public DraneVioApiObjectInstance<ScReplay> Replay
             {
-                get { return ( ( ObjectApiAttribute<ScReplay> )(gReplay) ).ParseString ( GetStringDirect ( gReplay.GetName () ) ); }
+                get { return gReplay.ParseString ( GetStringDirect ( gReplay.GetName () ) ); }
                 set { PutStringDirect ( gReplay.GetName (), gReplay.ToString ( value ) ); }
             }
 
@@ -3385,7 +3385,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public long ScsiVpdDeviceId
             {
-                get { return ( (IntApiAttribute)(gScsiVpdDeviceId) ).ParseString ( GetStringDirect ( gScsiVpdDeviceId.GetName () ) ); }
+                get { return gScsiVpdDeviceId.ParseString ( GetStringDirect ( gScsiVpdDeviceId.GetName () ) ); }
                 set { PutStringDirect ( gScsiVpdDeviceId.GetName (), gScsiVpdDeviceId.ToString ( value ) ); }
             }
             /// <summary>
@@ -3393,7 +3393,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public long ScsiVpdSystemId
             {
-                get { return ( (IntApiAttribute)(gScsiVpdSystemId) ).ParseString ( GetStringDirect ( gScsiVpdSystemId.GetName () ) ); }
+                get { return gScsiVpdSystemId.ParseString ( GetStringDirect ( gScsiVpdSystemId.GetName () ) ); }
                 set { PutStringDirect ( gScsiVpdSystemId.GetName (), gScsiVpdSystemId.ToString ( value ) ); }
             }
 
@@ -3485,7 +3485,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             }
             public string ManagementApplication
             {
-                get { return ( (StringApiAttribute)(gManagementApplication) ).ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
+                get { return gManagementApplication.ParseString ( GetStringDirect ( gManagementApplication.GetName () ) ); }
                 set { PutStringDirect ( gManagementApplication.GetName (), gManagementApplication.ToString ( value ) ); }
             }
 
@@ -3669,7 +3669,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public long NumberOfBlocks
             {
-                get { return ( (IntApiAttribute)(gNumberOfBlocks) ).ParseString ( GetStringDirect ( gNumberOfBlocks.GetName () ) ); }
+                get { return gNumberOfBlocks.ParseString ( GetStringDirect ( gNumberOfBlocks.GetName () ) ); }
                 set { PutStringDirect ( gNumberOfBlocks.GetName (), gNumberOfBlocks.ToString ( value ) ); }
             }
             /// <summary>
@@ -3677,7 +3677,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public string ReplayInstanceId
             {
-                get { return ( (StringApiAttribute)(gReplayInstanceId) ).ParseString ( GetStringDirect ( gReplayInstanceId.GetName () ) ); }
+                get { return gReplayInstanceId.ParseString ( GetStringDirect ( gReplayInstanceId.GetName () ) ); }
                 set { PutStringDirect ( gReplayInstanceId.GetName (), gReplayInstanceId.ToString ( value ) ); }
             }
             /// <summary>
@@ -3685,7 +3685,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
             /// </summary>
             public long StartingLba
             {
-                get { return ( (IntApiAttribute)(gStartingLba) ).ParseString ( GetStringDirect ( gStartingLba.GetName () ) ); }
+                get { return gStartingLba.ParseString ( GetStringDirect ( gStartingLba.GetName () ) ); }
                 set { PutStringDirect ( gStartingLba.GetName (), gStartingLba.ToString ( value ) ); }
             }
             

@@ -754,7 +754,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                 ScVolumeConfiguration[] item = new ScVolumeConfiguration[vList.Count];
                 int loc = 0;
                 foreach( ScVolumeConfiguration o in vList ){
-                    item[loc++] = (ScVolumeConfiguration)o;
+                    item[loc++] = o;
                 }
                 return item;
             }
@@ -1103,7 +1103,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 					// Each profile is turned into an object instance by a cast. The stored list
 					// keeps the input order, and duplicates are kept as given.
 					DraneVioApiObjectInstance<ScReplayProfile> obj = (DraneVioApiObjectInstance<ScReplayProfile>)o;
-					item[loc++] = (DraneVioApiObjectInstance<ScReplayProfile>)obj;
+					item[loc++] = obj;
 				}
 				ReplayProfileList = item;
 			}
@@ -1120,7 +1120,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				int loc = 0;
 				foreach( ScReplayProfile o in value ) {
 					DraneVioApiObjectInstance<ScReplayProfile> obj = (DraneVioApiObjectInstance<ScReplayProfile>)o;
-					item[loc++] = (DraneVioApiObjectInstance<ScReplayProfile>)obj;
+					item[loc++] = obj;
 				}
 				ReplayProfileList = item;
 			}
@@ -1136,7 +1136,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				DraneVioApiObjectInstance<ScReplayProfile>[] item = new DraneVioApiObjectInstance<ScReplayProfile>[value.Count];
 				int loc = 0;
 				foreach( DraneVioApiObjectInstance<ScReplayProfile> obj in value ) {
-					item[loc++] = (DraneVioApiObjectInstance<ScReplayProfile>)obj;
+					item[loc++] = obj;
 				}
 				ReplayProfileList = item;
 			}
@@ -1155,9 +1155,9 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
 				DraneVioApiObjectInstance<ScReplayProfile>[] item = new DraneVioApiObjectInstance<ScReplayProfile>[list.Length +1];
 				int loc = 0;
 				foreach( DraneVioApiObjectInstance<ScReplayProfile> obj in list ) {
-					item[loc++] = (DraneVioApiObjectInstance<ScReplayProfile>)obj;
+					item[loc++] = obj;
 				}
-				item[loc] = (DraneVioApiObjectInstance<ScReplayProfile>)value;
+				item[loc] = value;
 				// Writes back the whole enlarged array, so every call re-serializes the full list.
 				ReplayProfileList = item;
 			}
@@ -1250,7 +1250,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                 ScVolumeStorageTypeClassDistribution[] item = new ScVolumeStorageTypeClassDistribution[vList.Count];
                 int loc = 0;
                 foreach( ScVolumeStorageTypeClassDistribution o in vList ){
-                    item[loc++] = (ScVolumeStorageTypeClassDistribution)o;
+                    item[loc++] = o;
                 }
                 return item;
 			}

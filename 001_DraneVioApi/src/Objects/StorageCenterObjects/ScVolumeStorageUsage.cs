@@ -134,7 +134,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
       public static readonly InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute("InstanceId", 25, false, "Instance ID");
       public string InstanceId
       {
-        get { return (string)gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
+        get { return gInstanceId.ParseString(GetStringDirect(gInstanceId.GetName())); }
         set { PutStringDirect(gInstanceId.GetName(), gInstanceId.ToString(value)); }
       }
     }
@@ -175,13 +175,13 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
       public static readonly MethodObjectApiAttribute<HistoricalFilter> gHistoricalFilter = new MethodObjectApiAttribute<HistoricalFilter>("HistoricalFilter", 25, false, "Historical Filter");
       public HistoricalFilter HistoricalFilter
       {
-        get { return (HistoricalFilter)gHistoricalFilter.ParseString(GetStringDirect(gHistoricalFilter.GetName())); }
+        get { return gHistoricalFilter.ParseString(GetStringDirect(gHistoricalFilter.GetName())); }
         set { PutStringDirect(gHistoricalFilter.GetName(), gHistoricalFilter.ToString(value)); }
       }
       public static readonly InstanceIdApiAttribute gObjectInstanceId = new InstanceIdApiAttribute("ObjectInstanceId", 25, false, "Object Instance ID");
       public string ObjectInstanceId
       {
-        get { return (string)gObjectInstanceId.ParseString(GetStringDirect(gObjectInstanceId.GetName())); }
+        get { return gObjectInstanceId.ParseString(GetStringDirect(gObjectInstanceId.GetName())); }
         set { PutStringDirect(gObjectInstanceId.GetName(), gObjectInstanceId.ToString(value)); }
       }
     }
@@ -244,37 +244,37 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         return this.GetObject<StorageCenter>();
       }
     } // class ScVolumeStorageUsageStorageCenterAssociation
-    public StorageSize ActiveSpace { get { return (StorageSize)gActiveSpace.ParseString(GetStringDirect(gActiveSpace.GetName())); } }
-    public StorageSize ActiveSpaceOnDisk { get { return (StorageSize)gActiveSpaceOnDisk.ParseString(GetStringDirect(gActiveSpaceOnDisk.GetName())); } }
-    public StorageSize ActualSpace { get { return (StorageSize)gActualSpace.ParseString(GetStringDirect(gActualSpace.GetName())); } }
-    public StorageSize ConfiguredSpace { get { return (StorageSize)gConfiguredSpace.ParseString(GetStringDirect(gConfiguredSpace.GetName())); } }
-    public StorageSize EstimatedDataReductionSpaceSavings { get { return (StorageSize)gEstimatedDataReductionSpaceSavings.ParseString(GetStringDirect(gEstimatedDataReductionSpaceSavings.GetName())); } }
-    public StorageSize EstimatedDiskSpaceSavedByCompression { get { return (StorageSize)gEstimatedDiskSpaceSavedByCompression.ParseString(GetStringDirect(gEstimatedDiskSpaceSavedByCompression.GetName())); } }
-    public StorageSize EstimatedDiskSpaceSavedByDeduplication { get { return (StorageSize)gEstimatedDiskSpaceSavedByDeduplication.ParseString(GetStringDirect(gEstimatedDiskSpaceSavedByDeduplication.GetName())); } }
+    public StorageSize ActiveSpace { get { return gActiveSpace.ParseString(GetStringDirect(gActiveSpace.GetName())); } }
+    public StorageSize ActiveSpaceOnDisk { get { return gActiveSpaceOnDisk.ParseString(GetStringDirect(gActiveSpaceOnDisk.GetName())); } }
+    public StorageSize ActualSpace { get { return gActualSpace.ParseString(GetStringDirect(gActualSpace.GetName())); } }
+    public StorageSize ConfiguredSpace { get { return gConfiguredSpace.ParseString(GetStringDirect(gConfiguredSpace.GetName())); } }
+    public StorageSize EstimatedDataReductionSpaceSavings { get { return gEstimatedDataReductionSpaceSavings.ParseString(GetStringDirect(gEstimatedDataReductionSpaceSavings.GetName())); } }
+    public StorageSize EstimatedDiskSpaceSavedByCompression { get { return gEstimatedDiskSpaceSavedByCompression.ParseString(GetStringDirect(gEstimatedDiskSpaceSavedByCompression.GetName())); } }
+    public StorageSize EstimatedDiskSpaceSavedByDeduplication { get { return gEstimatedDiskSpaceSavedByDeduplication.ParseString(GetStringDirect(gEstimatedDiskSpaceSavedByDeduplication.GetName())); } }
     public double EstimatedNonDeduplicatedToDuplicatedPageRatio { get { return (double)gEstimatedNonDeduplicatedToDuplicatedPageRatio.ParseString(GetStringDirect(gEstimatedNonDeduplicatedToDuplicatedPageRatio.GetName())); } }
     public double EstimatedPercentCompressed { get { return (double)gEstimatedPercentCompressed.ParseString(GetStringDirect(gEstimatedPercentCompressed.GetName())); } }
     public double EstimatedPercentDeduplicated { get { return (double)gEstimatedPercentDeduplicated.ParseString(GetStringDirect(gEstimatedPercentDeduplicated.GetName())); } }
     public double EstimatedUncompressedToCompressedPageRatio { get { return (double)gEstimatedUncompressedToCompressedPageRatio.ParseString(GetStringDirect(gEstimatedUncompressedToCompressedPageRatio.GetName())); } }
-    public StorageSize FreeSpace { get { return (StorageSize)gFreeSpace.ParseString(GetStringDirect(gFreeSpace.GetName())); } }
+    public StorageSize FreeSpace { get { return gFreeSpace.ParseString(GetStringDirect(gFreeSpace.GetName())); } }
     /// <summary>
     /// gIndex is an IntApiAttribute, yet the property casts the parsed value to long, so
     /// ParseString must return a boxed long. Unboxing an int as long would throw.
     /// </summary>
-    public long Index { get { return (long)gIndex.ParseString(GetStringDirect(gIndex.GetName())); } }
-    public string Name { get { return (string)gName.ParseString(GetStringDirect(gName.GetName())); } }
-    public StorageSize RaidOverhead { get { return (StorageSize)gRaidOverhead.ParseString(GetStringDirect(gRaidOverhead.GetName())); } }
-    public StorageSize ReplaySpace { get { return (StorageSize)gReplaySpace.ParseString(GetStringDirect(gReplaySpace.GetName())); } }
-    public StorageSize SavingsVsRaidTen { get { return (StorageSize)gSavingsVsRaidTen.ParseString(GetStringDirect(gSavingsVsRaidTen.GetName())); } }
-    public StorageSize SharedSpace { get { return (StorageSize)gSharedSpace.ParseString(GetStringDirect(gSharedSpace.GetName())); } }
-    public bool ShowCompressionStats { get { return (bool)gShowCompressionStats.ParseString(GetStringDirect(gShowCompressionStats.GetName())); } }
-    public bool ShowDeduplicationStats { get { return (bool)gShowDeduplicationStats.ParseString(GetStringDirect(gShowDeduplicationStats.GetName())); } }
-    public StorageSize SnapshotOverheadOnDisk { get { return (StorageSize)gSnapshotOverheadOnDisk.ParseString(GetStringDirect(gSnapshotOverheadOnDisk.GetName())); } }
+    public long Index { get { return gIndex.ParseString(GetStringDirect(gIndex.GetName())); } }
+    public string Name { get { return gName.ParseString(GetStringDirect(gName.GetName())); } }
+    public StorageSize RaidOverhead { get { return gRaidOverhead.ParseString(GetStringDirect(gRaidOverhead.GetName())); } }
+    public StorageSize ReplaySpace { get { return gReplaySpace.ParseString(GetStringDirect(gReplaySpace.GetName())); } }
+    public StorageSize SavingsVsRaidTen { get { return gSavingsVsRaidTen.ParseString(GetStringDirect(gSavingsVsRaidTen.GetName())); } }
+    public StorageSize SharedSpace { get { return gSharedSpace.ParseString(GetStringDirect(gSharedSpace.GetName())); } }
+    public bool ShowCompressionStats { get { return gShowCompressionStats.ParseString(GetStringDirect(gShowCompressionStats.GetName())); } }
+    public bool ShowDeduplicationStats { get { return gShowDeduplicationStats.ParseString(GetStringDirect(gShowDeduplicationStats.GetName())); } }
+    public StorageSize SnapshotOverheadOnDisk { get { return gSnapshotOverheadOnDisk.ParseString(GetStringDirect(gSnapshotOverheadOnDisk.GetName())); } }
     /// <summary>
     /// Time marks the sample a record describes. It matters most for GetFilter results, where many
     /// records share one volume.
     /// </summary>
-    public DateTime Time { get { return (DateTime)gTime.ParseString(GetStringDirect(gTime.GetName())); } }
-    public StorageSize TotalDiskSpace { get { return (StorageSize)gTotalDiskSpace.ParseString(GetStringDirect(gTotalDiskSpace.GetName())); } }
+    public DateTime Time { get { return gTime.ParseString(GetStringDirect(gTime.GetName())); } }
+    public StorageSize TotalDiskSpace { get { return gTotalDiskSpace.ParseString(GetStringDirect(gTotalDiskSpace.GetName())); } }
 
     /// <summary>
     /// Returns a fresh copy and leaves this instance unchanged. Compare Update, which overwrites

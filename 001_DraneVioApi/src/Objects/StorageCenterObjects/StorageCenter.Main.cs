@@ -72,11 +72,11 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// </summary>
         public long CurrentUserIndex
         {
-            get { return ( (IntApiAttribute)(gCurrentUserIndex) ).ParseString ( GetStringDirect ( gCurrentUserIndex.GetName () ) ); }
+            get { return gCurrentUserIndex.ParseString ( GetStringDirect ( gCurrentUserIndex.GetName () ) ); }
         }
         public string Name
         {
-            get { return ( (StringApiAttribute)(gName) ).ParseString ( GetStringDirect ( gName.GetName () ) ); }
+            get { return gName.ParseString ( GetStringDirect ( gName.GetName () ) ); }
         }
         /// <summary>
         /// A storage center is always of the array type StorageCenter.
@@ -87,11 +87,11 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         }
         public long SerialNumber
         {
-            get { return ( (IntApiAttribute)(gSerialNumber) ).ParseString ( GetStringDirect ( gSerialNumber.GetName () ) ); }
+            get { return gSerialNumber.ParseString ( GetStringDirect ( gSerialNumber.GetName () ) ); }
         }
         public DraneVioVersion Version
         {
-            get { return ( (VersionApiAttribute)(gVersion) ).ParseString ( GetStringDirect ( gVersion.GetName () ) ); }
+            get { return gVersion.ParseString ( GetStringDirect ( gVersion.GetName () ) ); }
         }
 
         #endregion

@@ -34,7 +34,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// <summary>
         /// Column Desc: HostIp.
         /// </summary>
-        public static readonly StringApiAttribute gHostIp = new StringApiAttribute("HostIp", (int)20, false, 1, -1, "", "Host IP Address" );
+        public static readonly StringApiAttribute gHostIp = new StringApiAttribute("HostIp", 20, false, 1, -1, "", "Host IP Address" );
         /// <summary>
         /// Property Desc: HostIp.
         /// </summary>
@@ -43,7 +43,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// <summary>
         /// Column Desc: Index.
         /// </summary>
-        public static readonly IntApiAttribute gIndex = new IntApiAttribute("Index", (int)20, false, 0, -1, "Index" );
+        public static readonly IntApiAttribute gIndex = new IntApiAttribute("Index", 20, false, 0, -1, "Index" );
         /// <summary>
         /// Property Desc: Index.
         /// </summary>
@@ -52,7 +52,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// <summary>
         /// Column Desc: Reason.
         /// </summary>
-        public static readonly StringApiAttribute gReason = new StringApiAttribute("Reason", (int)20, false, 1, -1, "", "Reason" );
+        public static readonly StringApiAttribute gReason = new StringApiAttribute("Reason", 20, false, 1, -1, "", "Reason" );
         /// <summary>
         /// Property Desc: Reason.
         /// </summary>
@@ -61,7 +61,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// <summary>
         /// Column Desc: Timestamp.
         /// </summary>
-        public static readonly DateTimeApiAttribute gTimestamp = new DateTimeApiAttribute("Timestamp", (int)20, false, "Timestamp" );
+        public static readonly DateTimeApiAttribute gTimestamp = new DateTimeApiAttribute("Timestamp", 20, false, "Timestamp" );
         /// <summary>
         /// Property Desc: Timestamp.
         /// </summary>
@@ -70,7 +70,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// <summary>
         /// Column Desc: UserName.
         /// </summary>
-        public static readonly StringApiAttribute gUserName = new StringApiAttribute("UserName", (int)20, false, 1, -1, "", "UserName" );
+        public static readonly StringApiAttribute gUserName = new StringApiAttribute("UserName", 20, false, 1, -1, "", "UserName" );
         /// <summary>
         /// Property Desc: UserName.
         /// </summary>
@@ -200,7 +200,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// <summary>
         /// The instanceId to get.
         /// </summary>
-        public readonly static InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute( "InstanceId", (int)25, false, "Instance Id" );
+        public readonly static InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute( "InstanceId", 25, false, "Instance Id" );
         /// <summary>
         /// The instanceId to get.
         /// </summary>
@@ -240,7 +240,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// <summary>
         /// The filter to filter the objects with.
         /// </summary>
-        public readonly static GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute( "Filter", (int)25, false, "Filter" );
+        public readonly static GetListFilterApiAttribute gFilter = new GetListFilterApiAttribute( "Filter", 25, false, "Filter" );
         /// <summary>
         /// The filter to filter the objects with.
         /// </summary>
@@ -262,7 +262,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// <summary>
         /// The pagination object to limit the number of objects returned.
         /// </summary>
-        public readonly static MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>( "Pagination", (int)25, false, "Pagination" );
+        public readonly static MethodObjectApiAttribute<GetListPagination> gPagination = new MethodObjectApiAttribute<GetListPagination>( "Pagination", 25, false, "Pagination" );
         /// <summary>
         /// The pagination object to limit the number of objects returned.
         /// </summary>
@@ -271,7 +271,7 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
         /// <summary>
         /// The sorting of the list of objects returned.
         /// </summary>
-        public readonly static MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>( "Sort", (int)25, false, "Sort" );
+        public readonly static MethodObjectApiAttribute<GetListSort> gSort = new MethodObjectApiAttribute<GetListSort>( "Sort", 25, false, "Sort" );
         /// <summary>
         /// The sorting of the list of objects returned.
         /// </summary>
