@@ -39,8 +39,8 @@ namespace DraneVio.Api.Objects.EnterpriseManagerObjects {
 		static readonly public BooleanApiAttribute gEmpty = new BooleanApiAttribute("Empty", 20, false, "Empty");
 		static readonly public StringArrayApiAttribute gFluidFsClusterIds = new StringArrayApiAttribute("FluidFsClusterIds", 23, false, "FluidFS Cluster IDs");
 		/// <summary>
-		/// Index and ParentIndex are declared with bounds from Int32.MinValue to -1, so valid
-		/// values are negative and 0 or above fall outside the declared range.
+		/// Index and ParentIndex are declared with bounds from Int32.MinValue to -1; a negative
+		/// bound turns that bound off, so every value is accepted.
 		/// </summary>
 		static readonly public IntApiAttribute gIndex = new IntApiAttribute("Index", 20, false, Int32.MinValue, -1, "Index");
 		/// <summary>

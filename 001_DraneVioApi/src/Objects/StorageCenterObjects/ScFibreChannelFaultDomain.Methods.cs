@@ -479,8 +479,8 @@ namespace DraneVio.Api.Objects.StorageCenterObjects
                 // A null entry is ignored rather than appended.
                 if(value == null)
                     return;
-                // Reading the property parses the stored string; if no list was ever set this may
-                // come back null, so set a list before calling this.
+                // Reading the property parses the stored string; if no list was ever set this
+                // gives an empty list.
                 var currentValues = PhysicalPortList;
                 // Copies into a new array one longer; e.g. 3 stored ports give a 4-slot array
                 // whose last slot holds the new port.

@@ -53,7 +53,7 @@ namespace DraneVio.Api.Objects.ThresholdAlertObjects
         public static readonly MethodObjectApiAttribute<ThresholdAlertNotification> gErrorSettings = new MethodObjectApiAttribute<ThresholdAlertNotification>("ErrorSettings", 20, false, "Error Settings");
         /// <summary>
         /// Index, NumberCurrent and NumberObjects use the bounds -2147483648 to -1, the same pair
-        /// on every one of these count fields.
+        /// on every one of these count fields; negative bounds are not enforced.
         /// </summary>
         public static readonly IntApiAttribute gIndex = new IntApiAttribute("Index", 8, false, -2147483648L, -1L, "Index");
         public static readonly MethodObjectApiAttribute<ThresholdAlertNotification> gInformSettings = new MethodObjectApiAttribute<ThresholdAlertNotification>("InformSettings", 20, false, "Inform Settings");
