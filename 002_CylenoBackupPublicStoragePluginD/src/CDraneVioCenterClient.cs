@@ -388,10 +388,10 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                                 string hbaPortWWNConv = hbaPortWWN.ToLower();
                                 foreach (IFibreChannelAdapter port in fcHost.Adapters)
                                 {
-                                    string vbpWWN = port.PortWWN.ToLower();
-                                    object[] parms = new object[] { hbaPortWWN, hbaPortWWNConv, port.PortWWN, vbpWWN };
+                                    string portWWNConv = port.PortWWN.ToLower();
+                                    object[] parms = new object[] { hbaPortWWN, hbaPortWWNConv, port.PortWWN, portWWNConv };
                                     _logger.Message(level, "Trying to Find --- HBA Raw: {0} - HBA Converted: {1} - Cyleno Port Raw: {2} - Cyleno Port Converted: {3}", parms);
-                                    if (hbaPortWWNConv.Equals(vbpWWN))
+                                    if (hbaPortWWNConv.Equals(portWWNConv))
                                         found = true;
                                 }
                             }
@@ -455,24 +455,24 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 if (ret.Count == 0 && createIfNotFound)
                 {
                     LogApiGetListRequest("StorageCenter", null);
-                    StorageCenter[] storageCenter = StorageCenter.GetList(getApiService(), null);
-                    LogApiResult(storageCenter);
-                    foreach (StorageCenter storageCenter2 in storageCenter)
+                    StorageCenter[] storageCenters = StorageCenter.GetList(getApiService(), null);
+                    LogApiResult(storageCenters);
+                    foreach (StorageCenter storageCenter in storageCenters)
                     {
                         ScServerOperatingSystem os = null;
                         try
                         {
                             // A failed OS-type lookup is ignored and the server is created without
                             // an OS type.
-                            ScServerOperatingSystem[] list = ScServerOperatingSystem.GetListByStorageCenter(getApiService(), storageCenter2.SerialNumber);
-                            foreach (ScServerOperatingSystem os2 in list)
+                            ScServerOperatingSystem[] list = ScServerOperatingSystem.GetListByStorageCenter(getApiService(), storageCenter.SerialNumber);
+                            foreach (ScServerOperatingSystem candidateOs in list)
                             {
-                                if (os2.Name == OTHER_MULTIPATH)
-                                    os = os2;
+                                if (candidateOs.Name == OTHER_MULTIPATH)
+                                    os = candidateOs;
                             }
                         }
                         catch (Exception) { }
-                        ScPhysicalServer.ScPhysicalServerCreateMethod createMethod = ScPhysicalServer.GetCreateMethod(getApiService(), iscsiHost.Name, storageCenter2.GetInstance());
+                        ScPhysicalServer.ScPhysicalServerCreateMethod createMethod = ScPhysicalServer.GetCreateMethod(getApiService(), iscsiHost.Name, storageCenter.GetInstance());
                         if (os != null)
                             createMethod.OperatingSystem = os;
                         // The marker in Notes is what DeleteTempStorageInfrastructure filters on
@@ -591,9 +591,9 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             {
                 toLog = toLog + "[" + addParam(parms, filter.FilterType.ToString()) + "]";
                 GetAttributeFilter[] list = filter.GetAttrList();
-                foreach (GetAttributeFilter filter2 in list)
+                foreach (GetAttributeFilter attributeFilter in list)
                 {
-                    toLog = toLog + "[" + addParam(parms, filter2.AttributeName) + ": " + addParam(parms, filter2.AttributeValue) + ":" + addParam(parms, filter2.FilterType.ToString()) + "]";
+                    toLog = toLog + "[" + addParam(parms, attributeFilter.AttributeName) + ": " + addParam(parms, attributeFilter.AttributeValue) + ":" + addParam(parms, attributeFilter.FilterType.ToString()) + "]";
                 }
             }
             _logger.Message(level, toLog, parms.ToArray());
@@ -643,8 +643,8 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 // An id with exactly two dots (three parts, e.g. "a.b.c") is taken as a snapshot
                 // (replay) id and its view volume is searched for by tag; any other shape is taken
                 // as a volume id and fetched directly.
-                int size = snapshotId.Split('.').Length - 1;
-                if (size == 2)
+                int dotCount = snapshotId.Split('.').Length - 1;
+                if (dotCount == 2)
                 {
                     LogApiGetRequest("ScReplay", snapshotId);
                     ScReplay replay = ScReplay.Get(getApiService(), snapshotId);
@@ -963,20 +963,20 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         /// the array's mapped numbers. Example: occupied {0,1} and mapped {3} sort to 0,1,3 and
         /// give 2; with no gaps, 0,1,2 gives 3. A list whose lowest number is 2 or more gives 1.
         /// </summary>
-        private int GetAvailableLun(IEnumerable<int> consumedLuns, List<long> luns)
+        private int GetAvailableLun(IEnumerable<int> occupiedLunNumbers, List<long> mappedLuns)
         {
             int lastLun = 0;
             // Without occupied numbers from the caller no LUN is chosen, and the mapping is left
             // to the array.
-            if (consumedLuns == null) return NO_LUN_SPECIFIED;
-            if (consumedLuns.Count() == 0) return NO_LUN_SPECIFIED;
-            foreach (int cl in consumedLuns)
+            if (occupiedLunNumbers == null) return NO_LUN_SPECIFIED;
+            if (occupiedLunNumbers.Count() == 0) return NO_LUN_SPECIFIED;
+            foreach (int cl in occupiedLunNumbers)
             {
                 // The occupied numbers are appended to the caller's list, so that list is changed
                 // by this call.
-                luns.Add(cl);
+                mappedLuns.Add(cl);
             }
-            long[] inLuns = luns.ToArray();
+            long[] inLuns = mappedLuns.ToArray();
             Array.Sort(inLuns);
 
             foreach (long inLunl in inLuns)
@@ -1025,15 +1025,15 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 isLun = true;
             foreach (ScServer server in servers)
             {
-                ScMappingProfile[] profiles2;
+                ScMappingProfile[] profiles;
                 lock (_apiLock)
                 {
                     LogApiRequest(server, "MappingProfileList");
-                    profiles2 = server.GetMappingProfileList(getApiService());
-                    LogApiResult(profiles2);
+                    profiles = server.GetMappingProfileList(getApiService());
+                    LogApiResult(profiles);
                 }
                 bool found = false;
-                foreach (ScMappingProfile profile in profiles2)
+                foreach (ScMappingProfile profile in profiles)
                 {
                     if (profile.Volume != null)
                     {
@@ -1488,27 +1488,27 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                         }
                     }
                 }
-                GetListFilter softFilter = new GetListFilter();
-                GetAttributeFilter softAttr = new GetAttributeFilter(ScServer.gNotes, "" + DELETE_KEY, GetAttributeFilter.FilterType_IncludesStr);
-                softFilter.AddAttributeFilter(softAttr);
+                GetListFilter serverFilter = new GetListFilter();
+                GetAttributeFilter serverAttr = new GetAttributeFilter(ScServer.gNotes, "" + DELETE_KEY, GetAttributeFilter.FilterType_IncludesStr);
+                serverFilter.AddAttributeFilter(serverAttr);
                 lock (_apiLock)
                 {
-                    LogApiGetListRequest("ScServer", softFilter);
-                    ScServer[] softs = ScServer.GetList(getApiService(), softFilter);
-                    foreach (ScServer soft in softs)
+                    LogApiGetListRequest("ScServer", serverFilter);
+                    ScServer[] servers = ScServer.GetList(getApiService(), serverFilter);
+                    foreach (ScServer server in servers)
                     {
                         // Servers carrying the marker are deleted only when nothing is mapped to
                         // them; failures are logged per server.
-                        if (soft.Mapped == false)
+                        if (server.Mapped == false)
                         {
                             try
                             {
-                                ScServer.ScServerDeleteMethod method = soft.GetDeleteMethod(getApiService());
+                                ScServer.ScServerDeleteMethod method = server.GetDeleteMethod(getApiService());
                                 method.RunMethodAsync();
                             }
                             catch (Exception ex)
                             {
-                                _logger.Exception(ex, "An exception occurred during server delete {0}", soft.InstanceId);
+                                _logger.Exception(ex, "An exception occurred during server delete {0}", server.InstanceId);
                             }
                         }
                     }
@@ -1557,10 +1557,10 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                         LogApiRequest(sc, "GetVolumeList");
                         ScVolume[] scVolumeList = sc.GetVolumeList(getApiService());
                         LogApiResult(scVolumeList);
-                        foreach (ScVolume scVolumeArray in scVolumeList)
+                        foreach (ScVolume scVolume in scVolumeList)
                         {
-                            if (isVolumeOk(scVolumeArray))
-                                luns.Add(scVolumeArray.InstanceId);
+                            if (isVolumeOk(scVolume))
+                                luns.Add(scVolume.InstanceId);
                         }
 
                         CCmliSCSITargetLUNsInfo info = new CCmliSCSITargetLUNsInfo(targets.ToArray(), luns.ToArray());
@@ -2213,7 +2213,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             }
         }
 
-        private ScReplay CreateSnapshot(ScVolume volume, string name, string description)
+        private ScReplay CreateSnapshot(ScVolume volume, string name, string appIdPrefix)
         {
             /* Cleanup desired snapshot name to remove unusable characters and truncate to the approved length */
             string cleanName = "Cyleno Snapshot";
@@ -2236,7 +2236,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 ScVolume.ScVolumeCreateReplayMethod method = volume.GetCreateReplayMethod(getApiService(), cleanName, 0);
                 // The prefix stored in AppIdStr is what getSnapshots filters on to tell
                 // production, backup and volume snapshots apart.
-                method.AppIdStr = description;
+                method.AppIdStr = appIdPrefix;
                 LogApiMethodRequest(method);
                 repl = method.RunMethodAsync();
             }
