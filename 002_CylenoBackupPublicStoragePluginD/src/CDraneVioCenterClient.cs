@@ -420,8 +420,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
 
         private string hostToString(IISCSIHost iscsiHost)
         {
-            string hostname = "[name=" + iscsiHost.Name + " iqn=" + iscsiHost.IQN + "]";
-            return hostname;
+            return "[name=" + iscsiHost.Name + " iqn=" + iscsiHost.IQN + "]";
         }
 
         private ScServer[] GetScServerListByHost(IISCSIHost iscsiHost, bool createIfNotFound = false)
@@ -623,8 +622,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         private ScVolume GetVolumeById(string volumeId)
         {
             LogApiGetRequest("ScVolume", volumeId);
-            ScVolume volume = ScVolume.Get(getApiService(), volumeId);
-            return volume;
+            return ScVolume.Get(getApiService(), volumeId);
         }
 
         /// <summary>
@@ -711,8 +709,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 {
                     try
                     {
-                        bool reconnect = (i <= 0) ? true : false;
-                        ScVolume.ScVolumeModifyMethod modifyMethod = volume.GetModifyMethod(getApiService(reconnect));
+                        ScVolume.ScVolumeModifyMethod modifyMethod = volume.GetModifyMethod(getApiService(i <= 0));
                         modifyMethod.ApplicationSpecificData = getScribbleText(type, snapshot.InstanceId);
                         LogApiMethodRequest(modifyMethod);
                         modifyMethod.RunMethodAsync();
@@ -1060,7 +1057,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                         // to 4 ends the loop once a profile exists.
                         for (int i = 0; i < 3;)
                         {
-                            bool reconnect = (i <= 0) ? true : false;
+                            bool reconnect = i <= 0;
                             if (i == 0)
                             {
                                 try
@@ -1333,8 +1330,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 {
                     scVolume = ScVolume.Get(getApiService(), lunId);
                 }
-                IStorageLUN lun = LandaZaCylenoObjectConverters.ConvertScVolumeToStorageLun(scVolume);
-                return lun;
+                return LandaZaCylenoObjectConverters.ConvertScVolumeToStorageLun(scVolume);
             }
             catch (Exception e)
             {
@@ -1449,8 +1445,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 LogApiGetRequest("ScReplay", snapshotId);
                 srcObj = ScReplay.Get(getApiService(), snapshotId);
             }
-            CCmlSnapshot retObj = LandaZaCylenoObjectConverters.ConvertScReplayToStorageSnapshot(srcObj, null, scTimeZone);
-            return retObj;
+            return LandaZaCylenoObjectConverters.ConvertScReplayToStorageSnapshot(srcObj, null, scTimeZone);
         }
 
         /// <summary>
@@ -1630,10 +1625,9 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         public IStorageiSCSISnapshotExport ExportLUNSnapshot(string snapshotId, string lunId, IISCSIHost iscsiHost)
         {
             _logger.Message("[External] Export LUN snapshot snapshotId: {0} lunId: {1} host: {2}", snapshotId, lunId, hostToString(iscsiHost));
-            ScVolume serverVolume = null;
             // A null volume makes ExportLunToIscsiHost look up an existing view for the snapshot,
             // or create one.
-            ISCSIExport cmlISCSIExport = ExportLunToIscsiHost(snapshotId, iscsiHost, SnapshotType.Lun, serverVolume);
+            ISCSIExport cmlISCSIExport = ExportLunToIscsiHost(snapshotId, iscsiHost, SnapshotType.Lun, null);
             // The caller identifies the exported snapshot by the view volume's device id.
             return new CCmlStorageiSCSISnapshotExport(cmlISCSIExport.exports, cmlISCSIExport.volume.DeviceId);
         }
@@ -1662,8 +1656,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         public IStorageFibreChannelSnapshotExport ExportLUNSnapshot(string snapshotId, string lunId, IFibreChannelHost fcHost, IEnumerable<int> occupiedLunNumbers)
         {
             _logger.Message("[External] Export LUN snapshot snapshotId: {0} lunId: {1} host: {2}", snapshotId, lunId, fcHost.Name);
-            ScVolume serverVolume = null;
-            FCExport cmlfcExport = ExportLunToFCHost(snapshotId, fcHost, SnapshotType.Lun, serverVolume, occupiedLunNumbers);
+            FCExport cmlfcExport = ExportLunToFCHost(snapshotId, fcHost, SnapshotType.Lun, null, occupiedLunNumbers);
             return new CCmlStorageFibreChannelSnapshotExport(cmlfcExport.exports, cmlfcExport.volume.DeviceId);
         }
 
@@ -1960,9 +1953,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 }
                 ScVolume volume = CreateViewVolume(snapshot, SnapshotType.Clone);
 
-                IStorageLUNClone cmlStorageLunClone = LandaZaCylenoObjectConverters.ConvertScReplayToCmlLunClone(volume, snapshotId, lunId);
-
-                return cmlStorageLunClone;
+                return LandaZaCylenoObjectConverters.ConvertScReplayToCmlLunClone(volume, snapshotId, lunId);
             }
             catch (Exception e)
             {

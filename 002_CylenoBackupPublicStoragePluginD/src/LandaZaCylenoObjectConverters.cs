@@ -70,13 +70,11 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             {
             }
 
-            CCmlVolume volume = new CCmlVolume(
+            return new CCmlVolume(
                 name,
                 scVolume.InstanceId,
                 ConvertStorageSizeToBytes(scVolume.ConfiguredSize)
                 );
-
-            return volume;
         }
 
         /// <summary>
@@ -88,8 +86,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         {
             // The byte count is cast straight to ulong; a negative or fractional value from the
             // SDK is not checked here.
-            ulong size = (ulong)storageSize.GetByteSize();
-            return size;
+            return (ulong)storageSize.GetByteSize();
         }
 
         /// <summary>
@@ -183,8 +180,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
 
             // The snapshot and LUN ids are passed through unchanged; only name, id and device id
             // come from the volume.
-            CCmlLUNClone clone = new CCmlLUNClone(name, volume.InstanceId, volume.DeviceId, lunId, snapshotId);
-            return clone;
+            return new CCmlLUNClone(name, volume.InstanceId, volume.DeviceId, lunId, snapshotId);
         }
 
     }
