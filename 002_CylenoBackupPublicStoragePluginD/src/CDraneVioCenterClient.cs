@@ -1014,7 +1014,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             return sourceReplay;
         }
 
-        private ScMappingProfile[] CreateMapVolumeToServer(ScVolume volume, ScServer[] servers, SnapshotType type, int lun = -1)
+        private ScMappingProfile[] CreateMapVolumeToServer(ScVolume volume, ScServer[] servers, SnapshotType type, int lun = NO_LUN_SPECIFIED)
         {
             var ret = new List<ScMappingProfile>();
             bool isLun = false;
@@ -1072,7 +1072,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                                     // stay writable.
                                     if (isLun)
                                         advancedMapping.ReadOnly = isLun;
-                                    if (lun != -1)
+                                    if (lun != NO_LUN_SPECIFIED)
                                         advancedMapping.PreferredLun = lun;
                                     method.Advanced = advancedMapping;
                                     LogApiMethodRequest(method);
