@@ -691,8 +691,8 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         private ScVolume CreateViewVolume(ScReplay snapshot, SnapshotType type, string name = null)
         {
             string usevolumename = name;
-            // The default name uses the snapshot description, falling back to the snapshot
-            // instance id when that gives an empty name.
+            // The default name uses the snapshot description; the snapshot instance id is used
+            // only when an empty name is passed in.
             if (name == null) usevolumename = "CylenoView-" + snapshot.Description;
             if (usevolumename.Length < 1) usevolumename = "CylenoView-" + snapshot.InstanceId;
 
@@ -848,8 +848,8 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
 
             ScServer[] servers = GetScServerListByHost(fcHost);
 
-            // No server in the array owns one of the host's WWNs, so nothing can be mapped;
-            // handleException throws here.
+            // If no server in the array owns one of the host's WWNs, nothing can be mapped, and
+            // handleException throws in the else branch.
             if (servers.Length > 0)
             {
 
@@ -1876,7 +1876,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
                 {
                     // The job name is cut to 15 characters with spaces turned into underscores,
                     // and seven hex digits of a GUID are added (the 32-digit GUID without dashes,
-                    // from index 24). With a 15-character stub the name has 15+15+1+7 = 38
+                    // from index 24). With a 15-character stub the name has 13+15+1+7 = 36
                     // characters, and CreateSnapshot cuts it to 31.
                     stub = (backupJobName.Length > 15 ? backupJobName.Substring(0, 15) : backupJobName);
                     stub = stub.Replace(" ", "_");

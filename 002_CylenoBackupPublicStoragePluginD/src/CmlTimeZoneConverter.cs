@@ -50,8 +50,9 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
             // Keys are the array's zone names with "/" written as "__", "+" as "_PLUS_" and "-" as
             // "_MINUS_". For example, "America__Argentina__Buenos_Aires" stands for a three-level
             // name. A handful of later entries, such as "Africa_Juba" and "Pacific_Chuuk", use a
-            // single underscore instead. They match only that exact spelling; the
-            // double-underscore form of the same name is not in the table and falls back to UTC.
+            // single underscore instead. They match only that exact spelling; except for
+            // Blanc_Sablon, the double-underscore form of the same name is not in the table and
+            // falls back to UTC.
             dictionary = new Dictionary<string, string>
             {
                 {"CET", "Romance Standard Time"},

@@ -20,8 +20,8 @@ namespace Cyleno.Backup.PublicStoragePlugin.DraneVioCenter
         /// </summary>
         public static String MINIMUM_SC_VERSION = "MINIMUM_SC_VERSION";
         /// <summary>
-        /// Keys equal their own text, so a key missing from the dictionary still reads clearly in
-        /// logs.
+        /// Keys equal their own names; a key missing from the dictionary reads as KEY_NOT_FOUND's
+        /// text.
         /// </summary>
         public static String DIRECT_CONNECT_ONLY = "DIRECT_CONNECT_ONLY";
         public static String ADMIN_USER_ONLY = "ADMIN_USER_ONLY";

@@ -249,8 +249,9 @@ namespace DataCollector
 
         /// <summary>
         /// Maps a volume to a server: one profile, and one mapping per server HBA and controller port
-        /// of the same transport, all with one LUN (Advanced/PreferredLun if free, else the lowest
-        /// free LUN from 1). HBAs that are down count only with Advanced/MapToDownServerHbas.
+        /// of the same transport, all with one LUN (Advanced/PreferredLun when given, an error if it
+        /// is taken; else the lowest free LUN from 1). HBAs that are down count only with
+        /// Advanced/MapToDownServerHbas.
         /// </summary>
         Reply MapToServer(Call c)
         {
