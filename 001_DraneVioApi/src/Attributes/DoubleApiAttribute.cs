@@ -83,27 +83,27 @@ namespace DraneVio.Api.Attributes
                 return false;
             }
 
-            double attrValue;
+            double parsedFilterValue;
             double filterValue;
 
             // NumberStyles.Any with US culture accepts thousands separators and currency signs, so
             // "1,234.5" parses as 1234.5.
-            if (double.TryParse(filter.AttributeValue, NumberStyles.Any, CultureInfo.GetCultureInfo("en-US"), out attrValue))
+            if (double.TryParse(filter.AttributeValue, NumberStyles.Any, CultureInfo.GetCultureInfo("en-US"), out parsedFilterValue))
             {
-                filterValue = attrValue;
+                filterValue = parsedFilterValue;
             }
             else
             {
                 throw new DraneVioApiException(this, filter.AttributeValue, "Error parsing DoubleApiAttribute: " + filter.AttributeValue);
             }
 
-            double longAttrValue;
+            double attrValue;
             
             try
             {
                 // An out-of-range or malformed attribute value counts as no match rather than an
                 // error.
-                longAttrValue = ParseString(attr);
+                attrValue = ParseString(attr);
             }
             catch (DraneVioApiException)
             {
@@ -113,17 +113,17 @@ namespace DraneVio.Api.Attributes
             switch (filter.FilterType)
             {
                 case GetAttributeFilter.FilterType_Equals:
-                    return longAttrValue == filterValue;
+                    return attrValue == filterValue;
                 case GetAttributeFilter.FilterType_NotEquals:
-                    return longAttrValue != filterValue;
+                    return attrValue != filterValue;
                 case GetAttributeFilter.FilterType_GreaterThan:
-                    return longAttrValue > filterValue;
+                    return attrValue > filterValue;
                 case GetAttributeFilter.FilterType_GreaterThanEquals:
-                    return longAttrValue >= filterValue;
+                    return attrValue >= filterValue;
                 case GetAttributeFilter.FilterType_LessThan:
-                    return longAttrValue < filterValue;
+                    return attrValue < filterValue;
                 case GetAttributeFilter.FilterType_LessThanEquals:
-                    return longAttrValue <= filterValue;
+                    return attrValue <= filterValue;
                 default:
                     throw new DraneVioApiException("Filter type not supported for attribute [AttrName: " + GetName() +
                         "] [FilterType: " + filter.FilterTypeStr + "]");

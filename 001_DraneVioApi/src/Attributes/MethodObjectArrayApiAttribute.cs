@@ -65,9 +65,9 @@ namespace DraneVio.Api.Attributes
 
             StringBuilder sb = new StringBuilder();
 
-            foreach (A itry in exportObject)
+            foreach (A methodObject in exportObject)
             {
-                sb.Append(itry.ToXmlString());
+                sb.Append(methodObject.ToXmlString());
             }
 
             return sb.ToString();
@@ -106,15 +106,15 @@ namespace DraneVio.Api.Attributes
 
                     for (int i = 0; i < xlist.Count; i++)
                     {
-                        XmlNodeList thisValue = xlist.Item(i).ChildNodes;
+                        XmlNodeList attrNodeList = xlist.Item(i).ChildNodes;
 
                         // The nonPublic flag lets this build method objects whose parameterless
                         // constructor is not public.
-                        A dgsm = (A) System.Activator.CreateInstance(methodObjectClass, true);
+                        A methodObject = (A) System.Activator.CreateInstance(methodObjectClass, true);
 
-                        dgsm.ParseAttributesXml(thisValue);
+                        methodObject.ParseAttributesXml(attrNodeList);
 
-                        returnArray[i] = dgsm;
+                        returnArray[i] = methodObject;
                     }
 
 

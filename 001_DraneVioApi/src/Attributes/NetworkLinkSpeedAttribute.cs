@@ -70,7 +70,7 @@ namespace DraneVio.Api.Attributes
 
             // The filter value is parsed outside the try, so a bad filter value throws while a bad
             // attribute value only fails the match.
-            long thisValue = this.ParseString(filter.AttributeValue).SpeedInKbits;
+            long filterValue = this.ParseString(filter.AttributeValue).SpeedInKbits;
 
             long attrValue;
 
@@ -87,22 +87,22 @@ namespace DraneVio.Api.Attributes
             switch (filter.FilterType)
             {
                 case GetAttributeFilter.FilterType_Equals:
-                    return attrValue == thisValue;
+                    return attrValue == filterValue;
 
                 case GetAttributeFilter.FilterType_NotEquals:
-                    return attrValue != thisValue;
+                    return attrValue != filterValue;
 
                 case GetAttributeFilter.FilterType_GreaterThan:
-                    return attrValue > thisValue;
+                    return attrValue > filterValue;
 
                 case GetAttributeFilter.FilterType_GreaterThanEquals:
-                    return attrValue >= thisValue;
+                    return attrValue >= filterValue;
 
                 case GetAttributeFilter.FilterType_LessThan:
-                    return attrValue < thisValue;
+                    return attrValue < filterValue;
 
                 case GetAttributeFilter.FilterType_LessThanEquals:
-                    return attrValue <= thisValue;
+                    return attrValue <= filterValue;
 
                 default:
                     throw new DraneVioApiException("Filter type not supported for attribute " +

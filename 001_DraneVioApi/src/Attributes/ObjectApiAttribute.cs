@@ -120,9 +120,9 @@ namespace DraneVio.Api.Attributes
                 return false;
             }
 
-            DraneVioApiObjectInstance<A> thisObjInst = this.ParseString(filter.AttributeValue);
+            DraneVioApiObjectInstance<A> filterObjInst = this.ParseString(filter.AttributeValue);
 
-            if (thisObjInst == null)
+            if (filterObjInst == null)
             {
                 return false;
             }
@@ -138,11 +138,11 @@ namespace DraneVio.Api.Attributes
                     string objTypePackage = "DraneVio.Api.Objects.";
 
                     string attrObjectType = attrObjInst.GetObjectType();
-                    string thisObjectSuperClass = null;
+                    string attrObjectSuperClass = null;
 
                     // The base-class lookup runs only when the two type names differ, ignoring
                     // case; equal names already match.
-                    if (attrObjectType != null && attrObjectType.Length > 0 && !attrObjInst.ObjectType.Equals(thisObjInst.ObjectType, StringComparison.OrdinalIgnoreCase))
+                    if (attrObjectType != null && attrObjectType.Length > 0 && !attrObjInst.ObjectType.Equals(filterObjInst.ObjectType, StringComparison.OrdinalIgnoreCase))
                     {
                         // The type name prefix picks the namespace of the generated class; a name
                         // matching no prefix is looked up in the base objects namespace.
@@ -201,7 +201,7 @@ namespace DraneVio.Api.Attributes
                         // API type.
                         if (attrObjectSuperType != null && attrObjectSuperType.Namespace.Equals(attrObjectSuperType.BaseType.Namespace))
                         {
-                            thisObjectSuperClass = attrObjectSuperType.BaseType.Name;
+                            attrObjectSuperClass = attrObjectSuperType.BaseType.Name;
                         }
 
                     }
@@ -210,16 +210,16 @@ namespace DraneVio.Api.Attributes
                     {
                         // Equal when the instance ids match and the filter type names either the
                         // attribute's type or its base class, all ignoring case.
-                        return ((thisObjectSuperClass != null && thisObjectSuperClass.Equals(thisObjInst.ObjectType, StringComparison.OrdinalIgnoreCase)) ||
-                                attrObjInst.ObjectType.Equals(thisObjInst.ObjectType, StringComparison.OrdinalIgnoreCase)) && 
-                                attrObjInst.InstanceId.Equals(thisObjInst.InstanceId, StringComparison.OrdinalIgnoreCase);
+                        return ((attrObjectSuperClass != null && attrObjectSuperClass.Equals(filterObjInst.ObjectType, StringComparison.OrdinalIgnoreCase)) ||
+                                attrObjInst.ObjectType.Equals(filterObjInst.ObjectType, StringComparison.OrdinalIgnoreCase)) && 
+                                attrObjInst.InstanceId.Equals(filterObjInst.InstanceId, StringComparison.OrdinalIgnoreCase);
                     }
                     else
                     {
                         // The exact logical negation of the equal-to test above.
-                        return ((thisObjectSuperClass == null || !thisObjectSuperClass.Equals(thisObjInst.ObjectType, StringComparison.OrdinalIgnoreCase)) &&
-                                !attrObjInst.ObjectType.Equals(thisObjInst.ObjectType, StringComparison.OrdinalIgnoreCase)) ||
-                                !attrObjInst.InstanceId.Equals(thisObjInst.InstanceId, StringComparison.OrdinalIgnoreCase);
+                        return ((attrObjectSuperClass == null || !attrObjectSuperClass.Equals(filterObjInst.ObjectType, StringComparison.OrdinalIgnoreCase)) &&
+                                !attrObjInst.ObjectType.Equals(filterObjInst.ObjectType, StringComparison.OrdinalIgnoreCase)) ||
+                                !attrObjInst.InstanceId.Equals(filterObjInst.InstanceId, StringComparison.OrdinalIgnoreCase);
                     }
                 default:
                     throw new DraneVioApiException("Filter type not supported for attribute " +

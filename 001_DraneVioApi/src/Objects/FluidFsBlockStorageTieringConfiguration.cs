@@ -201,8 +201,8 @@ namespace DraneVio.Api.Objects
 				/// </summary>
 				public FluidFsBlockStorageTieringConfiguration RunMethodAsync()
 				{
-					ApiAsyncControl ASYNC = StartMethodAsync();
-                    return FinishMethodAsync(ASYNC);
+					ApiAsyncControl control = StartMethodAsync();
+                    return FinishMethodAsync(control);
 				}
 
 				/// <summary>

@@ -264,8 +264,8 @@ namespace DraneVio.Api.Objects
 				/// </summary>
 				public FluidFsBmcNetworkConfiguration RunMethodAsync()
 				{
-					ApiAsyncControl ASYNC = StartMethodAsync();
-                    return FinishMethodAsync(ASYNC);
+					ApiAsyncControl control = StartMethodAsync();
+                    return FinishMethodAsync(control);
 				}
 
 				/// <summary>

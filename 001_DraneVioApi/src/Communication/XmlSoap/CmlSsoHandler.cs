@@ -106,10 +106,10 @@ namespace DraneVio.Api.Communication.XmlSoap
             SecBufferDesc outSecBufferDesc = new SecBufferDesc();
                          
             // Acquire Credentials
-            IntPtr ptsExpiry = IntPtr.Zero;
+            IntPtr authData = IntPtr.Zero;
             SecHandle hCredTSExpiry;
             // The empty principal selects the credentials of the current logon session.
-            int scRet = AcquireCredentialsHandle("", "Kerberos", SECPKG_CRED_BOTH, IntPtr.Zero, ptsExpiry, IntPtr.Zero, IntPtr.Zero, ref hCredential, out hCredTSExpiry);
+            int scRet = AcquireCredentialsHandle("", "Kerberos", SECPKG_CRED_BOTH, IntPtr.Zero, authData, IntPtr.Zero, IntPtr.Zero, ref hCredential, out hCredTSExpiry);
 
             // Error checking           
             if (scRet != SEC_E_OK) 
