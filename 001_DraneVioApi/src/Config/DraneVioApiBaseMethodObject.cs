@@ -172,9 +172,7 @@ namespace DraneVio.Api.Config
             List<DraneVioApiBaseMethodObject> objList = new List<DraneVioApiBaseMethodObject>(objArray.Length);
             foreach (T tempObj in objArray)
             {
-                DraneVioApiBaseMethodObject newObj = tempObj;
-
-                objList.Add(newObj);
+                objList.Add(tempObj);
             }
 
             return ToShowList<DraneVioApiBaseMethodObject>(objList, attrShowList);
@@ -203,8 +201,7 @@ namespace DraneVio.Api.Config
             {
                 foreach (T tempObj in objList)
                 {
-                    DraneVioApiBaseMethodObject newObj = tempObj;
-                    attrShowList = newObj.GetAttributeList();
+                    attrShowList = tempObj.GetAttributeList();
                     break;
                 }
             }

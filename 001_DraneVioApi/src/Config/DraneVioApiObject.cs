@@ -391,8 +391,7 @@ public static String ToShowList<T>(T[] objArray) where T : DraneVioApiObject{
 public static String ToShowList<T>(T[] objArray, params IDraneVioApiAttribute[] attrShowList) where T : DraneVioApiObject{
     List<DraneVioApiObject> list = new List<DraneVioApiObject>(objArray.Length);
     foreach (T t in objArray) {
-        DraneVioApiObject obj = t;
-        list.Add(obj);
+        list.Add(t);
     }
     return ToShowList<DraneVioApiObject>(list, attrShowList);
 }
