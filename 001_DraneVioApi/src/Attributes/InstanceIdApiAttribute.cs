@@ -114,9 +114,9 @@ namespace DraneVio.Api.Attributes
             // type throws.
             switch (filter.FilterType)
             {
-                case 0:
+                case GetAttributeFilter.FilterType_Equals:
                     return myValue.Equals(filterValue, StringComparison.OrdinalIgnoreCase);
-                case 11:
+                case GetAttributeFilter.FilterType_NotEquals:
                     return !myValue.Equals(filterValue, StringComparison.OrdinalIgnoreCase);
             }
             throw new DraneVioApiException("Filter type not supported for attribute "

@@ -96,17 +96,17 @@ namespace DraneVio.Api.Attributes
             // throws.
             switch (filter.FilterType)        
             {
-                case 0:
+                case GetAttributeFilter.FilterType_Equals:
                     return myValue == filterValue;
-                case 11:
+                case GetAttributeFilter.FilterType_NotEquals:
                     return myValue != filterValue;
-                case 1:
+                case GetAttributeFilter.FilterType_GreaterThan:
                     return myValue > filterValue;
-                case 2:
+                case GetAttributeFilter.FilterType_GreaterThanEquals:
                     return myValue >= filterValue;
-                case 3:
+                case GetAttributeFilter.FilterType_LessThan:
                     return myValue < filterValue;
-                case 4:
+                case GetAttributeFilter.FilterType_LessThanEquals:
                     return myValue <= filterValue;
             }        
             throw new DraneVioApiException("Filter type not supported for attribute " + "[AttrName: " + GetName() + "] [FilterType: " + filter.FilterTypeStr + "]");

@@ -872,41 +872,41 @@ namespace DraneVio.Api.Attributes
             {
                 // The filter type codes are fixed numbers. 0 and 11 are equal and not equal
                 // ignoring case. 8 and 12 are the case-sensitive forms.
-                case 0:
+                case GetAttributeFilter.FilterType_Equals:
                     return filterValue.Equals(myValue, StringComparison.OrdinalIgnoreCase);
-                case 11:
+                case GetAttributeFilter.FilterType_NotEquals:
                     return !filterValue.Equals(myValue, StringComparison.OrdinalIgnoreCase);
-                case 8:
+                case GetAttributeFilter.FilterType_EqualsCaseSensitive:
                     return filterValue.Equals(myValue);
-                case 12:
+                case GetAttributeFilter.FilterType_NotEqualsCaseSensitive:
                     return !filterValue.Equals(myValue);
                 // 9 is starts-with ignoring case; 10 is the case-sensitive form.
-                case 9:
+                case GetAttributeFilter.FilterType_StartsWith:
                     return myValue.StartsWith(filterValue, StringComparison.OrdinalIgnoreCase);
-                case 10:
+                case GetAttributeFilter.FilterType_StartsWithCaseSensitive:
                     return myValue.StartsWith(filterValue);
                 // Types 1 to 4 compare using the current culture's string ordering, not ordinal,
                 // so results can differ by machine culture.
-                case 1:
+                case GetAttributeFilter.FilterType_GreaterThan:
                     return attr.CompareTo(filterValue) > 0;
-                case 2:
+                case GetAttributeFilter.FilterType_GreaterThanEquals:
                     return attr.CompareTo(filterValue) >= 0;
-                case 3:
+                case GetAttributeFilter.FilterType_LessThan:
                     return attr.CompareTo(filterValue) < 0;
-                case 4:
+                case GetAttributeFilter.FilterType_LessThanEquals:
                     return attr.CompareTo(filterValue) <= 0;
                 // Type 6 is true when the attribute contains the filter value, ignoring case.
-                case 6:
+                case GetAttributeFilter.FilterType_IncludesStr:
                     return attr.ToLowerInvariant().IndexOf(filterValue.ToLowerInvariant()) >= 0;
                 // Type 5 is the reverse: it is true when the filter value contains the attribute.
                 // An empty attribute matches only an empty filter, because every string would
                 // otherwise contain it.
-                case 5:
+                case GetAttributeFilter.FilterType_IncludedInStr:
                     if (attr.Length == 0) {
                         return filterValue.Length == 0;
                     }
                     return filterValue.ToLowerInvariant().IndexOf(attr.ToLowerInvariant()) >= 0;
-                case 7:
+                case GetAttributeFilter.FilterType_Regex:
                     // The filter value is compiled as a regular expression on every call. An
                     // invalid pattern throws ArgumentException, which is not caught here.
                     Regex reg = new Regex(filterValue);
