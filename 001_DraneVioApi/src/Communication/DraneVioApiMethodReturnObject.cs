@@ -513,7 +513,7 @@ namespace DraneVio.Api.Communication
 				} 
 				catch (Exception)
 				{
-					//bug 327299. server treats csv header as xml tag. Looking for the data tag with csv data that is partitioned with lt/gt's
+					//server treats csv header as xml tag. Looking for the data tag with csv data that is partitioned with lt/gt's
 					xmlStr = ReplaceXmlCharactersInCsvDataTag(xmlStr);
 
 					doc.LoadXml(xmlStr);
@@ -1059,7 +1059,7 @@ namespace DraneVio.Api.Communication
 			return retObj;
 		}
 		
-		//Bug 327299 fix (client fix)
+		//Client-side fix for csv data the server sends with raw angle brackets
 		public static String ReplaceXmlCharactersInCsvDataTag(String xmlString) 
 		{
 			String retvalue = xmlString;
