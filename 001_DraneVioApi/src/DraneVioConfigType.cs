@@ -33,9 +33,8 @@ namespace DraneVio.Api
             // further down are registered under their own keys, so a lookup of one name never
             // returns another class.
             AddClassType("AsyncTask", typeof(AsyncTask));
-            // From here to line 68 are the Em-prefixed names. Entries are kept alphabetical within
-            // each prefix so that a missing or repeated name stands out when the list is
-            // regenerated.
+            // The Em-prefixed names start here. Entries are kept alphabetical within each prefix
+            // so that a missing or repeated name stands out when the list is regenerated.
             AddClassType("EmAutomatedReport", typeof(EmAutomatedReport));
             AddClassType("EmAutomatedReportSettings", typeof(EmAutomatedReportSettings));
             AddClassType("EmChartAlert", typeof(EmChartAlert));
@@ -48,16 +47,15 @@ namespace DraneVio.Api
             AddClassType("EmDebugLoggerRollingFileAppender", typeof(EmDebugLoggerRollingFileAppender));
             AddClassType("EmDirectoryService", typeof(EmDirectoryService));
             AddClassType("EmDirectoryUserGroup", typeof(EmDirectoryUserGroup));
-            // EmDiscoveredStorageCenter and ScDiscoveredStorageCenter at line 110 share a suffix
-            // but differ in prefix, so they are separate keys that map to separate classes. The
+            // EmDiscoveredStorageCenter and ScDiscoveredStorageCenter share a suffix but differ
+            // in prefix, so they are separate keys that map to separate classes. The
             // same applies to the Em and Sc pairs for directory services, licenses, logs, NTP and
             // password settings, user groups and web UI preferences.
             AddClassType("EmDiscoveredStorageCenter", typeof(EmDiscoveredStorageCenter));
             AddClassType("EmEvent", typeof(EmEvent));
             AddClassType("EmEventRegistration", typeof(EmEventRegistration));
-            // EmFluidFsFolder is keyed under the Em prefix, not with the FluidFs block at line
-            // 319. Its key is its full class name, so where the line sits in the list does not
-            // change the key.
+            // EmFluidFsFolder is keyed under the Em prefix, not with the FluidFs block. Its key is
+            // its full class name, so where the line sits in the list does not change the key.
             AddClassType("EmFluidFsFolder", typeof(EmFluidFsFolder));
             AddClassType("EmIoUsageComparisonSelections", typeof(EmIoUsageComparisonSelections));
             AddClassType("EmLicense", typeof(EmLicense));
@@ -65,8 +63,7 @@ namespace DraneVio.Api
             AddClassType("EmLog", typeof(EmLog));
             AddClassType("EmNtpSettings", typeof(EmNtpSettings));
             AddClassType("EmPasswordConfiguration", typeof(EmPasswordConfiguration));
-            // EmPsGroupFolder belongs to the Em group in the same way, apart from the Ps block
-            // that starts at line 459.
+            // EmPsGroupFolder belongs to the Em group in the same way, apart from the Ps block.
             AddClassType("EmPsGroupFolder", typeof(EmPsGroupFolder));
             AddClassType("EmRemoteDataCollector", typeof(EmRemoteDataCollector));
             AddClassType("EmReplicationSettings", typeof(EmReplicationSettings));
@@ -80,7 +77,7 @@ namespace DraneVio.Api
             AddClassType("EmUserGroup", typeof(EmUserGroup));
             AddClassType("EmUserWebUiPreference", typeof(EmUserWebUiPreference));
             AddClassType("EmVirtualApplianceNetwork", typeof(EmVirtualApplianceNetwork));
-            // The Sc-prefixed block starts here and runs through line 236.
+            // The Sc-prefixed block starts here.
             AddClassType("ScAlert", typeof(ScAlert));
             AddClassType("ScApiAuditLog", typeof(ScApiAuditLog));
             AddClassType("ScAutomatedReportSettings", typeof(ScAutomatedReportSettings));
@@ -263,7 +260,7 @@ namespace DraneVio.Api
             // by their exact class names.
             AddClassType("StorageCenter", typeof(StorageCenter));
             AddClassType("StorageCenterStorageUsage", typeof(StorageCenterStorageUsage));
-            // The Sa-prefixed block starts here and runs through line 277.
+            // The Sa-prefixed block starts here.
             AddClassType("SaConfiguration", typeof(SaConfiguration));
             AddClassType("SaFolder", typeof(SaFolder));
             AddClassType("SaIpmiAlert", typeof(SaIpmiAlert));
@@ -280,9 +277,9 @@ namespace DraneVio.Api
             AddClassType("SaSpaceRecoveryRun", typeof(SaSpaceRecoveryRun));
             AddClassType("SaVirtualDisk", typeof(SaVirtualDisk));
             AddClassType("SaVirtualMachine", typeof(SaVirtualMachine));
-            // The SaVmWare names use a capital W in "VmWare". The FluidFsVmware entries at line
-            // 452 and the PsSanHqVmware entries at line 496 use a lowercase w. Keys are written
-            // exactly as each class is named, so the casing must not be normalised across groups.
+            // The SaVmWare names use a capital W in "VmWare". The FluidFsVmware and PsSanHqVmware
+            // entries use a lowercase w. Keys are written exactly as each class is named, so the
+            // casing must not be normalised across groups.
             AddClassType("SaVmWareCluster", typeof(SaVmWareCluster));
             AddClassType("SaVmWareDatastore", typeof(SaVmWareDatastore));
             AddClassType("SaVmWareDatastorePath", typeof(SaVmWareDatastorePath));
@@ -291,8 +288,8 @@ namespace DraneVio.Api
             AddClassType("SaVmWareSraControl", typeof(SaVmWareSraControl));
             AddClassType("SaVmWareStorageContainer", typeof(SaVmWareStorageContainer));
             AddClassType("SaVmWareVCenterServer", typeof(SaVmWareVCenterServer));
-            // SaVmWareVVol and PsSanHqVmwareVVol at line 496 differ in prefix and in the casing of
-            // "VmWare". They are separate keys.
+            // SaVmWareVVol and PsSanHqVmwareVVol differ in prefix and in the casing of "VmWare".
+            // They are separate keys.
             AddClassType("SaVmWareVVol", typeof(SaVmWareVVol));
             AddClassType("SaVmWareVasaProvider", typeof(SaVmWareVasaProvider));
             AddClassType("SaVmWareVirtualDisk", typeof(SaVmWareVirtualDisk));
@@ -307,7 +304,7 @@ namespace DraneVio.Api
             AddClassType("SaWindowsVirtualMachine", typeof(SaWindowsVirtualMachine));
             AddClassType("SaWindowsVolume", typeof(SaWindowsVolume));
             AddClassType("SaZnasServer", typeof(SaZnasServer));
-            // The Cb-prefixed block runs through line 288.
+            // The Cb-prefixed block starts here.
             AddClassType("CbDepartment", typeof(CbDepartment));
             AddClassType("CbDepartmentLineItem", typeof(CbDepartmentLineItem));
             AddClassType("CbGreenSettings", typeof(CbGreenSettings));
@@ -321,7 +318,7 @@ namespace DraneVio.Api
             AddClassType("CbScDiskClassSettings", typeof(CbScDiskClassSettings));
             AddClassType("CbScDiskTierSettings", typeof(CbScDiskTierSettings));
             AddClassType("CbSettings", typeof(CbSettings));
-            // The Dr-prefixed block runs through line 298.
+            // The Dr-prefixed block starts here.
             AddClassType("DrPsGroupToScRemoteIscsiConnection", typeof(DrPsGroupToScRemoteIscsiConnection));
             AddClassType("DrRemoteIscsiConnection", typeof(DrRemoteIscsiConnection));
             AddClassType("DrReplication", typeof(DrReplication));
@@ -332,15 +329,14 @@ namespace DraneVio.Api
             AddClassType("DrTestActivatedScVolume", typeof(DrTestActivatedScVolume));
             AddClassType("DrXprAsyncTask", typeof(DrXprAsyncTask));
             AddClassType("DrXprReplicationProgress", typeof(DrXprReplicationProgress));
-            // The Ta-prefixed block runs through line 304.
+            // The Ta-prefixed block starts here.
             AddClassType("TaAlert", typeof(TaAlert));
             AddClassType("TaDefinition", typeof(TaDefinition));
             AddClassType("TaDefinitionObjectLink", typeof(TaDefinitionObjectLink));
             AddClassType("TaGlobal", typeof(TaGlobal));
             AddClassType("TaQuery", typeof(TaQuery));
             AddClassType("TaQueryObjectLink", typeof(TaQueryObjectLink));
-            // FluidCache names are spelled out in full rather than using a short prefix. They run
-            // through line 318.
+            // FluidCache names are spelled out in full rather than using a short prefix.
             AddClassType("FluidCacheCluster", typeof(FluidCacheCluster));
             AddClassType("FluidCacheClusterIoUsage", typeof(FluidCacheClusterIoUsage));
             AddClassType("FluidCacheClusterStorageUsage", typeof(FluidCacheClusterStorageUsage));
@@ -355,7 +351,7 @@ namespace DraneVio.Api
             AddClassType("FluidCacheVolume", typeof(FluidCacheVolume));
             AddClassType("FluidCacheVolumeIoUsage", typeof(FluidCacheVolumeIoUsage));
             AddClassType("FluidCacheVolumeStorageUsage", typeof(FluidCacheVolumeStorageUsage));
-            // The FluidFs block runs through line 458. It is the largest group, so keep it
+            // The FluidFs block starts here. It is the largest group, so keep it
             // alphabetical when adding entries; that makes a repeated name easy to spot.
             AddClassType("FluidFsAccount", typeof(FluidFsAccount));
             AddClassType("FluidFsActiveDirectory", typeof(FluidFsActiveDirectory));
@@ -499,7 +495,7 @@ namespace DraneVio.Api
             AddClassType("FluidFsVmwareVirtualAppliance", typeof(FluidFsVmwareVirtualAppliance));
             AddClassType("FluidFsVolumesCapacity", typeof(FluidFsVolumesCapacity));
             AddClassType("FluidFsWuiCertificate", typeof(FluidFsWuiCertificate));
-            // The Ps-prefixed block runs through line 510. The PsSanHq entries sit inside it,
+            // The Ps-prefixed block starts here. The PsSanHq entries sit inside it,
             // sorted alphabetically among the other Ps names.
             AddClassType("PsAccessGroupVolumeMapping", typeof(PsAccessGroupVolumeMapping));
             AddClassType("PsAccessPolicy", typeof(PsAccessPolicy));

@@ -76,8 +76,8 @@ namespace DraneVio.Api.Attributes
         public const string formatStr = "MM/dd/yyyy hh:mm:ss tt"; 
         public override DateTime ParseString(String inputString)
         {
-            // The second format accepts a one-digit hour such as "3/..." style "2:05:09 PM" that
-            // the padded format rejects.
+            // The second format accepts a one-digit hour such as "2:05:09 PM" that the padded
+            // format rejects.
             String[] formats = { formatStr, "MM/dd/yyyy h:mm:ss tt" };
 
             // Null or empty input yields a DateTime of zero ticks, which DateToDisplayStr shows as

@@ -14,8 +14,8 @@ public abstract class DraneVioApiObject : IDraneVioApiObject {
 public static InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute (
                                                 "InstanceId",     // Name
                                                 30,
-                                                false,      // Init To Null
-                                                "Instance ID");  // Alt Name
+                                                false,      // Deprecated
+                                                "Instance ID");  // UI Name
 
 public static NameApiAttribute gInstanceName = new NameApiAttribute (
                                                 "InstanceName",    // Name
@@ -24,13 +24,13 @@ public static NameApiAttribute gInstanceName = new NameApiAttribute (
                                                 false,
                                                 1,          // minLen
                                                 -1,         // maxLen
-                                                true,       // Init To Null
-                                                "Instance Name"); // Alt Name
+                                                true,       // Check XML
+                                                "Instance Name"); // UI Name
 
 public static StringApiAttribute gObjectType = new StringApiAttribute (
                                                 "ObjectType",     // Name
                                                 15,
-                                                false, // Init to null
+                                                false, // Deprecated
                                                 1,     // minLen
                                                 -1);   // maxLen
 
@@ -642,7 +642,7 @@ protected class DraneVioApiObjectGetMethod : DraneVioApiMethod {
     public static InstanceIdApiAttribute gInstanceId = new InstanceIdApiAttribute (
                                                     "InstanceId",     // Name
                                                     25,
-                                                    false       // Init To Null
+                                                    false       // Deprecated
                                                     );
 
     private string objectName;

@@ -2275,8 +2275,8 @@ namespace DraneVio.Api.Objects
     public static readonly StringApiAttribute gAuthenticationBindPassword = new StringApiAttribute("AuthenticationBindPassword", "AuthBindPassword", 26, false, int.MinValue, -1, "", "Authentication Bind Password");
     public static readonly StringApiAttribute gBaseDn = new StringApiAttribute("BaseDn", 30, false, int.MinValue, -1, "", "Base DN");
     /// <summary>
-    /// The display name gives minutes as the unit. The getter returns long, although the attribute
-    /// is an IntApiAttribute.
+    /// The display name gives minutes as the unit. An IntApiAttribute holds a long, so the getter
+    /// returns long.
     /// </summary>
     public static readonly IntApiAttribute gConnectionTimeout = new IntApiAttribute("ConnectionTimeout", 32, false, 1, -1, "Connection Timeout (Minutes)");
     public static readonly StringApiAttribute gDataCollectorHostname = new StringApiAttribute("DataCollectorHostname", "DataCollectorHostName", 21, false, int.MinValue, -1, "", "Data Collector Hostname");
@@ -2359,7 +2359,7 @@ namespace DraneVio.Api.Objects
      {
        get
        {
-         // The parsed value is widened to long by the property type.
+         // IntApiAttribute already parses to a long.
          return gConnectionTimeout.ParseString(GetStringDirect(gConnectionTimeout.GetName()));
        }
      }

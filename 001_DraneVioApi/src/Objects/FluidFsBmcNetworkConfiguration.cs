@@ -20,8 +20,7 @@ namespace DraneVio.Api.Objects
 
             public static readonly StringApiAttribute gClusterId = new StringApiAttribute("ClusterId", 25, false, 0, -1, "", "Cluster ID");
             /// <summary>
-            /// Parsed as a long by the property below even though declared through an int
-            /// attribute.
+            /// An IntApiAttribute holds a long, so the property below returns long.
             /// </summary>
             public static readonly IntApiAttribute gControllerId = new IntApiAttribute("ControllerId", 20, false, 0, -1, "Controller ID");
             public static readonly IpAddressApiAttribute gControllerIpAddress = new IpAddressApiAttribute("ControllerIpAddress", 20, false, "Controller IP Address");

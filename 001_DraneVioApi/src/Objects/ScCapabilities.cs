@@ -198,8 +198,7 @@ namespace DraneVio.Api.Objects {
                 }
 
                 /// <summary>
-                /// The cast repeats the generic argument. RunObjectMethod is asked for an
-                /// ScCapabilities, so the cast matches the requested type.
+                /// RunObjectMethod is asked for an ScCapabilities, so one is returned.
                 /// </summary>
                 public ScCapabilities RunMethod() {
                     return RunObjectMethod<ScCapabilities>();
@@ -373,8 +372,7 @@ namespace DraneVio.Api.Objects {
                     return methodName;
                 }
                 /// <summary>
-                /// The cast matches the type passed to GetObject, so a StorageCenter is returned as
-                /// requested.
+                /// GetObject is asked for a StorageCenter, so one is returned.
                 /// </summary>
                 public StorageCenter RunMethod() {
                     return GetObject<StorageCenter>();

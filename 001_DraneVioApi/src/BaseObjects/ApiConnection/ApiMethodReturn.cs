@@ -13,7 +13,7 @@ namespace DraneVio.Api.BaseObjects.ApiConnection
 	//Instead of returning null -- this object has information about the failure.
 	public class ApiMethodReturn : DraneVioApiObject
 	{
-		//put the object name in for error messages
+		//returns every attribute of this object
 		public override IDraneVioApiAttribute[] GetAttributeList()
 		{
 			// This list also includes the inherited gInstanceId, gInstanceName and gObjectType as

@@ -26,7 +26,7 @@ namespace DraneVio.Api.BaseObjects.ApiConnection
 			public AsyncTaskGetMethod(BaseDraneVioApiService s, string instanceId) : base(s)
 			{
 				InstanceId = instanceId;
-			} //end class
+			} //end constructor
 			
 			/// <summary>
 			/// objectName here resolves to the outer AsyncTask constant, so this method is sent
@@ -77,7 +77,7 @@ namespace DraneVio.Api.BaseObjects.ApiConnection
 		{
 			public AsyncTaskGetCurrentMethod(BaseDraneVioApiService s) : base(s)
 			{
-			} //end class
+			} //end constructor
 			
 			public override string GetObjectName()
 			{

@@ -14,7 +14,7 @@ namespace DraneVio.Api.BaseObjects.ApiConnection
 	//changes are made to the api class.
 	public partial class AsyncTask : DraneVioApiObject
 	{
-		//put the object name in for error messages
+		//returns every attribute of this object
 		public override IDraneVioApiAttribute[] GetAttributeList()
 		{
 			// The list includes the inherited gInstanceId, gInstanceName and gObjectType, so

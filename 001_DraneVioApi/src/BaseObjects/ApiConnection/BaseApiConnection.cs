@@ -11,7 +11,7 @@ namespace DraneVio.Api.BaseObjects.ApiConnection
 	//It is generally extended by a sub-class that adds helper functions.
 	public abstract class BaseApiConnection : DraneVioApiObject
 	{
-		//put the object name in for error messages
+		//returns every attribute of this object
 		public override IDraneVioApiAttribute[] GetAttributeList()
 		{
 			// The list returned here also carries gInstanceId, gInstanceName and gObjectType,
