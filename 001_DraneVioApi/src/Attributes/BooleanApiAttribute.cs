@@ -79,12 +79,7 @@ namespace DraneVio.Api.Attributes
                 return false;
             }
 
-            // A null attr counts as false; a not-equal filter on it goes to the switch below.
-            if (attr == null && filter.FilterType == GetAttributeFilter.FilterType_Equals)
-            {
-               return (!filterValue);
-            }
-
+            // A null attr parses to false, so the switch answers it like "False".
             switch (filter.FilterType)
             {
                 case GetAttributeFilter.FilterType_Equals:
