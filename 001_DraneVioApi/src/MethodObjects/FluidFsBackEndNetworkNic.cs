@@ -168,15 +168,13 @@ namespace DraneVio.Api.MethodObjects
 
 
         /*! \brief Value of the switch's Port VLAN Tag ID abstract syntax variable.*/
-        public bool SwitchPortVlanTagId
+        public string SwitchPortVlanTagId
         {
-            // In this class the VLAN tag ID is a bool; the backplane class declares the same name
-            // as a string, so the two types are not interchangeable.
             get { return gSwitchPortVlanTagId.ParseString(GetStringDirect(gSwitchPortVlanTagId.GetName())); }
             set { PutStringDirect(gSwitchPortVlanTagId.GetName(), gSwitchPortVlanTagId.ToString(value)); }
         }
-        public static readonly BooleanApiAttribute gSwitchPortVlanTagId = new BooleanApiAttribute
-            ("SwitchPortVlanTagId", 20, false, "Switch Port VLAN Tag ID");
+        public static readonly StringApiAttribute gSwitchPortVlanTagId = new StringApiAttribute
+            ("SwitchPortVlanTagId", 20, false, -2147483648, -1, "", "Switch Port VLAN Tag ID");
 
 
         /*! \brief Value of the switch's system description abstract syntax variable.*/

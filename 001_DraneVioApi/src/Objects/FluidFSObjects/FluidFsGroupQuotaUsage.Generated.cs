@@ -30,11 +30,7 @@ public class FluidFsGroupQuotaUsage : DraneVioApiObject {
     public static readonly EnumApiAttribute<Enums.FluidFsAccountSourceEnum> gGroupSource = new EnumApiAttribute<Enums.FluidFsAccountSourceEnum>   ("GroupSource", 20, false /*required*/, Enums.FluidFsAccountSourceEnum.GetList(), "Group Source");
     public static readonly EnumApiAttribute<Enums.FluidFsAccountTypeEnum> gGroupType   = new EnumApiAttribute<Enums.FluidFsAccountTypeEnum>     ("GroupType", 20, false /*required*/, Enums.FluidFsAccountTypeEnum.GetList(), "Group Type");
     public static readonly IntApiAttribute       gNasVolumeId                   = new IntApiAttribute               ("NasVolumeId", 20, false /*required*/, 1, -1, "Nas Volume Id");
-    /// <summary>
-    /// NasVolumeName is declared as a boolean attribute here, so the NasVolumeName property below
-    /// returns bool rather than a name string.
-    /// </summary>
-    public static readonly BooleanApiAttribute   gNasVolumeName                 = new BooleanApiAttribute           ("NasVolumeName", 20, false /*required*/, "NAS Volume Name");
+    public static readonly StringApiAttribute    gNasVolumeName                 = new StringApiAttribute            ("NasVolumeName", 20, false /*required*/, 0, -1, "", "NAS Volume Name");
     public static readonly IntApiAttribute       gUsagePercent                  = new IntApiAttribute               ("UsagePercent", 20, false /*required*/, 0, -1, "Usage Percent");
     public static readonly SizeApiAttribute      gUsedSpace                     = new SizeApiAttribute              ("UsedSpace", 20, false /*required*/, "Used Space");
 
@@ -227,7 +223,7 @@ public class FluidFsGroupQuotaUsage : DraneVioApiObject {
         get { return gNasVolumeId.ParseString(GetStringDirect(gNasVolumeId.GetName())); }
     }
 
-    public bool NasVolumeName {
+    public string NasVolumeName {
         get { return gNasVolumeName.ParseString(GetStringDirect(gNasVolumeName.GetName())); }
     }
 

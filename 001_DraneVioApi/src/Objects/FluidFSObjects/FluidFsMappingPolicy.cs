@@ -32,7 +32,7 @@ public string ClusterId
 {
     get { return gClusterId.ParseString(GetStringDirect(gClusterId.GetName())); }
 }
-public bool TenantId
+public long TenantId
 {
     get { return gTenantId.ParseString(GetStringDirect(gTenantId.GetName())); }
 }
@@ -78,10 +78,7 @@ public static readonly BooleanApiAttribute gAutomaticMappingEnabled = new Boolea
 /// Id field on the discovery object uses 64.
 /// </summary>
 public static readonly StringApiAttribute gClusterId = new StringApiAttribute("ClusterId", 25, false, 0, -1, "", "Cluster ID");
-/// <summary>
-/// Declared as a boolean, so TenantId parses as true or false rather than as an identifier string.
-/// </summary>
-public static readonly BooleanApiAttribute gTenantId = new BooleanApiAttribute("TenantId", 20, false, "Tenant ID");
+public static readonly IntApiAttribute gTenantId = new IntApiAttribute("TenantId", 20, false, 0, -1, "Tenant ID");
 public static readonly StringApiAttribute gTenantName = new StringApiAttribute("TenantName", 20, false, 0, -1, "", "Tenant name");
 /// <summary>
 /// Names the server methods this object supports; each entry must match the methodName of its

@@ -64,7 +64,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         /// This runs synchronously and returns nothing. Any failure comes from RunMethod, not from
         /// a return value.
         /// </summary>
-        public void RunCreateRdmDatastore(BaseDraneVioApiService s, StorageSize name, StorageSize totalSize)
+        public void RunCreateRdmDatastore(BaseDraneVioApiService s, String name, StorageSize totalSize)
         {
             SaWindowsVirtualMachineCreateRdmDatastoreMethod c =
                 new SaWindowsVirtualMachineCreateRdmDatastoreMethod(s, InstanceId, name, totalSize);
@@ -77,7 +77,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
         /// StartMethodAsync.
         /// </summary>
         public SaWindowsVirtualMachineCreateRdmDatastoreMethod GetCreateRdmDatastoreMethod(BaseDraneVioApiService s,
-                                                                                           StorageSize name,
+                                                                                           String name,
                                                                                            StorageSize totalSize)
         {
             SaWindowsVirtualMachineCreateRdmDatastoreMethod c =
@@ -85,7 +85,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             return c;
         }
 
-        public void RunCreateRdmDatastoreAsync(BaseDraneVioApiService s, StorageSize name, StorageSize totalSize)
+        public void RunCreateRdmDatastoreAsync(BaseDraneVioApiService s, String name, StorageSize totalSize)
         {
             SaWindowsVirtualMachineCreateRdmDatastoreMethod c =
                 new SaWindowsVirtualMachineCreateRdmDatastoreMethod(s, InstanceId, name, totalSize);
@@ -228,7 +228,7 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
             public static readonly String methodName = "CreateRdmDatastore";
 
             public SaWindowsVirtualMachineCreateRdmDatastoreMethod(BaseDraneVioApiService s, String instanceId,
-                                                                   StorageSize name, StorageSize totalSize)
+                                                                   String name, StorageSize totalSize)
                 : base(s)
             {
                 // InstanceId has no setter in this method class, so the constructor writes the
@@ -259,13 +259,9 @@ namespace DraneVio.Api.Objects.ServerAgentObjects
                 }
             }
 
-            /// <summary>
-            /// Name and TotalSize are both stored through SizeApiAttribute, so each value is
-            /// converted as a storage size when written.
-            /// </summary>
-            public static readonly SizeApiAttribute gName = new SizeApiAttribute("Name", 20, false, "Name");
+            public static readonly StringApiAttribute gName = new StringApiAttribute("Name", 20, false, 1, -1, "", "Name");
 
-            public StorageSize Name
+            public String Name
             {
                 get
                 {

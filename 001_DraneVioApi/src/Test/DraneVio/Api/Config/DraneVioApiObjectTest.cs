@@ -6,6 +6,8 @@ using NUnit.Framework;
 using DraneVio.Api.BaseEnums;
 using DraneVio.Api.BaseObjects.ApiConnection;
 using DraneVio.Api.Communication;
+using DraneVio.Api.MethodObjects;
+using DraneVio.Api.Objects.FluidFSObjects;
 using DraneVio.Api.Config;
 using DraneVio.Api.Types;
 
@@ -78,6 +80,25 @@ namespace Test.DraneVio.Api.Config
                 IDraneVioApiAttribute[] attributes = ((IDraneVioApiObject)Activator.CreateInstance(type, true)).GetAttributeList();
                 CollectionAssert.AllItemsAreNotNull(attributes ?? new IDraneVioApiAttribute[0], type.FullName);
             }
+        }
+
+        [Test]
+        public void testServerValuesReadAsTheirType()
+        {
+            // Names and ids that the server sends read back as they were, not as true or false.
+            var usage = new FluidFsGroupQuotaUsage();
+            usage.ParseAttributesCsv(DraneVioApiObject.CreateCsvHeaderKeyHash("NasVolumeName"), "vol1");
+            Assert.AreEqual("vol1", usage.NasVolumeName);
+
+            var policy = new FluidFsMappingPolicy();
+            policy.ParseAttributesCsv(DraneVioApiObject.CreateCsvHeaderKeyHash("TenantId"), "7");
+            Assert.AreEqual(7, policy.TenantId);
+
+            var nic = new FluidFsBackEndNetworkNic();
+            var xmlDoc = new System.Xml.XmlDocument();
+            xmlDoc.LoadXml("<FluidFsBackEndNetworkNic><SwitchPortVlanTagId>100</SwitchPortVlanTagId></FluidFsBackEndNetworkNic>");
+            nic.ParseAttributesXml(xmlDoc.DocumentElement.ChildNodes);
+            Assert.AreEqual("100", nic.SwitchPortVlanTagId);
         }
 
         [Test]
